@@ -1,0 +1,762 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.DataAccess.Kernel;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [CompilerTypeAttribute((CompilerElementType) 2)]
+    [Serializable]
+    [DebuggerTypeProxy(typeof(PF_CustomKeyTable.PF_CustomKeyTableDebuggerProxy))]
+    public class PF_CustomKeyTable : Common
+    {
+        private const string TraceSource = "xppSource://Source/RenraroRelease2D365\\AxTable_PF_CustomKeyTable.xpp";
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_PF_CustomKeyTableId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_CustomKeyId_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_Description_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_SetupTableId_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_CustomKeyIdx_Idx_ID;
+
+        public static XppPrePostDelegate tableNamePreHandler;
+        public static XppPrePostDelegate tableNamePostHandler;
+        public static XppPrePostDelegate hasLinesPreHandler;
+        public static XppPrePostDelegate hasLinesPostHandler;
+        public static XppPrePostDelegate existPreHandler;
+        public static XppPrePostDelegate existPostHandler;
+        public static XppPrePostDelegate findPreHandler;
+        public static XppPrePostDelegate findPostHandler;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> callStacks;
+
+        public PF_CustomKeyTable() : base(__k_PF_CustomKeyTableId)
+        {
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        static PF_CustomKeyTable()
+        {
+            try
+            {
+                __k_PF_CustomKeyTableId = PredefinedFunctions.Tablename2id("PF_CustomKeyTable");
+                ReflectionCallHelper.InitializeXppType("PF_CustomKeyTable");
+                __k_CustomKeyId_ID = PredefinedFunctions.Fieldname2id(__k_PF_CustomKeyTableId, "CustomKeyId");
+                __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_PF_CustomKeyTableId, "Description");
+                __k_SetupTableId_ID = PredefinedFunctions.Fieldname2id(__k_PF_CustomKeyTableId, "SetupTableId");
+                __k_CustomKeyIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_CustomKeyTableId, "CustomKeyIdx");
+            }
+            catch (Exception exception11)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception11);
+            }
+        }
+
+        public PF_CustomKeyTable(int _recId) : base(_recId)
+        {
+        }
+
+        public PF_CustomKeyTable(ICursor _cursor) : base(_cursor)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new PF_CustomKeyTable();
+        }
+
+        public string CustomKeyId
+        {
+            get
+            {
+                return (string) this.Field(__k_CustomKeyId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_CustomKeyId_ID);
+            }
+        }
+
+        public string Description
+        {
+            get
+            {
+                return (string) this.Field(__k_Description_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_Description_ID);
+            }
+        }
+
+        public int SetupTableId
+        {
+            get
+            {
+                return (int) this.Field(__k_SetupTableId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_SetupTableId_ID);
+            }
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_PF_CustomKeyTableId;
+        }
+
+        public PF_CustomKeyTable orig()
+        {
+            Common common = base.orig();
+            if (common.GetType() != typeof(Common))
+            {
+                return (PF_CustomKeyTable) common.GetMapTable();
+            }
+            PF_CustomKeyTable table = new PF_CustomKeyTable();
+            table.SetNullCursor();
+            return table;
+        }
+
+        public PF_CustomKeyTable data()
+        {
+            Common common = base.data();
+            if (common.GetType() != typeof(Common))
+            {
+                return (PF_CustomKeyTable) common.GetMapTable();
+            }
+            PF_CustomKeyTable table = new PF_CustomKeyTable();
+            table.SetNullCursor();
+            return table;
+        }
+
+        public PF_CustomKeyTable data(Common _record)
+        {
+            Common common = base.data(_record);
+            if (common.GetType() != typeof(Common))
+            {
+                return (PF_CustomKeyTable) common.GetMapTable();
+            }
+            PF_CustomKeyTable table = new PF_CustomKeyTable();
+            table.SetNullCursor();
+            return table;
+        }
+
+        [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
+        public override string tableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
+        {
+            if (setOmitted)
+            {
+                set = false;
+            }
+            if (nameOmitted)
+            {
+                name = "";
+            }
+            if (PF_CustomKeyTableCoCHelper.tableNameList.Count <= 0)
+            {
+                return this.tableNameImpl(set, name, setOmitted, nameOmitted);
+            }
+            Stack<int> stack = null;
+            try
+            {
+                stack = this.getCallStack("tableName");
+                stack.Push(0);
+                return PF_CustomKeyTableCoCHelper.callNextTableName(this, set, name, setOmitted, nameOmitted);
+            }
+            finally
+            {
+                stack.Pop();
+                if (stack.Count <= 0)
+                {
+                    this.removeCallStack("tableName");
+                }
+            }
+        }
+
+        public string tableNameImpl([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
+        {
+            XppPrePostArgs args = null;
+            bool flag = false;
+            string objOut;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::tableName", 11u);
+                flag = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.tableName", 0x79, "Renraro");
+                if ((tableNamePreHandler != null) || (tableNamePostHandler != null))
+                {
+                    args = new XppPrePostArgs(this);
+                    if (tableNamePreHandler != null)
+                    {
+                        args.addArg("set", set);
+                        args.addArg("name", EdtHelper.GetEdtStringTruncated(name, "PF_TableName"));
+                        tableNamePreHandler(args);
+                        set = CastHelper.ToBoolean(args.getArg("set"));
+                        name = CastHelper.ObjectToString(args.getArg("name"));
+                    }
+                }
+                name = EdtHelper.GetEdtStringTruncated(name, "PF_TableName");
+                if (set)
+                {
+                    this.SetupTableId = PredefinedFunctions.Tablename2id(name);
+                }
+                objOut = PredefinedFunctions.Tableid2name(this.SetupTableId);
+                if (tableNamePostHandler != null)
+                {
+                    args.setArg("set", set);
+                    args.setArg("name", name);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(objOut);
+                    tableNamePostHandler(args);
+                    objOut = CastHelper.ObjectToString(args.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::tableName", 11u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.tableName", 0x79, "Renraro");
+                }
+            }
+            return objOut;
+        }
+
+        [DebuggerHidden]
+        public static bool hasLines([In] int _tableId, [In] string _customKeyId)
+        {
+            if (PF_CustomKeyTableCoCHelper.hasLinesList.Count <= 0)
+            {
+                return hasLinesImpl(_tableId, _customKeyId);
+            }
+            try
+            {
+                if (getHasLinesCallStack() == null)
+                {
+                    setHasLinesCallStack(new Stack<int>());
+                }
+                getHasLinesCallStack().Push(0);
+                return PF_CustomKeyTableCoCHelper.callNextHasLines(null, _tableId, _customKeyId);
+            }
+            finally
+            {
+                getHasLinesCallStack().Pop();
+                if (getHasLinesCallStack().Count <= 0)
+                {
+                    setHasLinesCallStack(null);
+                }
+            }
+        }
+
+        public static bool hasLinesImpl([In] int _tableId, [In] string _customKeyId)
+        {
+            XppPrePostArgs args = null;
+            PF_CustomKeyLine _line = null;
+            PF_CustomKeyTable _keyTable = null;
+            bool flag = false;
+            bool flag2;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::hasLines", 25u);
+                flag = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.hasLines", 0x79, "Renraro");
+                if ((hasLinesPreHandler != null) || (hasLinesPostHandler != null))
+                {
+                    args = new XppPrePostArgs(null);
+                    if (hasLinesPreHandler != null)
+                    {
+                        args.addArg("_tableId", _tableId);
+                        args.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
+                        hasLinesPreHandler(args);
+                        _tableId = CastHelper.ObjectToInt(args.getArg("_tableId"));
+                        _customKeyId = CastHelper.ObjectToString(args.getArg("_customKeyId"));
+                    }
+                }
+                _line = new PF_CustomKeyLine();
+                _keyTable = new PF_CustomKeyTable();
+                _customKeyId = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
+                _line.Find(_line.__tablehandle());
+                FieldList _aggregationList = new FieldList();
+                _aggregationList.Add(PredefinedFunctions.Fieldname2id(_line.__tablehandle(), "RecId"), 0);
+                _line.AggregationList(_aggregationList);
+                _line.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_line, PF_CustomKeyLine.__k_CustomKeyId_ID), new valueNode(_customKeyId), 18), _line);
+                _keyTable.Join(2, _line, _keyTable.__tablehandle());
+                binNode keyMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_keyTable, __k_CustomKeyId_ID), PredefinedFunctions.newFieldExpr(_line, PF_CustomKeyLine.__k_CustomKeyId_ID), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(keyMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_keyTable, __k_SetupTableId_ID), new valueNode(_tableId), 18), 13), _keyTable);
+                _line.EndFind();
+                flag2 = !EqualHelper.Equal(_line.RecId, 0);
+                if (hasLinesPostHandler != null)
+                {
+                    args.setArg("_tableId", _tableId);
+                    args.setArg("_customKeyId", _customKeyId);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(flag2);
+                    hasLinesPostHandler(args);
+                    flag2 = CastHelper.ToBoolean(args.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::hasLines", 25u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.hasLines", 0x79, "Renraro");
+                }
+                if (_line != null)
+                {
+                    _line.dispose();
+                }
+                if (_keyTable != null)
+                {
+                    _keyTable.dispose();
+                }
+            }
+            return flag2;
+        }
+
+        [DebuggerHidden]
+        public static bool exist([In] string _customKeyId)
+        {
+            if (PF_CustomKeyTableCoCHelper.existList.Count <= 0)
+            {
+                return existImpl(_customKeyId);
+            }
+            try
+            {
+                if (getExistCallStack() == null)
+                {
+                    setExistCallStack(new Stack<int>());
+                }
+                getExistCallStack().Push(0);
+                return PF_CustomKeyTableCoCHelper.callNextExist(null, _customKeyId);
+            }
+            finally
+            {
+                getExistCallStack().Pop();
+                if (getExistCallStack().Count <= 0)
+                {
+                    setExistCallStack(null);
+                }
+            }
+        }
+
+        public static bool existImpl([In] string _customKeyId)
+        {
+            XppPrePostArgs args = null;
+            bool flag = false;
+            bool flag2;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::exist", 36u);
+                flag = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.exist", 0x79, "Renraro");
+                if ((existPreHandler != null) || (existPostHandler != null))
+                {
+                    args = new XppPrePostArgs(null);
+                    if (existPreHandler != null)
+                    {
+                        args.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
+                        existPreHandler(args);
+                        _customKeyId = CastHelper.ObjectToString(args.getArg("_customKeyId"));
+                    }
+                }
+                _customKeyId = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
+                if (!TrueFalseHelper.TrueFalse(_customKeyId))
+                {
+                    flag2 = false;
+                }
+                else
+                {
+                    PF_CustomKeyTable table = new PF_CustomKeyTable();
+                    table.Dirs();
+                    FieldList _aggregationList = new FieldList();
+                    _aggregationList.Add(PredefinedFunctions.Fieldname2id(table.__tablehandle(), "recId"), 0);
+                    table.AggregationList(_aggregationList);
+                    table.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(table, __k_CustomKeyId_ID), new valueNode(_customKeyId), 18), table);
+                    table.DirFld(PredefinedFunctions.Fieldname2id(table.__tablehandle(), "recId"));
+                    flag2 = !EqualHelper.Equal(table.RecId, 0);
+                }
+                if (existPostHandler != null)
+                {
+                    args.setArg("_customKeyId", _customKeyId);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(flag2);
+                    existPostHandler(args);
+                    flag2 = CastHelper.ToBoolean(args.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::exist", 36u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.exist", 0x79, "Renraro");
+                }
+            }
+            return flag2;
+        }
+
+        [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
+        public static PF_CustomKeyTable find([In] string _customKeyId, [In] bool _forUpdate, [In, DefaultParameterValue(true)] bool forUpdateOmitted)
+        {
+            if (forUpdateOmitted)
+            {
+                _forUpdate = false;
+            }
+            if (PF_CustomKeyTableCoCHelper.findList.Count <= 0)
+            {
+                return findImpl(_customKeyId, _forUpdate, forUpdateOmitted);
+            }
+            try
+            {
+                if (getFindCallStack() == null)
+                {
+                    setFindCallStack(new Stack<int>());
+                }
+                getFindCallStack().Push(0);
+                return PF_CustomKeyTableCoCHelper.callNextFind(null, _customKeyId, _forUpdate, forUpdateOmitted);
+            }
+            finally
+            {
+                getFindCallStack().Pop();
+                if (getFindCallStack().Count <= 0)
+                {
+                    setFindCallStack(null);
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public static PF_CustomKeyTable find([In] string _customKeyId)
+        {
+            return find(_customKeyId, false, true);
+        }
+
+        [DebuggerHidden]
+        public static PF_CustomKeyTable find([In] string _customKeyId, [In] bool _forUpdate)
+        {
+            return find(_customKeyId, _forUpdate, false);
+        }
+
+        public static PF_CustomKeyTable findImpl([In] string _customKeyId, [In] bool _forUpdate, [In, DefaultParameterValue(true)] bool forUpdateOmitted)
+        {
+            XppPrePostArgs args = null;
+            bool flag = false;
+            PF_CustomKeyTable table;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::find", 51u);
+                flag = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.find", 0x79, "Renraro");
+                if ((findPreHandler != null) || (findPostHandler != null))
+                {
+                    args = new XppPrePostArgs(null);
+                    if (findPreHandler != null)
+                    {
+                        args.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
+                        args.addArg("_forUpdate", _forUpdate);
+                        findPreHandler(args);
+                        _customKeyId = CastHelper.ObjectToString(args.getArg("_customKeyId"));
+                        _forUpdate = CastHelper.ToBoolean(args.getArg("_forUpdate"));
+                    }
+                }
+                PF_CustomKeyTable item = new PF_CustomKeyTable();
+                _customKeyId = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
+                if (!string.IsNullOrEmpty(_customKeyId))
+                {
+                    item.selectForUpdate(_forUpdate);
+                    item.Find(item.__tablehandle());
+                    item.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(item, __k_CustomKeyId_ID), new valueNode(_customKeyId), 18), item);
+                    item.EndFind();
+                }
+                table = item;
+                if (findPostHandler != null)
+                {
+                    args.setArg("_customKeyId", _customKeyId);
+                    args.setArg("_forUpdate", _forUpdate);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(table);
+                    findPostHandler(args);
+                    object obj2 = CastHelper.ObjectToCommon(args.getReturnValue());
+                    Common returned = obj2 as Common;
+                    if ((obj2 != null) && (obj2.GetType() != typeof(Common)) && (returned != null))
+                    {
+                        table = (PF_CustomKeyTable) returned.GetMapTable();
+                    }
+                    else
+                    {
+                        table = new PF_CustomKeyTable();
+                        table.SetNullCursor();
+                    }
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::find", 51u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.find", 0x79, "Renraro");
+                }
+            }
+            return table;
+        }
+
+        private Stack<int> getCallStack(string methodName)
+        {
+            if (this.callStacks == null)
+            {
+                this.callStacks = new Dictionary<string, Stack<int>>();
+            }
+            Stack<int> item = null;
+            if (this.callStacks.TryGetValue(methodName, out item))
+            {
+                return item;
+            }
+            item = new Stack<int>();
+            this.callStacks.Add(methodName, item);
+            return item;
+        }
+
+        private void removeCallStack(string methodName)
+        {
+            this.callStacks.Remove(methodName);
+        }
+
+        [SpecialName]
+        public static Stack<int> getHasLinesCallStack()
+        {
+            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_CustomKeyTable).TypeHandle.Value, 1L));
+        }
+
+        [SpecialName]
+        public static void setHasLinesCallStack(Stack<int> stack)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_CustomKeyTable).TypeHandle.Value, 1L), stack);
+        }
+
+        [SpecialName]
+        public static Stack<int> getExistCallStack()
+        {
+            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_CustomKeyTable).TypeHandle.Value, 2L));
+        }
+
+        [SpecialName]
+        public static void setExistCallStack(Stack<int> stack)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_CustomKeyTable).TypeHandle.Value, 2L), stack);
+        }
+
+        [SpecialName]
+        public static Stack<int> getFindCallStack()
+        {
+            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_CustomKeyTable).TypeHandle.Value, 3L));
+        }
+
+        [SpecialName]
+        public static void setFindCallStack(Stack<int> stack)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_CustomKeyTable).TypeHandle.Value, 3L), stack);
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_CustomKeyTable), this);
+            }
+        }
+
+        public class PF_CustomKeyTableCoCHelper
+        {
+            public static List<PF_CustomKeyTable.TableNameDelegate> tableNameList = new List<PF_CustomKeyTable.TableNameDelegate>(4);
+            public static List<Type> tableNameTypeList = new List<Type>(4);
+            public static List<PF_CustomKeyTable.HasLinesDelegate> hasLinesList = new List<PF_CustomKeyTable.HasLinesDelegate>(4);
+            public static List<PF_CustomKeyTable.ExistDelegate> existList = new List<PF_CustomKeyTable.ExistDelegate>(4);
+            public static List<PF_CustomKeyTable.FindDelegate> findList = new List<PF_CustomKeyTable.FindDelegate>(4);
+
+            [DebuggerHidden]
+            public static string callNextTableName(PF_CustomKeyTable instance, bool arg0, string arg1, bool setOmitted, bool nameOmitted)
+            {
+                Stack<int> item = instance.getCallStack("tableName");
+                Stack<int> stack = item;
+                if (((item != null) && (tableNameList != null)) && (stack.Count != 0))
+                {
+                    int num;
+                    if ((num = stack.Peek()) < tableNameList.Count)
+                    {
+                        while ((num < tableNameTypeList.Count) && !(instance.GetType().Equals(tableNameTypeList[num]) || instance.GetType().IsSubclassOf(tableNameTypeList[num])))
+                        {
+                            num++;
+                        }
+                        if (num >= tableNameList.Count)
+                        {
+                            stack.Pop();
+                            stack.Push(num);
+                        }
+                        else
+                        {
+                            PF_CustomKeyTable.TableNameDelegate next = tableNameList[num];
+                            PF_CustomKeyTable table = instance;
+                            bool flag = arg0;
+                            string str = arg1;
+                            Stack<int> stack2 = stack;
+                            stack2.Pop();
+                            stack2.Push(num + 1);
+                            return next(table, flag, str);
+                        }
+                    }
+                }
+                return instance.tableNameImpl(arg0, arg1, setOmitted, nameOmitted);
+            }
+
+            [DebuggerHidden]
+            public static bool callNextHasLines(PF_CustomKeyTable instance, int arg0, string arg1)
+            {
+                Stack<int> item = PF_CustomKeyTable.getHasLinesCallStack();
+                Stack<int> stack = item;
+                if (((item != null) && (hasLinesList != null)) && (stack.Count != 0))
+                {
+                    int num;
+                    if ((num = stack.Peek()) < hasLinesList.Count)
+                    {
+                        PF_CustomKeyTable.HasLinesDelegate next = hasLinesList[num];
+                        int arg = arg0;
+                        string str = arg1;
+                        Stack<int> stack2 = stack;
+                        stack2.Pop();
+                        stack2.Push(num + 1);
+                        return next(arg, str);
+                    }
+                }
+                return PF_CustomKeyTable.hasLinesImpl(arg0, arg1);
+            }
+
+            [DebuggerHidden]
+            public static bool callNextExist(PF_CustomKeyTable instance, string arg0)
+            {
+                Stack<int> item = PF_CustomKeyTable.getExistCallStack();
+                Stack<int> stack = item;
+                if (((item != null) && (existList != null)) && (stack.Count != 0))
+                {
+                    int num;
+                    if ((num = stack.Peek()) < existList.Count)
+                    {
+                        PF_CustomKeyTable.ExistDelegate next = existList[num];
+                        string arg = arg0;
+                        Stack<int> stack2 = stack;
+                        stack2.Pop();
+                        stack2.Push(num + 1);
+                        return next(arg);
+                    }
+                }
+                return PF_CustomKeyTable.existImpl(arg0);
+            }
+
+            [DebuggerHidden]
+            public static PF_CustomKeyTable callNextFind(PF_CustomKeyTable instance, string arg0, bool arg1, bool forUpdateOmitted)
+            {
+                Stack<int> item = PF_CustomKeyTable.getFindCallStack();
+                Stack<int> stack = item;
+                if (((item != null) && (findList != null)) && (stack.Count != 0))
+                {
+                    int num;
+                    if ((num = stack.Peek()) < findList.Count)
+                    {
+                        PF_CustomKeyTable.FindDelegate next = findList[num];
+                        string str = arg0;
+                        bool flag = arg1;
+                        Stack<int> stack2 = stack;
+                        stack2.Pop();
+                        stack2.Push(num + 1);
+                        return next(str, flag);
+                    }
+                }
+                return PF_CustomKeyTable.findImpl(arg0, arg1, forUpdateOmitted);
+            }
+        }
+
+        public class PF_CustomKeyTableDebuggerProxy
+        {
+            private PF_CustomKeyTable debuggedObject;
+
+            public PF_CustomKeyTableDebuggerProxy(PF_CustomKeyTable debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+
+            public string CustomKeyId
+            {
+                get
+                {
+                    return (string) this.debuggedObject.GetDebuggerDisplay("CustomKeyId");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("CustomKeyId", value);
+                }
+            }
+
+            public string Description
+            {
+                get
+                {
+                    return (string) this.debuggedObject.GetDebuggerDisplay("Description");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("Description", value);
+                }
+            }
+
+            public int? SetupTableId
+            {
+                get
+                {
+                    return (int?) this.debuggedObject.GetDebuggerDisplay("SetupTableId");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("SetupTableId", value);
+                }
+            }
+
+            public object Base_Fields
+            {
+                get
+                {
+                    TableSystemFields fields = new TableSystemFields(this.debuggedObject);
+                    return fields;
+                }
+            }
+
+            public object Extension_Fields
+            {
+                get
+                {
+                    TableExtensionFields fields = new TableExtensionFields(this.debuggedObject);
+                    return fields;
+                }
+            }
+        }
+
+        public delegate bool ExistDelegate(string customKeyId);
+
+        public delegate PF_CustomKeyTable FindDelegate(string customKeyId, bool forUpdate);
+
+        public delegate bool HasLinesDelegate(int tableId, string customKeyId);
+
+        public delegate string TableNameDelegate(PF_CustomKeyTable record, bool set, string name);
+    }
+}

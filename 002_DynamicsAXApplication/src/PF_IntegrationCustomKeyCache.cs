@@ -1,0 +1,606 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    
+    
+    [CompilerTypeAttribute(CompilerElementType.Class)]
+    public sealed class PF_IntegrationCustomKeyCache : XppObjectBase
+    {
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        new public static readonly int __k_PF_IntegrationCustomKeyCacheId;
+        
+        private Map customKeys;
+        
+        private Map tableMappings;
+        
+        public static XppPrePostDelegate aci;
+        
+        public static XppPrePostDelegate acj;
+        
+        public static XppPrePostDelegate ack;
+        
+        public static XppPrePostDelegate acl;
+        
+        public static XppPrePostDelegate acm;
+        
+        public static XppPrePostDelegate acn;
+        
+        #region _Class Helper
+		
+		/// <summary>
+		/// Dispatches calls through the chain of command registered for
+		/// <c>PF_IntegrationCustomKeyCache</c>.
+		/// </summary>
+		public class PF_IntegrationCustomKeyCacheCoCHelper
+		{
+			
+			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.dy> populateList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.dy>(4);
+		
+			public static System.Collections.Generic.List<System.Type> populateTypeList = new System.Collections.Generic.List<System.Type>(4);
+			
+			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.dz> getCustomKeysList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.dz>(4);
+		
+			public static System.Collections.Generic.List<System.Type> getCustomKeysTypeList = new System.Collections.Generic.List<System.Type>(4);
+			
+			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.ea> hasTableMappingList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.ea>(4);
+		
+			public static System.Collections.Generic.List<System.Type> hasTableMappingTypeList = new System.Collections.Generic.List<System.Type>(4);
+			
+			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.eb> constructList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.eb>(4);
+			
+			[System.Diagnostics.DebuggerHidden]
+			public static void baf(PF_IntegrationCustomKeyCache instance)
+			{					
+				var top = instance.getMethodCallStack("populate");
+				if ((top != null) && (populateList != null) && top.Count > 0)
+				{
+					int i = top.Peek();
+		
+					if (i < populateList.Count)
+					{
+						// Find the next method in the chain
+						for(; i < populateTypeList.Count; i++)
+						{
+							// Derived classes may override base types
+							if (instance.GetType().Equals(populateTypeList[i]) || instance.GetType().IsSubclassOf(populateTypeList[i]))
+							{
+								break;
+							}
+						}
+		
+						if( i < populateList.Count)
+						{
+							top.Pop();
+							top.Push(i + 1);
+		
+							populateList[i](instance);
+							return;
+						}
+		
+						top.Pop();
+						top.Push(i);
+					}
+				}
+		
+				// Execute base method if subscribers could not be found
+				instance.populateInternal();
+			}
+			
+			[System.Diagnostics.DebuggerHidden]
+			public static List bag(PF_IntegrationCustomKeyCache instance, System.String arg0)
+			{					
+				var top = instance.getMethodCallStack("getCustomKeys");
+				if ((top != null) && (getCustomKeysList != null) && top.Count > 0)
+				{
+					int i = top.Peek();
+		
+					if (i < getCustomKeysList.Count)
+					{
+						// Find the next method in the chain
+						for(; i < getCustomKeysTypeList.Count; i++)
+						{
+							// Derived classes may override base types
+							if (instance.GetType().Equals(getCustomKeysTypeList[i]) || instance.GetType().IsSubclassOf(getCustomKeysTypeList[i]))
+							{
+								break;
+							}
+						}
+		
+						if( i < getCustomKeysList.Count)
+						{
+							top.Pop();
+							top.Push(i + 1);
+		
+							return getCustomKeysList[i](instance, arg0);
+						}
+		
+						top.Pop();
+						top.Push(i);
+					}
+				}
+		
+				// Execute base method if subscribers could not be found
+				return instance.acq(arg0);
+			}
+			
+			[System.Diagnostics.DebuggerHidden]
+			public static bool bah(PF_IntegrationCustomKeyCache instance, System.String arg0, int arg1)
+			{					
+				var top = instance.getMethodCallStack("hasTableMapping");
+				if ((top != null) && (hasTableMappingList != null) && top.Count > 0)
+				{
+					int i = top.Peek();
+		
+					if (i < hasTableMappingList.Count)
+					{
+						// Find the next method in the chain
+						for(; i < hasTableMappingTypeList.Count; i++)
+						{
+							// Derived classes may override base types
+							if (instance.GetType().Equals(hasTableMappingTypeList[i]) || instance.GetType().IsSubclassOf(hasTableMappingTypeList[i]))
+							{
+								break;
+							}
+						}
+		
+						if( i < hasTableMappingList.Count)
+						{
+							top.Pop();
+							top.Push(i + 1);
+		
+							return hasTableMappingList[i](instance, arg0, arg1);
+						}
+		
+						top.Pop();
+						top.Push(i);
+					}
+				}
+		
+				// Execute base method if subscribers could not be found
+				return instance.acr(arg0, arg1);
+			}
+			
+			[System.Diagnostics.DebuggerHidden]
+			public static PF_IntegrationCustomKeyCache bai(PF_IntegrationCustomKeyCache instance)
+			{					
+				var top = PF_IntegrationCustomKeyCache.acv();
+				if ((top != null) && (constructList != null) && top.Count > 0)
+				{
+					int i = top.Peek();
+		
+					if (i < constructList.Count)
+					{
+						top.Pop();
+						top.Push(i + 1);
+		
+						return constructList[i]();
+					}
+				}
+		
+				// Execute base method if subscribers could not be found
+				return PF_IntegrationCustomKeyCache.acs();
+			}		
+			
+		}
+		
+		#endregion _Class Helper
+        
+        /// <summary>
+        /// Represents the CoC delegate with the signature:
+        /// <c>protected void populate()</c>
+        /// </summary>
+        public delegate void dy(PF_IntegrationCustomKeyCache p0);
+        [System.Diagnostics.DebuggerHidden]
+        protected PF_IntegrationCustomKeyCache()
+        {
+            __InitFields();
+            if (__shouldCallNew(typeof(PF_IntegrationCustomKeyCache)))
+            {
+                @new();
+            }
+
+        }
+        #region _Static Constructor
+		
+		[System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+		static PF_IntegrationCustomKeyCache()
+        {
+            try {
+                ReflectionCallHelper.InitializeXppType("PF_IntegrationCustomKeyCache");            
+                __k_PF_IntegrationCustomKeyCacheId = PredefinedFunctions.ClassName2Id("PF_IntegrationCustomKeyCache");
+            }
+            catch(System.Exception ex) {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);       
+            }
+        }
+		
+		#endregion _Static Constructor
+        
+		private void __InitFields()
+        {
+        }
+        
+        public override int handle()
+        {
+            return __k_PF_IntegrationCustomKeyCacheId;
+        }
+        
+        /// <summary>
+        /// This method controls if the conventional constructor call should be executed by the native code indirectly,
+        /// or if it has been called already by the mere instantiation of the .Net object.
+        /// </summary>
+        /// <param name="type">Actual runtime type of the object being constructed</param>
+        [System.Diagnostics.DebuggerStepThrough]
+        protected override bool __shouldCallNew(System.Type type)
+        {
+            return type == typeof(PF_IntegrationCustomKeyCache);
+        }
+        
+        [System.Diagnostics.DebuggerHidden]
+        protected void populate()
+        {
+            if(PF_IntegrationCustomKeyCacheCoCHelper.populateList.Count > 0)
+            {
+                var top = getMethodCallStack("populate");
+                try
+                {					
+                    top.Push(0);
+                    PF_IntegrationCustomKeyCacheCoCHelper.baf(this);
+                }
+                finally
+                {
+                    top.Pop();
+                    if(top.Count <= 0)
+                    {
+                        removeMethodCallStack("populate");
+                    }
+                }
+            }
+            else
+            {
+                populateInternal();
+            }
+        }
+        
+        protected void populateInternal()
+        {
+            bool callerHasData = false;
+            PF_CustomKeyTable       customKey = null;
+            PF_CustomKeyLine        customKeyLine = null;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::populate", 30U);
+                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.populate", (ushort)121U, "Renraro");
+                customKey           = new PF_CustomKeyTable();
+                customKeyLine       = new PF_CustomKeyLine();
+                customKey.Search(customKey.__tablehandle());
+                while(customKey.NextRec())
+                {
+                    List                list    = new List(Types.Integer);
+                    customKeyLine.Search(customKeyLine.__tablehandle());
+                    FieldList           fieldList = new FieldList();
+                    fieldList.Add(PF_CustomKeyLine.__k_SetupFieldId_ID, 0);
+                    customKeyLine.AggregationList(fieldList);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(customKeyLine, PF_CustomKeyLine.__k_CustomKeyId_ID), new valueNode(customKey.CustomKeyId), 18), customKeyLine);
+                    while (customKeyLine.NextRec())
+                    {
+                        list.addEnd(customKeyLine.SetupFieldId);
+                    }
+                    if (TrueFalseHelper.TrueFalse(list.elements()))
+                    {
+                        Map_Extension.add(customKeys, customKey.CustomKeyId, list);
+                        Map_Extension.add(tableMappings, customKey.CustomKeyId, customKey.SetupTableId);
+                    }
+                }
+            }
+            finally
+            {
+            	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::populate", 30U);
+                if (callerHasData)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.populate", (ushort)121U, "Renraro");
+                }
+                customKey?.dispose();
+                customKeyLine?.dispose();
+            }
+        }
+        
+        [System.Diagnostics.DebuggerHidden]
+        public List getCustomKeys(string _customKeyId)
+        {
+            if(PF_IntegrationCustomKeyCacheCoCHelper.getCustomKeysList.Count > 0)
+            {
+                var top = getMethodCallStack("getCustomKeys");
+                try
+                {					
+                    top.Push(0);
+                    return PF_IntegrationCustomKeyCacheCoCHelper.bag(this, _customKeyId);
+                }
+                finally
+                {
+                    top.Pop();
+                    if(top.Count <= 0)
+                    {
+                        removeMethodCallStack("getCustomKeys");
+                    }
+                }
+            }
+            else
+            {
+                return acq(_customKeyId);
+            }
+        }
+        
+        public List acq(string _customKeyId)
+        {
+            XppPrePostArgs              pp = null;
+            bool                        callerHasData = false;
+            List                        retVal;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::getCustomKeys", 42U);
+                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.getCustomKeys", (ushort)121U, "Renraro");
+                if(aci != null || acj != null)
+                {
+                    pp = new XppPrePostArgs(this);
+                    if(aci != null)
+                    {
+                        pp.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
+                        aci(pp);
+                        _customKeyId = CastHelper.ObjectToString(pp.getArg("_customKeyId"));
+                    }
+                }
+                List                        return_value_getCustomKeys = new List(Types.Integer);
+                _customKeyId = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
+                if (customKeys.exists(_customKeyId))
+                {
+                    return_value_getCustomKeys = (List)customKeys.lookup(_customKeyId);
+                }
+                retVal = return_value_getCustomKeys;
+                if(acj != null)
+                {
+                    pp.setArg("_customKeyId", _customKeyId);
+                    pp.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    pp.setReturnValue(retVal);
+                    acj(pp);
+                    retVal = (List)pp.getReturnValue();
+                }
+            }
+            finally
+            {
+            	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::getCustomKeys", 42U);
+                if (callerHasData)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.getCustomKeys", (ushort)121U, "Renraro");
+                }
+            }
+            return retVal;
+        }
+        
+        [System.Diagnostics.DebuggerHidden]
+        public bool hasTableMapping(string _customKeyId, int _tableId)
+        {
+            if(PF_IntegrationCustomKeyCacheCoCHelper.hasTableMappingList.Count > 0)
+            {
+                var top = getMethodCallStack("hasTableMapping");
+                try
+                {					
+                    top.Push(0);
+                    return PF_IntegrationCustomKeyCacheCoCHelper.bah(this, _customKeyId, _tableId);
+                }
+                finally
+                {
+                    top.Pop();
+                    if(top.Count <= 0)
+                    {
+                        removeMethodCallStack("hasTableMapping");
+                    }
+                }
+            }
+            else
+            {
+                return acr(_customKeyId, _tableId);
+            }
+        }
+        
+        public bool acr(string _customKeyId, int _tableId)
+        {
+            XppPrePostArgs              pp = null;
+            bool                        callerHasData = false;
+            bool                        retVal;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::hasTableMapping", 54U);
+                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.hasTableMapping", (ushort)121U, "Renraro");
+                if(ack != null || acl != null)
+                {
+                    pp = new XppPrePostArgs(this);
+                    if(ack != null)
+                    {
+                        pp.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
+                        pp.addArg("_tableId", _tableId);
+                        ack(pp);
+                        _customKeyId = CastHelper.ObjectToString(pp.getArg("_customKeyId"));
+                        _tableId = CastHelper.ObjectToInt(pp.getArg("_tableId"));
+                    }
+                }
+                bool                        return_value_hasTableMapping = false;
+                _customKeyId = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
+                if (tableMappings.exists(_customKeyId))
+                {
+                    return_value_hasTableMapping = EqualHelper.Equal(tableMappings.lookup(_customKeyId), _tableId);
+                }
+                retVal = return_value_hasTableMapping;
+                if(acl != null)
+                {
+                    pp.setArg("_customKeyId", _customKeyId);
+                    pp.setArg("_tableId", _tableId);
+                    pp.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    pp.setReturnValue(retVal);
+                    acl(pp);
+                    retVal = CastHelper.ToBoolean(pp.getReturnValue());
+                }
+            }
+            finally
+            {
+            	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::hasTableMapping", 54U);
+                if (callerHasData)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.hasTableMapping", (ushort)121U, "Renraro");
+                }
+            }
+            return retVal;
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+        protected void @new()
+        {
+            bool callerHasData = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::new", 60U);
+                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.new", (ushort)121U, "Renraro");
+                customKeys = new Map(Types.String,Types.Class);
+                tableMappings = new Map(Types.String,Types.Integer);
+            }
+            finally
+            {
+            	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::new", 60U);
+                if (callerHasData)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.new", (ushort)121U, "Renraro");
+                }
+            }
+        }
+        
+        [System.Diagnostics.DebuggerHidden]
+        public static PF_IntegrationCustomKeyCache construct()
+        {
+            if(PF_IntegrationCustomKeyCacheCoCHelper.constructList.Count > 0)
+            {
+                try
+                {
+                    if (acv() == null)
+                    {
+                        acw(new System.Collections.Generic.Stack<int>());
+                    }
+                    acv().Push(0);
+                    return PF_IntegrationCustomKeyCacheCoCHelper.bai(null);
+                }
+                finally
+                {
+                    acv().Pop();
+                    if(acv().Count <= 0)
+                    {
+                        acw(null);
+                    }
+                }
+            }
+            else
+            {
+                return acs();
+            }
+        }
+        
+        public static PF_IntegrationCustomKeyCache acs()
+        {
+            XppPrePostArgs              pp = null;
+            bool                        callerHasData = false;
+            PF_IntegrationCustomKeyCache retVal;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::construct", 68U);
+                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.construct", (ushort)121U, "Renraro");
+                if(acm != null || acn != null)
+                {
+                    pp = new XppPrePostArgs(null);
+                    if(acm != null)
+                    {
+                        acm(pp);
+                    }
+                }
+                PF_IntegrationCustomKeyCache        construct = new PF_IntegrationCustomKeyCache();
+                construct.populate();
+                retVal = construct;
+                if(acn != null)
+                {
+                    pp.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    pp.setReturnValue(retVal);
+                    acn(pp);
+                    retVal = (PF_IntegrationCustomKeyCache)pp.getReturnValue();
+                }
+            }
+            finally
+            {
+            	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::construct", 68U);
+                if (callerHasData)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.construct", (ushort)121U, "Renraro");
+                }
+            }
+            return retVal;
+        }
+        
+        private System.Collections.Generic.Stack<int> getMethodCallStack(string _methodName)
+        {
+            System.Collections.Generic.Stack<int> stack;
+            if (methodCallStacks == null) 
+            {
+                methodCallStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            if (!methodCallStacks.TryGetValue(_methodName, out stack)) 
+            {
+                stack = new System.Collections.Generic.Stack<int>();
+                methodCallStacks.Add(_methodName, stack);
+            }
+            return stack;
+        }
+        
+        private void removeMethodCallStack(string _methodName)
+        {
+            methodCallStacks.Remove(_methodName);
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> methodCallStacks;
+        
+        public static System.Collections.Generic.Stack<int> acv()
+        {
+            
+            return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(PF_IntegrationCustomKeyCache).TypeHandle.Value,1));
+        }
+        
+        public static void acw(System.Collections.Generic.Stack<int> value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(PF_IntegrationCustomKeyCache).TypeHandle.Value,1),value);
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_IntegrationCustomKeyCache), this);
+            }
+        }
+        
+        /// <summary>
+        /// Represents the CoC delegate with the signature:
+        /// <c>public List getCustomKeys(string _customKeyId)</c>
+        /// </summary>
+        public delegate Microsoft.Dynamics.Ax.Xpp.List dz(Dynamics.AX.Application.PF_IntegrationCustomKeyCache p0, System.String p1);
+
+        /// <summary>
+        /// Represents the CoC delegate with the signature:
+        /// <c>public bool hasTableMapping(string _customKeyId, int _tableId)</c>
+        /// </summary>
+        public delegate bool ea(Dynamics.AX.Application.PF_IntegrationCustomKeyCache p0, System.String p1, int p2);
+
+        /// <summary>
+        /// Represents the CoC delegate with the signature:
+        /// <c>public static PF_IntegrationCustomKeyCache construct()</c>
+        /// </summary>
+        public delegate Dynamics.AX.Application.PF_IntegrationCustomKeyCache eb();
+    }
+}

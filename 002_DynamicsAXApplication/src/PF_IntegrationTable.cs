@@ -1,0 +1,1329 @@
+namespace Dynamics.AX.Application
+{
+    using System;
+
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
+    [Serializable, System.Diagnostics.DebuggerTypeProxy(typeof(PF_IntegrationTable.PF_IntegrationTableDebuggerProxy))]
+    public class PF_IntegrationTable : Microsoft.Dynamics.Ax.Xpp.Common
+    {
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_PF_IntegrationTableId;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_IntegrationId_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_Description_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_LatestRunDateTime_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_QueryConnectionId_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_QueryString_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_UpdateAllowMultiple_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_XPathRoot_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_BatchSize_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_BatchSizeType_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_LogLevel_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_LogValueId_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_LogValueText_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_UsePaging_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_ThrowErrorOnEmptyDataSet_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_CompanyDistributionId_ID;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_IntegrationIdx_Idx_ID;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ve;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vn;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCStacks;
+        
+        public PF_IntegrationTable() : 
+                base(PF_IntegrationTable.__k_PF_IntegrationTableId)
+        {
+        }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        static PF_IntegrationTable()
+        {
+            try
+            {
+                __k_PF_IntegrationTableId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("PF_IntegrationTable");
+                Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("PF_IntegrationTable");
+                __k_IntegrationId_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "IntegrationId");
+                __k_Description_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "Description");
+                __k_LatestRunDateTime_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "LatestRunDateTime");
+                __k_QueryConnectionId_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "QueryConnectionId");
+                __k_QueryString_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "QueryString");
+                __k_UpdateAllowMultiple_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "UpdateAllowMultiple");
+                __k_XPathRoot_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "XPathRoot");
+                __k_BatchSize_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "BatchSize");
+                __k_BatchSizeType_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "BatchSizeType");
+                __k_LogLevel_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "LogLevel");
+                __k_LogValueId_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "LogValueId");
+                __k_LogValueText_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "LogValueText");
+                __k_UsePaging_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "UsePaging");
+                __k_ThrowErrorOnEmptyDataSet_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "ThrowErrorOnEmptyDataSet");
+                __k_CompanyDistributionId_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "CompanyDistributionId");
+                __k_IntegrationIdx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(PF_IntegrationTable.__k_PF_IntegrationTableId, "IntegrationIdx");
+            }
+            catch (System.Exception exception)
+            {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
+            }
+        }
+        
+        public PF_IntegrationTable(int _tableId) : 
+                base(_tableId)
+        {
+        }
+        
+        public PF_IntegrationTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : 
+                base(_cursor)
+        {
+        }
+        
+        public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()
+        {
+            return new PF_IntegrationTable();
+        }
+        
+        public string IntegrationId
+        {
+            get
+            {
+                return (string)(this.Field(PF_IntegrationTable.__k_IntegrationId_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_IntegrationId_ID);
+            }
+        }
+        
+        public string Description
+        {
+            get
+            {
+                return (string)(this.Field(PF_IntegrationTable.__k_Description_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_Description_ID);
+            }
+        }
+        
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime LatestRunDateTime
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime)(this.Field(PF_IntegrationTable.__k_LatestRunDateTime_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_LatestRunDateTime_ID);
+            }
+        }
+        
+        public string QueryConnectionId
+        {
+            get
+            {
+                return (string)(this.Field(PF_IntegrationTable.__k_QueryConnectionId_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_QueryConnectionId_ID);
+            }
+        }
+        
+        public string QueryString
+        {
+            get
+            {
+                return (string)(this.Field(PF_IntegrationTable.__k_QueryString_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_QueryString_ID);
+            }
+        }
+        
+        public PF_UpdateAllowMultiple UpdateAllowMultiple
+        {
+            get
+            {
+                return (PF_UpdateAllowMultiple)(this.Field(PF_IntegrationTable.__k_UpdateAllowMultiple_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_UpdateAllowMultiple_ID);
+            }
+        }
+        
+        public string XPathRoot
+        {
+            get
+            {
+                return (string)(this.Field(PF_IntegrationTable.__k_XPathRoot_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_XPathRoot_ID);
+            }
+        }
+        
+        public int BatchSize
+        {
+            get
+            {
+                return (int)(this.Field(PF_IntegrationTable.__k_BatchSize_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_BatchSize_ID);
+            }
+        }
+        
+        public PF_IntegrationBatchSizeType BatchSizeType
+        {
+            get
+            {
+                return (PF_IntegrationBatchSizeType)(this.Field(PF_IntegrationTable.__k_BatchSizeType_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_BatchSizeType_ID);
+            }
+        }
+        
+        public PF_LogLevel LogLevel
+        {
+            get
+            {
+                return (PF_LogLevel)(this.Field(PF_IntegrationTable.__k_LogLevel_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_LogLevel_ID);
+            }
+        }
+        
+        public string LogValueId
+        {
+            get
+            {
+                return (string)(this.Field(PF_IntegrationTable.__k_LogValueId_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_LogValueId_ID);
+            }
+        }
+        
+        public string LogValueText
+        {
+            get
+            {
+                return (string)(this.Field(PF_IntegrationTable.__k_LogValueText_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_LogValueText_ID);
+            }
+        }
+        
+        public Microsoft.Dynamics.Ax.Xpp.NoYes UsePaging
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.NoYes)(this.Field(PF_IntegrationTable.__k_UsePaging_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_UsePaging_ID);
+            }
+        }
+        
+        public Microsoft.Dynamics.Ax.Xpp.NoYes ThrowErrorOnEmptyDataSet
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.NoYes)(this.Field(PF_IntegrationTable.__k_ThrowErrorOnEmptyDataSet_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_ThrowErrorOnEmptyDataSet_ID);
+            }
+        }
+        
+        public string CompanyDistributionId
+        {
+            get
+            {
+                return (string)(this.Field(PF_IntegrationTable.__k_CompanyDistributionId_ID));
+            }
+            set
+            {
+                this.FieldSet(value, PF_IntegrationTable.__k_CompanyDistributionId_ID);
+            }
+        }
+        
+        public override int __tablehandle()
+        {
+            return PF_IntegrationTable.__k_PF_IntegrationTableId;
+        }
+        
+        public PF_IntegrationTable orig()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Common table = base.orig();
+            PF_IntegrationTable mapTable;
+            if (table.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                mapTable = (PF_IntegrationTable)table.GetMapTable();
+            }
+            else
+            {
+                mapTable = new PF_IntegrationTable();
+                mapTable.SetNullCursor();
+            }
+            return mapTable;
+        }
+        
+        public PF_IntegrationTable data()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Common table = base.data();
+            PF_IntegrationTable mapTable;
+            if (table.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                mapTable = (PF_IntegrationTable)table.GetMapTable();
+            }
+            else
+            {
+                mapTable = new PF_IntegrationTable();
+                mapTable.SetNullCursor();
+            }
+            return mapTable;
+        }
+        
+        public PF_IntegrationTable data(Microsoft.Dynamics.Ax.Xpp.Common _buf)
+        {
+            Microsoft.Dynamics.Ax.Xpp.Common table = base.data(_buf);
+            PF_IntegrationTable mapTable;
+            if (table.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                mapTable = (PF_IntegrationTable)table.GetMapTable();
+            }
+            else
+            {
+                mapTable = new PF_IntegrationTable();
+                mapTable.SetNullCursor();
+            }
+            return mapTable;
+        }
+        
+        [System.Diagnostics.DebuggerHidden()]
+        public override bool allowEditVariant()
+        {
+            if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count <= 0))
+            {
+                return this.vp();
+            }
+            System.Collections.Generic.Stack<int> stack = null;
+            try
+            {
+                stack = this.getCoCStack("allowEditVariant");
+                stack.Push(0);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awh(this);
+            }
+            finally
+            {
+                stack.Pop();
+                if ((stack.Count <= 0))
+                {
+                    this.removeCoCStack("allowEditVariant");
+                }
+            }
+        }
+        
+        public bool vp()
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool flag = false;
+            bool returnValue;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::allowEditVariant", 6);
+                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.allowEditVariant", 121, "Renraro");
+                if (((PF_IntegrationTable.vc != null) 
+                            || (PF_IntegrationTable.vd != null)))
+                {
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if ((PF_IntegrationTable.vc != null))
+                    {
+                        PF_IntegrationTable.vc(xppPrePostArgs);
+                    }
+                }
+                returnValue = true;
+                if ((PF_IntegrationTable.vd != null))
+                {
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(returnValue);
+                    PF_IntegrationTable.vd(xppPrePostArgs);
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::allowEditVariant", 6);
+                if (flag)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.allowEditVariant", 121, "Renraro");
+                }
+            }
+            return returnValue;
+        }
+        
+        [System.Diagnostics.DebuggerHidden()]
+        public override string connectionString()
+        {
+            if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count <= 0))
+            {
+                return this.vq();
+            }
+            System.Collections.Generic.Stack<int> stack = null;
+            try
+            {
+                stack = this.getCoCStack("connectionString");
+                stack.Push(0);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awi(this);
+            }
+            finally
+            {
+                stack.Pop();
+                if ((stack.Count <= 0))
+                {
+                    this.removeCoCStack("connectionString");
+                }
+            }
+        }
+        
+        public string vq()
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool flag = false;
+            string returnValue;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::connectionString", 11);
+                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.connectionString", 121, "Renraro");
+                if (((PF_IntegrationTable.ve != null) 
+                            || (PF_IntegrationTable.vf != null)))
+                {
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if ((PF_IntegrationTable.ve != null))
+                    {
+                        PF_IntegrationTable.ve(xppPrePostArgs);
+                    }
+                }
+                returnValue = PF_QueryConnectionTable.find(this.QueryConnectionId).ConnectionString;
+                if ((PF_IntegrationTable.vf != null))
+                {
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(returnValue);
+                    PF_IntegrationTable.vf(xppPrePostArgs);
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::connectionString", 11);
+                if (flag)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.connectionString", 121, "Renraro");
+                }
+            }
+            return returnValue;
+        }
+        
+        [System.Diagnostics.DebuggerHidden()]
+        public override void initValue()
+        {
+            if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList.Count <= 0))
+            {
+                this.vr();
+                return;
+            }
+            System.Collections.Generic.Stack<int> stack = null;
+            try
+            {
+                stack = this.getCoCStack("initValue");
+                stack.Push(0);
+                PF_IntegrationTable.PF_IntegrationTableCoCHelper.awj(this);
+            }
+            finally
+            {
+                stack.Pop();
+                if ((stack.Count <= 0))
+                {
+                    this.removeCoCStack("initValue");
+                }
+            }
+        }
+        
+        public void vr()
+        {
+            bool flag = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::initValue", 18);
+                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.initValue", 121, "Renraro");
+                if (((PF_IntegrationTable.vg != null) 
+                            || (PF_IntegrationTable.vh != null)))
+                {
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if ((PF_IntegrationTable.vg != null))
+                    {
+                        PF_IntegrationTable.vg(xppPrePostArgs);
+                    }
+                }
+                base.Initvalue();
+                this.XPathRoot = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated("//Data/Product", "PF_XPathRoot");
+                if ((PF_IntegrationTable.vh != null))
+                {
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    PF_IntegrationTable.vh(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::initValue", 18);
+                if (flag)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.initValue", 121, "Renraro");
+                }
+            }
+        }
+        
+        [System.Diagnostics.DebuggerHidden()]
+        public static bool exist([System.Runtime.InteropServices.InAttribute()] string _integrationId)
+        {
+            if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList.Count <= 0))
+            {
+                return PF_IntegrationTable.vs(_integrationId);
+            }
+            try
+            {
+                if ((PF_IntegrationTable.vx() == null))
+                {
+                    PF_IntegrationTable.vy(new System.Collections.Generic.Stack<int>());
+                }
+                PF_IntegrationTable.vx().Push(0);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awk(null, _integrationId);
+            }
+            finally
+            {
+                PF_IntegrationTable.vx().Pop();
+                if ((PF_IntegrationTable.vx().Count <= 0))
+                {
+                    PF_IntegrationTable.vy(null);
+                }
+            }
+        }
+        
+        public static bool vs([System.Runtime.InteropServices.InAttribute()] string _integrationId)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool flag = false;
+            bool returnValue;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::exist", 29);
+                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.exist", 121, "Renraro");
+                if (((PF_IntegrationTable.vi != null) 
+                            || (PF_IntegrationTable.vj != null)))
+                {
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
+                    if ((PF_IntegrationTable.vi != null))
+                    {
+                        xppPrePostArgs.addArg("_integrationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
+                        PF_IntegrationTable.vi(xppPrePostArgs);
+                        _integrationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_integrationId"));
+                    }
+                }
+                _integrationId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
+                if ((Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_integrationId) 
+                            == false))
+                {
+                    returnValue = false;
+                }
+                else
+                {
+                    PF_IntegrationTable PF_IntegrationTable = new PF_IntegrationTable();
+                    PF_IntegrationTable.Dirs();
+                    Microsoft.Dynamics.Ax.Xpp.FieldList FieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
+                    int _inParm2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__tablehandle(), "recId");
+                    FieldList.Add(_inParm2, 0);
+                    PF_IntegrationTable.AggregationList(FieldList);
+                    PF_IntegrationTable.FirstOnly();
+                    PF_IntegrationTable _record = PF_IntegrationTable;
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_record, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), 18), PF_IntegrationTable);
+                    PF_IntegrationTable.DirFld(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__tablehandle(), "recId"));
+                    returnValue = (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(PF_IntegrationTable.RecId, 0) == false);
+                }
+                if ((PF_IntegrationTable.vj != null))
+                {
+                    xppPrePostArgs.setArg("_integrationId", _integrationId);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(returnValue);
+                    PF_IntegrationTable.vj(xppPrePostArgs);
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::exist", 29);
+                if (flag)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.exist", 121, "Renraro");
+                }
+            }
+            return returnValue;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
+        [System.Diagnostics.DebuggerHidden()]
+        public static PF_IntegrationTable find([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _kConstructorCall)
+        {
+            if (_kConstructorCall)
+            {
+                _forUpdate = false;
+            }
+            if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList.Count <= 0))
+            {
+                return PF_IntegrationTable.vt(_integrationId, _forUpdate, _kConstructorCall);
+            }
+            try
+            {
+                if ((PF_IntegrationTable.vz() == null))
+                {
+                    PF_IntegrationTable.wa(new System.Collections.Generic.Stack<int>());
+                }
+                PF_IntegrationTable.vz().Push(0);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awl(null, _integrationId, _forUpdate, _kConstructorCall);
+            }
+            finally
+            {
+                PF_IntegrationTable.vz().Pop();
+                if ((PF_IntegrationTable.vz().Count <= 0))
+                {
+                    PF_IntegrationTable.wa(null);
+                }
+            }
+        }
+        
+        [System.Diagnostics.DebuggerHidden()]
+        public static PF_IntegrationTable find([System.Runtime.InteropServices.InAttribute()] string _integrationId)
+        {
+            bool _forUpdate = default;
+            return PF_IntegrationTable.find(_integrationId, _forUpdate, true);
+        }
+        
+        [System.Diagnostics.DebuggerHidden()]
+        public static PF_IntegrationTable find([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate)
+        {
+            return PF_IntegrationTable.find(_integrationId, _forUpdate, false);
+        }
+        
+        public static PF_IntegrationTable vt([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _kConstructorCall)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool flag = false;
+            PF_IntegrationTable returnValue;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::find", 44);
+                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.find", 121, "Renraro");
+                if (((global::Dynamics.AX.Application.PF_IntegrationTable.vk != null) 
+                            || (global::Dynamics.AX.Application.PF_IntegrationTable.vl != null)))
+                {
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
+                    if ((global::Dynamics.AX.Application.PF_IntegrationTable.vk != null))
+                    {
+                        xppPrePostArgs.addArg("_integrationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
+                        xppPrePostArgs.addArg("_forUpdate", _forUpdate);
+                        global::Dynamics.AX.Application.PF_IntegrationTable.vk(xppPrePostArgs);
+                        _integrationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_integrationId"));
+                        _forUpdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getArg("_forUpdate"));
+                    }
+                }
+                PF_IntegrationTable PF_IntegrationTable = new PF_IntegrationTable();
+                _integrationId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
+                if ((string.IsNullOrEmpty(_integrationId) == false))
+                {
+                    PF_IntegrationTable.selectForUpdate(_forUpdate);
+                    PF_IntegrationTable.Find(PF_IntegrationTable.__tablehandle());
+                    PF_IntegrationTable.FirstOnly();
+                    PF_IntegrationTable _record = PF_IntegrationTable;
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_record, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), 18), PF_IntegrationTable);
+                    PF_IntegrationTable.EndFind();
+                }
+                returnValue = PF_IntegrationTable;
+                if ((PF_IntegrationTable.vl != null))
+                {
+                    xppPrePostArgs.setArg("_integrationId", _integrationId);
+                    xppPrePostArgs.setArg("_forUpdate", _forUpdate);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(returnValue);
+                    PF_IntegrationTable.vl(xppPrePostArgs);
+                    Microsoft.Dynamics.Ax.Xpp.Common common = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
+                    PF_IntegrationTable mapTable;
+                    if (((common != null) 
+                                && (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))))
+                    {
+                        mapTable = (PF_IntegrationTable)common.GetMapTable();
+                    }
+                    else
+                    {
+                        mapTable = new PF_IntegrationTable();
+                        mapTable.SetNullCursor();
+                    }
+                    returnValue = mapTable;
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::find", 44);
+                if (flag)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.find", 121, "Renraro");
+                }
+            }
+            return returnValue;
+        }
+        
+        [System.Diagnostics.DebuggerHidden()]
+        public override PF_QueryConnectionType connectionType()
+        {
+            if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count <= 0))
+            {
+                return this.vu();
+            }
+            System.Collections.Generic.Stack<int> stack = null;
+            try
+            {
+                stack = this.getCoCStack("connectionType");
+                stack.Push(0);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awm(this);
+            }
+            finally
+            {
+                stack.Pop();
+                if ((stack.Count <= 0))
+                {
+                    this.removeCoCStack("connectionType");
+                }
+            }
+        }
+        
+        public PF_QueryConnectionType vu()
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool flag = false;
+            PF_QueryConnectionType returnValue;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::connectionType", 49);
+                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.connectionType", 121, "Renraro");
+                if (((PF_IntegrationTable.vm != null) 
+                            || (PF_IntegrationTable.vn != null)))
+                {
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if ((PF_IntegrationTable.vm != null))
+                    {
+                        PF_IntegrationTable.vm(xppPrePostArgs);
+                    }
+                }
+                returnValue = PF_QueryConnectionTable.find(this.QueryConnectionId).ConnectionType;
+                if ((PF_IntegrationTable.vn != null))
+                {
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(returnValue);
+                    PF_IntegrationTable.vn(xppPrePostArgs);
+                    returnValue = ((PF_QueryConnectionType)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue()));
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::connectionType", 49);
+                if (flag)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.connectionType", 121, "Renraro");
+                }
+            }
+            return returnValue;
+        }
+        
+        private System.Collections.Generic.Stack<int> getCoCStack(string _methodName)
+        {
+            if ((this.coCStacks == null))
+            {
+                this.coCStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> temp_stack;
+            if (this.coCStacks.TryGetValue(_methodName, out temp_stack))
+            {
+                return temp_stack;
+            }
+            temp_stack = new System.Collections.Generic.Stack<int>();
+            this.coCStacks.Add(_methodName, temp_stack);
+            return temp_stack;
+        }
+        
+        private void removeCoCStack(string _methodName)
+        {
+            this.coCStacks.Remove(_methodName);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        public static System.Collections.Generic.Stack<int> vx()
+        {
+            return ((System.Collections.Generic.Stack<int>)(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(PF_IntegrationTable).TypeHandle.Value)), 1))));
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        public static void vy(System.Collections.Generic.Stack<int> _key)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(PF_IntegrationTable).TypeHandle.Value)), 1), _key);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        public static System.Collections.Generic.Stack<int> vz()
+        {
+            return ((System.Collections.Generic.Stack<int>)(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(PF_IntegrationTable).TypeHandle.Value)), 2))));
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        public static void wa(System.Collections.Generic.Stack<int> _key)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(PF_IntegrationTable).TypeHandle.Value)), 2), _key);
+        }
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_IntegrationTable), this);
+            }
+        }
+        
+        public class PF_IntegrationTableCoCHelper
+        {
+            public static System.Collections.Generic.List<x> allowEditVariantList = new System.Collections.Generic.List<x>(4);
+            
+            public static System.Collections.Generic.List<System.Type> allowEditVariantTypeList = new System.Collections.Generic.List<System.Type>(4);
+            
+            public static System.Collections.Generic.List<y> connectionStringList = new System.Collections.Generic.List<y>(4);
+            
+            public static System.Collections.Generic.List<System.Type> connectionStringTypeList = new System.Collections.Generic.List<System.Type>(4);
+            
+            public static System.Collections.Generic.List<z> initValueList = new System.Collections.Generic.List<z>(4);
+            
+            public static System.Collections.Generic.List<System.Type> initValueTypeList = new System.Collections.Generic.List<System.Type>(4);
+            
+            public static System.Collections.Generic.List<aa> existList = new System.Collections.Generic.List<aa>(4);
+            
+            public static System.Collections.Generic.List<ab> findList = new System.Collections.Generic.List<ab>(4);
+            
+            public static System.Collections.Generic.List<ac> connectionTypeList = new System.Collections.Generic.List<ac>(4);
+            
+            public static System.Collections.Generic.List<System.Type> connectionTypeTypeList = new System.Collections.Generic.List<System.Type>(4);
+            
+            [System.Diagnostics.DebuggerHidden()]
+            public static bool awh(PF_IntegrationTable instance)
+            {
+                System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("allowEditVariant");
+                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
+                if (((coCStack != null) 
+                            && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList != null) 
+                            && (coCStack1.Count != 0))))
+                {
+                    int il = coCStack1.Peek();
+                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count))
+                    {
+                        for (
+                        ; ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList.Count) 
+                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList[il]) 
+                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList[il])) == false));
+                        il++)
+                        {
+                        }
+                        if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count))
+                        {
+                            x il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList[il];
+                            PF_IntegrationTable this1 = instance;
+                            System.Collections.Generic.Stack<int> cs = coCStack1;
+                            cs.Pop();
+                            cs.Push((il + 1));
+                            return il1(this1);
+                        }
+                        coCStack1.Pop();
+                        coCStack1.Push(il);
+                    }
+                }
+                return instance.vp();
+            }
+            
+            [System.Diagnostics.DebuggerHidden()]
+            public static string awi(PF_IntegrationTable instance)
+            {
+                System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("connectionString");
+                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
+                if (((coCStack != null) 
+                            && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList != null) 
+                            && (coCStack1.Count != 0))))
+                {
+                    int il = coCStack1.Peek();
+                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count))
+                    {
+                        for (
+                        ; ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList.Count) 
+                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList[il]) 
+                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList[il])) == false));
+                        il++)
+                        {
+                        }
+                        if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count))
+                        {
+                            y il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList[il];
+                            PF_IntegrationTable this1 = instance;
+                            System.Collections.Generic.Stack<int> cs = coCStack1;
+                            cs.Pop();
+                            cs.Push((il + 1));
+                            return il1(this1);
+                        }
+                        coCStack1.Pop();
+                        coCStack1.Push(il);
+                    }
+                }
+                return instance.vq();
+            }
+            
+            [System.Diagnostics.DebuggerHidden()]
+            public static void awj(PF_IntegrationTable instance)
+            {
+                System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("initValue");
+                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
+                if (((coCStack != null) 
+                            && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList != null) 
+                            && (coCStack1.Count != 0))))
+                {
+                    int il = coCStack1.Peek();
+                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList.Count))
+                    {
+                        for (
+                        ; ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList.Count) 
+                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList[il]) 
+                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList[il])) == false));
+                        il++)
+                        {
+                        }
+                        if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList.Count))
+                        {
+                            z il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList[il];
+                            PF_IntegrationTable this1 = instance;
+                            System.Collections.Generic.Stack<int> cs = coCStack1;
+                            cs.Pop();
+                            cs.Push((il + 1));
+                            il1(this1);
+                            return;
+                        }
+                        coCStack1.Pop();
+                        coCStack1.Push(il);
+                    }
+                }
+                instance.vr();
+            }
+            
+            [System.Diagnostics.DebuggerHidden()]
+            public static bool awk(PF_IntegrationTable instance, string arg0)
+            {
+                System.Collections.Generic.Stack<int> coCStack = PF_IntegrationTable.vx();
+                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
+                if (((coCStack != null) 
+                            && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList != null) 
+                            && (coCStack1.Count != 0))))
+                {
+                    int il = coCStack1.Peek();
+                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList.Count))
+                    {
+                        aa il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList[il];
+                        string cs = arg0;
+                        System.Collections.Generic.Stack<int> cs1 = coCStack1;
+                        cs1.Pop();
+                        cs1.Push((il + 1));
+                        return il1(cs);
+                    }
+                }
+                return PF_IntegrationTable.vs(arg0);
+            }
+            
+            [System.Diagnostics.DebuggerHidden()]
+            public static PF_IntegrationTable awl(PF_IntegrationTable instance, string arg0, bool arg1, bool _kConstructorCall)
+            {
+                System.Collections.Generic.Stack<int> coCStack = PF_IntegrationTable.vz();
+                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
+                if (((coCStack != null) 
+                            && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList != null) 
+                            && (coCStack1.Count != 0))))
+                {
+                    int il = coCStack1.Peek();
+                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList.Count))
+                    {
+                        ab il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList[il];
+                        string cs = arg0;
+                        bool cs1 = arg1;
+                        System.Collections.Generic.Stack<int> cs2 = coCStack1;
+                        cs2.Pop();
+                        cs2.Push((il + 1));
+                        return il1(cs, cs1);
+                    }
+                }
+                return PF_IntegrationTable.vt(arg0, arg1, _kConstructorCall);
+            }
+            
+            [System.Diagnostics.DebuggerHidden()]
+            public static PF_QueryConnectionType awm(PF_IntegrationTable instance)
+            {
+                System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("connectionType");
+                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
+                if (((coCStack != null) 
+                            && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList != null) 
+                            && (coCStack1.Count != 0))))
+                {
+                    int il = coCStack1.Peek();
+                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count))
+                    {
+                        for (
+                        ; ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList.Count) 
+                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList[il]) 
+                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList[il])) == false));
+                        il++)
+                        {
+                        }
+                        if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count))
+                        {
+                            ac il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList[il];
+                            PF_IntegrationTable this1 = instance;
+                            System.Collections.Generic.Stack<int> cs = coCStack1;
+                            cs.Pop();
+                            cs.Push((il + 1));
+                            return il1(this1);
+                        }
+                        coCStack1.Pop();
+                        coCStack1.Push(il);
+                    }
+                }
+                return instance.vu();
+            }
+        }
+        
+        public class PF_IntegrationTableDebuggerProxy
+        {
+            
+            private PF_IntegrationTable debuggedObject;
+            
+            public PF_IntegrationTableDebuggerProxy(PF_IntegrationTable debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+            
+            public string IntegrationId
+            {
+                get
+                {
+                    return (string)(this.debuggedObject.GetDebuggerDisplay("IntegrationId"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("IntegrationId", value);
+                }
+            }
+            
+            public string Description
+            {
+                get
+                {
+                    return (string)(this.debuggedObject.GetDebuggerDisplay("Description"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("Description", value);
+                }
+            }
+            
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime? LatestRunDateTime
+            {
+                get
+                {
+                    return (Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime?)(this.debuggedObject.GetDebuggerDisplay("LatestRunDateTime"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("LatestRunDateTime", value);
+                }
+            }
+            
+            public string QueryConnectionId
+            {
+                get
+                {
+                    return (string)(this.debuggedObject.GetDebuggerDisplay("QueryConnectionId"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("QueryConnectionId", value);
+                }
+            }
+            
+            public string QueryString
+            {
+                get
+                {
+                    return (string)(this.debuggedObject.GetDebuggerDisplay("QueryString"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("QueryString", value);
+                }
+            }
+            
+            public PF_UpdateAllowMultiple? UpdateAllowMultiple
+            {
+                get
+                {
+                    object debuggerDisplayObject = this.debuggedObject.GetDebuggerDisplay("UpdateAllowMultiple");
+                    PF_UpdateAllowMultiple? nullableValue;
+                    if ((debuggerDisplayObject != null))
+                    {
+                        nullableValue = new PF_UpdateAllowMultiple?(((PF_UpdateAllowMultiple)((int)(debuggerDisplayObject))));
+                    }
+                    else
+                    {
+                        PF_UpdateAllowMultiple? _temp_PF_UpdateAllowMultiple;
+                        _temp_PF_UpdateAllowMultiple = default(PF_UpdateAllowMultiple?);
+                        nullableValue = _temp_PF_UpdateAllowMultiple;
+                    }
+                    return nullableValue;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("UpdateAllowMultiple", value);
+                }
+            }
+            
+            public string XPathRoot
+            {
+                get
+                {
+                    return (string)(this.debuggedObject.GetDebuggerDisplay("XPathRoot"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("XPathRoot", value);
+                }
+            }
+            
+            public int? BatchSize
+            {
+                get
+                {
+                    return (int?)(this.debuggedObject.GetDebuggerDisplay("BatchSize"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("BatchSize", value);
+                }
+            }
+            
+            public PF_IntegrationBatchSizeType? BatchSizeType
+            {
+                get
+                {
+                    object debuggerDisplayObject = this.debuggedObject.GetDebuggerDisplay("BatchSizeType");
+                    PF_IntegrationBatchSizeType? nullableValue;
+                    if ((debuggerDisplayObject != null))
+                    {
+                        nullableValue = new PF_IntegrationBatchSizeType?(((PF_IntegrationBatchSizeType)((int)(debuggerDisplayObject))));
+                    }
+                    else
+                    {
+                        PF_IntegrationBatchSizeType? _temp_PF_IntegrationBatchSizeType;
+                        _temp_PF_IntegrationBatchSizeType = default(PF_IntegrationBatchSizeType?);
+                        nullableValue = _temp_PF_IntegrationBatchSizeType;
+                    }
+                    return nullableValue;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("BatchSizeType", value);
+                }
+            }
+            
+            public PF_LogLevel? LogLevel
+            {
+                get
+                {
+                    object debuggerDisplayObject = this.debuggedObject.GetDebuggerDisplay("LogLevel");
+                    PF_LogLevel? nullableValue;
+                    if ((debuggerDisplayObject != null))
+                    {
+                        nullableValue = new PF_LogLevel?(((PF_LogLevel)((int)(debuggerDisplayObject))));
+                    }
+                    else
+                    {
+                        PF_LogLevel? _temp_PF_LogLevel;
+                        _temp_PF_LogLevel = default(PF_LogLevel?);
+                        nullableValue = _temp_PF_LogLevel;
+                    }
+                    return nullableValue;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("LogLevel", value);
+                }
+            }
+            
+            public string LogValueId
+            {
+                get
+                {
+                    return (string)(this.debuggedObject.GetDebuggerDisplay("LogValueId"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("LogValueId", value);
+                }
+            }
+            
+            public string LogValueText
+            {
+                get
+                {
+                    return (string)(this.debuggedObject.GetDebuggerDisplay("LogValueText"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("LogValueText", value);
+                }
+            }
+            
+            public Microsoft.Dynamics.Ax.Xpp.NoYes? UsePaging
+            {
+                get
+                {
+                    object debuggerDisplayObject = this.debuggedObject.GetDebuggerDisplay("UsePaging");
+                    Microsoft.Dynamics.Ax.Xpp.NoYes? nullableValue;
+                    if ((debuggerDisplayObject != null))
+                    {
+                        nullableValue = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)(debuggerDisplayObject))));
+                    }
+                    else
+                    {
+                        Microsoft.Dynamics.Ax.Xpp.NoYes? _temp_NoYes;
+                        _temp_NoYes = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
+                        nullableValue = _temp_NoYes;
+                    }
+                    return nullableValue;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("UsePaging", value);
+                }
+            }
+            
+            public Microsoft.Dynamics.Ax.Xpp.NoYes? ThrowErrorOnEmptyDataSet
+            {
+                get
+                {
+                    object debuggerDisplayObject = this.debuggedObject.GetDebuggerDisplay("ThrowErrorOnEmptyDataSet");
+                    Microsoft.Dynamics.Ax.Xpp.NoYes? nullableValue;
+                    if ((debuggerDisplayObject != null))
+                    {
+                        nullableValue = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)(debuggerDisplayObject))));
+                    }
+                    else
+                    {
+                        Microsoft.Dynamics.Ax.Xpp.NoYes? _temp_NoYes;
+                        _temp_NoYes = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
+                        nullableValue = _temp_NoYes;
+                    }
+                    return nullableValue;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("ThrowErrorOnEmptyDataSet", value);
+                }
+            }
+            
+            public string CompanyDistributionId
+            {
+                get
+                {
+                    return (string)(this.debuggedObject.GetDebuggerDisplay("CompanyDistributionId"));
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("CompanyDistributionId", value);
+                }
+            }
+            
+            public object Base_Fields
+            {
+                get
+                {
+                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields base_Fields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
+                    return base_Fields;
+                }
+            }
+            
+            public object Extension_Fields
+            {
+                get
+                {
+                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields extension_Fields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
+                    return extension_Fields;
+                }
+            }
+        }
+        
+        public delegate bool x(PF_IntegrationTable p0);
+        
+        public delegate string y(PF_IntegrationTable p0);
+        
+        public delegate PF_QueryConnectionType ac(PF_IntegrationTable p0);
+        
+        public delegate bool aa(string p0);
+        
+        public delegate PF_IntegrationTable ab(string p0, bool p1);
+        
+        public delegate void z(PF_IntegrationTable p0);
+    }
+}

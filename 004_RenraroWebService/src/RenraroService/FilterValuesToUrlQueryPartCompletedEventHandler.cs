@@ -1,0 +1,7 @@
+namespace Renraro.WebService.RenraroService
+{
+	using System.CodeDom.Compiler;
+
+	[GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
+	public delegate void FilterValuesToUrlQueryPartCompletedEventHandler(object sender, FilterValuesToUrlQueryPartCompletedEventArgs e);
+}
