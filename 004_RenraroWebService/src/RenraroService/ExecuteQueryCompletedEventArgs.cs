@@ -1,0 +1,14 @@
+namespace Renraro.WebService.RenraroService
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+
+	[GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
+	public partial class ExecuteQueryCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		internal ExecuteQueryCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
+				base(exception, cancelled, userState)
+		{
+		}
+	}
+}
