@@ -114,6 +114,7 @@ namespace Renraro.WebService
 						throw new Exception(QueryErrorLabel, webException);
 					}
 				}
+				throw new Exception(QueryErrorLabel, webException);
 			}
 			return result;
 		}
