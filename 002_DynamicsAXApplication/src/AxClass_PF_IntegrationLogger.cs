@@ -202,6 +202,13 @@ namespace Dynamics.AX.Application
         }
 
 
+        [DebuggerHidden]
+        public System.String parmIntegrationId([In] System.String _integrationId)
+        {
+            return this.parmIntegrationId(_integrationId, false);
+        }
+
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]        
         public String parmIntegrationId_Original([In] String _integrationId, [In, DefaultParameterValue(true)] Boolean _getParameterValue)
         {
@@ -279,6 +286,13 @@ namespace Dynamics.AX.Application
             {
                 return this.parmLogLevel_Original(_logLevel, _getParameterValue);
             }
+        }
+
+
+        [DebuggerHidden]
+        public PF_LogLevel parmLogLevel([In] PF_LogLevel _logLevel)
+        {
+            return this.parmLogLevel(_logLevel, false);
         }
 
 
@@ -361,6 +375,13 @@ namespace Dynamics.AX.Application
         }
 
 
+        [DebuggerHidden]
+        public Int64 parmBatchJobId([In] Int64 _batchJobId)
+        {
+            return this.parmBatchJobId(_batchJobId, false);
+        }
+
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]        
         public Int64 parmBatchJobId_Original([In] Int64 _batchJobId, [In, DefaultParameterValue(true)] Boolean _getParameterValue)
         {
@@ -437,6 +458,13 @@ namespace Dynamics.AX.Application
             {
                 return this.parmCurrentIndex_Original(_currentIndex, _getParameterValue);
             }
+        }
+
+
+        [DebuggerHidden]
+        public System.Int32 parmCurrentIndex([In] System.Int32 _currentIndex)
+        {
+            return this.parmCurrentIndex(_currentIndex, false);
         }
 
 
@@ -519,6 +547,13 @@ namespace Dynamics.AX.Application
         }
 
 
+        [DebuggerHidden]
+        public System.String parmValueId([In] System.String _valueId)
+        {
+            return this.parmValueId(_valueId, false);
+        }
+
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]        
         public String parmValueId_Original([In] String _valueId, [In, DefaultParameterValue(true)] Boolean _getParameterValue)
         {
@@ -596,6 +631,13 @@ namespace Dynamics.AX.Application
             {
                 return this.parmValueText_Original(_valueText, _getParameterValue);
             }
+        }
+
+
+        [DebuggerHidden]
+        public System.String parmValueText([In] System.String _valueText)
+        {
+            return this.parmValueText(_valueText, false);
         }
 
 
@@ -796,7 +838,7 @@ namespace Dynamics.AX.Application
         {
             if (_setLogLevel)
             {
-                _logLevel = PF_LogLevel.NORMAL;
+                _logLevel = PF_LogLevel.Simple;
             }
             if (_setValue)
             {
@@ -833,6 +875,30 @@ namespace Dynamics.AX.Application
             {
                 this.logValuesFromLine_Original(_infologLineBegin, _logLevel, _value, _tableId, _fieldId, _setLogLevel, _setValue, _setTableId, _setFieldId);
             }
+        }
+
+
+        [DebuggerHidden]
+        public void logValuesFromLine([In] System.Int32 _infologLineBegin)
+        {
+            PF_LogLevel _logLevel = default;
+            System.String _value = default;
+            System.Int32 _tableId = default;
+            System.Int32 _fieldId = default;
+            this.logValuesFromLine(_infologLineBegin, _logLevel, _value, _tableId, _fieldId, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void logValuesFromLine([In] System.Int32 _infologLineBegin, [In] PF_LogLevel _logLevel, [In] System.String _value, [In] System.Int32 _tableId)
+        {
+            System.Int32 _fieldId = default;
+            this.logValuesFromLine(_infologLineBegin, _logLevel, _value, _tableId, _fieldId, false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        public void logValuesFromLine([In] System.Int32 _infologLineBegin, [In] PF_LogLevel _logLevel, [In] System.String _value, [In] System.Int32 _tableId, [In] System.Int32 _fieldId)
+        {
+            this.logValuesFromLine(_infologLineBegin, _logLevel, _value, _tableId, _fieldId, false, false, false, false);
         }
 
 
@@ -877,7 +943,7 @@ namespace Dynamics.AX.Application
                         {
                             if (!this.loggedLines.In(_line))
                             {
-                                this.logValues(_tableId, _fieldId, ii.currentException(), _value, ii.currentMessage(), PF_LogLevel.ERROR, this.currentIndex);
+                                this.logValues(_tableId, _fieldId, ii.currentException(), _value, ii.currentMessage(), PF_LogLevel.Simple, this.currentIndex);
                                 this.loggedLines.@add(_line);
                             }
                             _line++;
@@ -962,6 +1028,14 @@ namespace Dynamics.AX.Application
         }
 
 
+        [DebuggerHidden]
+        public void logValuesSimple([In] Exception _logType, [In] string _text, [In] PF_LogLevel _logLevel)
+        {
+            int _startIndex = default;
+            this.logValuesSimple(_logType, _text, _logLevel, _startIndex, true);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethodAttribute,
         DebuggerHidden]        
@@ -994,6 +1068,20 @@ namespace Dynamics.AX.Application
             {
                 this.logValues_Original(_tableId, _fieldId, _logType, _value, _text, _logLevel, _startIndex, _setIndex);
             }
+        }
+
+
+        [DebuggerHidden]
+        public void logValues([In] System.Int32 _tableId, [In] System.Int32 _fieldId, [In] Exception _logType, [In] System.String _value, [In] System.String _text, [In] PF_LogLevel _logLevel)
+        {
+            System.Int32 _startIndex = default;
+            this.logValues(_tableId, _fieldId, _logType, _value, _text, _logLevel, _startIndex, true);
+        }
+
+        [DebuggerHidden]
+        public void logValues([In] System.Int32 _tableId, [In] System.Int32 _fieldId, [In] Exception _logType, [In] System.String _value, [In] System.String _text, [In] PF_LogLevel _logLevel, [In] System.Int32 _startIndex)
+        {
+            this.logValues(_tableId, _fieldId, _logType, _value, _text, _logLevel, _startIndex, false);
         }
 
 
@@ -1109,7 +1197,7 @@ namespace Dynamics.AX.Application
                         _recordsError = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(__xppPrePostArgs.getArg("_recordsError"));
                     }
                 }
-                if (this.logLevel >= PF_LogLevel.ERROR)
+                if (this.logLevel >= PF_LogLevel.Simple)
                 {
                     this.logEntries.addEnd(PF_IntegrationLogEntry.createSimple(this.integrationId, this.batchJobId, 0, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("PER", "NumberOfRecordsCreated"), new object[] { _recordsCreated }), "", 0, NoYes.Yes));
                     this.logEntries.addEnd(PF_IntegrationLogEntry.createSimple(this.integrationId, this.batchJobId, 0, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("PER", "NumberOfRecordsUpdated"), new object[] { _recordsUpdated }), "", 0, NoYes.Yes));

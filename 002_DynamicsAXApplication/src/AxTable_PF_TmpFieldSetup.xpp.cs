@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                 PF_TmpFieldSetup.__k_ClearValueIfMissing_ID = PredefinedFunctions.Fieldname2id(PF_TmpFieldSetup.__k_PF_TmpFieldSetupId, "ClearValueIfMissing");
                 PF_TmpFieldSetup.__k_IsPartOfUniqueIndex_ID = PredefinedFunctions.Fieldname2id(PF_TmpFieldSetup.__k_PF_TmpFieldSetupId, "IsPartOfUniqueIndex");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Any failure while resolving ids is rethrown with the cause attached, so the type
                 // fails to load rather than running with zero ids.
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
         /// a static, so separate records never interfere.
         /// </summary>
         [DebuggerHidden]
-        public override void initFromIntegrationLine([In] PF_IntegrationLine _line)
+        public virtual void initFromIntegrationLine([In] PF_IntegrationLine _line)
         {
             // With no chain-of-command wrappers registered, the body runs directly and no
             // per-instance stack is created, so the common case allocates nothing.

@@ -472,6 +472,19 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [global::System.Diagnostics.DebuggerHidden()]
+        public string  parmIntegrationId()
+        {
+            string _integrationId = default;
+            return this.parmIntegrationId(_integrationId, true);
+        }
+
+        [global::System.Diagnostics.DebuggerHidden()]
+        public string  parmIntegrationId([global::System.Runtime.InteropServices.InAttribute()] string _integrationId)
+        {
+            return this.parmIntegrationId(_integrationId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string  parmIntegrationIdCore([global::System.Runtime.InteropServices.InAttribute()] string _integrationId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
@@ -565,6 +578,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [global::System.Diagnostics.DebuggerHidden()]
+        public int  parmBatchSize([global::System.Runtime.InteropServices.InAttribute()] int _batchSize)
+        {
+            return this.parmBatchSize(_batchSize, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public int  parmBatchSizeCore([global::System.Runtime.InteropServices.InAttribute()] int _batchSize, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
@@ -655,6 +674,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [global::System.Diagnostics.DebuggerHidden()]
+        public Dynamics.AX.Application.PF_IntegrationBatchSizeType  parmBatchSizeType([global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.PF_IntegrationBatchSizeType _batchSizeType)
+        {
+            return this.parmBatchSizeType(_batchSizeType, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public Dynamics.AX.Application.PF_IntegrationBatchSizeType  parmBatchSizeTypeCore([global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.PF_IntegrationBatchSizeType _batchSizeType, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
@@ -743,6 +768,12 @@ namespace Dynamics.AX.Application
                     this.removeChainStack("parmUsePaging");
                 }
             }
+        }
+
+        [global::System.Diagnostics.DebuggerHidden()]
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes  parmUsePaging([global::System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.NoYes _usePaging)
+        {
+            return this.parmUsePaging(_usePaging, false);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1130,6 +1161,19 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [global::System.Diagnostics.DebuggerHidden()]
+        protected Dynamics.AX.Application.PF_IntegrationImportTask  createTask([global::System.Runtime.InteropServices.InAttribute()] string _xml)
+        {
+            int _startIndex = default;
+            return this.createTask(_xml, _startIndex, true);
+        }
+
+        [global::System.Diagnostics.DebuggerHidden()]
+        protected Dynamics.AX.Application.PF_IntegrationImportTask  createTask([global::System.Runtime.InteropServices.InAttribute()] string _xml, [global::System.Runtime.InteropServices.InAttribute()] int _startIndex)
+        {
+            return this.createTask(_xml, _startIndex, false);
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         protected Dynamics.AX.Application.PF_IntegrationImportTask  createTaskCore([global::System.Runtime.InteropServices.InAttribute()] string _xml, [global::System.Runtime.InteropServices.InAttribute()] int _startIndex, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
@@ -1141,12 +1185,12 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxClass_PF_IntegrationImportRun.xpp", "Dynamics.AX.Application.PF_IntegrationImportRun::createTask", 245);
                 inPublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImportRun.createTask", 121, "Renraro");
                 Dynamics.AX.Application.PF_IntegrationImportTask task = (Dynamics.AX.Application.PF_IntegrationImportTask.construct(this.parmIntegrationId()));
-                task.parmReplacementValues(this.defaultValues);
-                task.parmXml(_xml);
-                task.parmStartIndex(_startIndex);
+                task.parmReplacementValues(this.defaultValues, false);
+                task.parmXml(_xml, false);
+                task.parmStartIndex(_startIndex, false);
                 // The task receives the current batch size, so any change to batchSize made in run
                 // before this call is seen here.
-                task.parmBatchSize(this.batchSize);
+                task.parmBatchSize(this.batchSize, false);
                 returnValue = task;
             }
             finally

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
 				__k_CompanyId_ID = PredefinedFunctions.Fieldname2id(__k_PF_CompanyDistributionLineId, "CompanyId");
 				__k_DistributionCompanyIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_CompanyDistributionLineId, "DistributionCompanyIdx");
 			}
-			catch (Exception e)
+			catch (System.Exception e)
 			{
 				throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
 			}
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 
 		[System.Diagnostics.DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.SysClientCacheDataMethodAttribute(true)]
-		public override string companyName()
+		public virtual string companyName()
 		{
 			if (PF_CompanyDistributionLineCoCHelper.companyNameList.Count <= 0)
 			{

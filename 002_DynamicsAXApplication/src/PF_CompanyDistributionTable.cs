@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                 PF_CompanyDistributionTable.__k_Description_ID = PredefinedFunctions.Fieldname2id(PF_CompanyDistributionTable.__k_PF_CompanyDistributionTableId, "Description");
                 PF_CompanyDistributionTable.__k_DistributionIdx_Idx_ID = PredefinedFunctions.Indexname2id(PF_CompanyDistributionTable.__k_PF_CompanyDistributionTableId, "DistributionIdx");
             }
-	        catch(Exception exception)
+	        catch(System.Exception exception)
 	        {
 	            throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
 	        }

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                 PF_CustomKeyLine.__k_SetupFieldId_ID = PredefinedFunctions.Fieldname2id(PF_CustomKeyLine.__k_PF_CustomKeyLineId, "SetupFieldId");
                 PF_CustomKeyLine.__k_CustomKeyFieldIdx_Idx_ID = PredefinedFunctions.Indexname2id(PF_CustomKeyLine.__k_PF_CustomKeyLineId, "CustomKeyFieldIdx");
             }
-	        catch(Exception exception)
+	        catch(System.Exception exception)
 	        {
 	            throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
 	        }
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
         
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
 		[DebuggerHidden()]
-		public override string fieldName ([In()] bool set, [In()] string name, [In(), DefaultParameterValue(true)] bool _isCheckSetSet, [In(), DefaultParameterValue(true)] bool _isCheckNameSet)
+		public virtual string fieldName ([In()] bool set, [In()] string name, [In(), DefaultParameterValue(true)] bool _isCheckSetSet, [In(), DefaultParameterValue(true)] bool _isCheckNameSet)
 		{
 		    if (_isCheckSetSet == true) set = default(bool);
 		    if (_isCheckNameSet == true) name = "";

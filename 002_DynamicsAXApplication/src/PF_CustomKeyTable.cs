@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                 __k_SetupTableId_ID = PredefinedFunctions.Fieldname2id(__k_PF_CustomKeyTableId, "SetupTableId");
                 __k_CustomKeyIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_CustomKeyTableId, "CustomKeyIdx");
             }
-            catch (Exception exception11)
+            catch (System.Exception exception11)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception11);
             }
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public override string tableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
+        public virtual string tableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
         {
             if (setOmitted)
             {

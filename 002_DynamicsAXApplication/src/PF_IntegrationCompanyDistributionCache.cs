@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationCompanyDistributionCache");
                 __k_PF_IntegrationCompanyDistributionCacheId = PredefinedFunctions.ClassName2Id("PF_IntegrationCompanyDistributionCache");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }

@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
         ReflectionCallHelper.InitializeXppType("PF_IntegrationConversionCache");
         PF_IntegrationConversionCache.__k_PF_IntegrationConversionCacheId = PredefinedFunctions.ClassName2Id("PF_IntegrationConversionCache");
       }
-      catch (Exception ex)
+      catch (System.Exception ex)
       {
         throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
       }

@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationDataView");
                 PF_IntegrationDataView.__k_PF_IntegrationDataViewId = PredefinedFunctions.ClassName2Id("PF_IntegrationDataView");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs prePostArgs = null;
             try
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationDataView.xpp", "Dynamics.AX.Application.PF_IntegrationDataView::main", 37u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationDataView.xpp", "Dynamics.AX.Application.PF_IntegrationDataView::main", 37u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDataView.main", 121, "Renraro");
                 if (mainPreHandler != null || mainPostHandler != null)
                 {
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationDataView.xpp", "Dynamics.AX.Application.PF_IntegrationDataView::main", 37u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationDataView.xpp", "Dynamics.AX.Application.PF_IntegrationDataView::main", 37u);
                 if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDataView.main", 121, "Renraro");

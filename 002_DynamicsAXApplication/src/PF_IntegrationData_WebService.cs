@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationData_WebService");
                 __k_PF_IntegrationData_WebServiceId = PredefinedFunctions.ClassName2Id("PF_IntegrationData_WebService");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
@@ -202,6 +202,38 @@ namespace Dynamics.AX.Application
                 if (ks.Count <= 0)
                     this.removeCallStack("retrieveFromQuery");
             }
+        }
+
+        protected string retrieveFromQueryCore(string _query)
+        {
+            bool inPublisherScope = false;
+            string result;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationData_WebService.xpp", "Dynamics.AX.Application.PF_IntegrationData_WebService::retrieveFromQuery", 72U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationData_WebService.retrieveFromQuery", 121, "Renraro");
+                PF_QueryConnectionTable queryConnectionTable = PF_QueryConnectionTable.find(this.integrationTable.QueryConnectionId);
+                if (this.defaultValues != null)
+                    _query = this.defaultValues.replace(_query);
+                try
+                {
+                    Renraro.WebService.ServiceWrapper serviceWrapper = new Renraro.WebService.ServiceWrapper(this.integrationTable.connectionString(), queryConnectionTable.UserName, queryConnectionTable.editPassword(false, ""), PF_IntegrationUtility.versionInfo());
+                    result = serviceWrapper.ExecuteQuery(_query);
+                }
+                catch (System.Exception exception)
+                {
+                    CLRInterop.setCLRException(exception);
+                    PF_IntegrationUtility.displayLastClrException();
+                    throw XppExceptions.Throw((int)Exception.Error);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationData_WebService.xpp", "Dynamics.AX.Application.PF_IntegrationData_WebService::retrieveFromQuery", 72U);
+                if (inPublisherScope)
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationData_WebService.retrieveFromQuery", 121, "Renraro");
+            }
+            return result;
         }
 
         private Stack<int> getCallStack(string methodName)

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationDefaultValues");
                 __k_PF_IntegrationDefaultValuesId = PredefinedFunctions.ClassName2Id("PF_IntegrationDefaultValues");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // A failed id lookup makes the type unusable, so the static constructor fails
                 // rather than leaving the id at zero.

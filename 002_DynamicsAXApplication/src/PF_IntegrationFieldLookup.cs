@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                 __k_FieldName_ID = PredefinedFunctions.Fieldname2id(__k_PF_IntegrationFieldLookupId, "FieldName");
                 __k_SetupTableId_ID = PredefinedFunctions.Fieldname2id(__k_PF_IntegrationFieldLookupId, "SetupTableId");
             }
-            catch (Exception exception1)
+            catch (System.Exception exception1)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
             }

@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType(nameof(PF_IntegrationForeignKey));
                 __k_PF_IntegrationForeignKeyId = PredefinedFunctions.ClassName2Id(nameof(PF_IntegrationForeignKey));
             }
-            catch (Exception innerException)
+            catch (System.Exception innerException)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", innerException);
             }
@@ -305,6 +305,19 @@ namespace Dynamics.AX.Application
             return parmCriteriaCore(_criteria, _useDefault);
         }
 
+        [DebuggerHidden]
+        public Common parmCriteria()
+        {
+            Common _criteria = default;
+            return parmCriteria(_criteria, true);
+        }
+
+        [DebuggerHidden]
+        public Common parmCriteria([In] Common _criteria)
+        {
+            return parmCriteria(_criteria, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public Common parmCriteriaCore([In] Common _criteria, [DefaultParameterValue(true), In] bool _useDefault)
@@ -398,6 +411,19 @@ namespace Dynamics.AX.Application
             return parmFieldIdCore(_fieldId, _useDefault);
         }
 
+        [DebuggerHidden]
+        public int parmFieldId()
+        {
+            int _fieldId = default;
+            return parmFieldId(_fieldId, true);
+        }
+
+        [DebuggerHidden]
+        public int parmFieldId([In] int _fieldId)
+        {
+            return parmFieldId(_fieldId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public int parmFieldIdCore([In] int _fieldId, [DefaultParameterValue(true), In] bool _useDefault)
@@ -465,6 +491,19 @@ namespace Dynamics.AX.Application
                 }
             }
             return parmTableIdCore(_tableId, _useDefault);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            int _tableId = default;
+            return parmTableId(_tableId, true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId([In] int _tableId)
+        {
+            return parmTableId(_tableId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationForeignKeyAttribute");
                 __k_PF_IntegrationForeignKeyAttributeId = PredefinedFunctions.ClassName2Id("PF_IntegrationForeignKeyAttribute");
             }
-            catch (Exception exception1)
+            catch (System.Exception exception1)
             {
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
             }

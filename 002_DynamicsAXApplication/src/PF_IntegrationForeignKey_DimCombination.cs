@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationForeignKey_DimCombination");
                 __k_PF_IntegrationForeignKey_DimCombinationId = PredefinedFunctions.ClassName2Id("PF_IntegrationForeignKey_DimCombination");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationForeignKey_DocuRef");
                 __k_PF_IntegrationForeignKey_DocuRefId = PredefinedFunctions.ClassName2Id("PF_IntegrationForeignKey_DocuRef");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }

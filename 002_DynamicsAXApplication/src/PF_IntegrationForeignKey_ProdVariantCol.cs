@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationForeignKey_ProdVariantCol");
                 __k_PF_IntegrationForeignKey_ProdVariantColId = PredefinedFunctions.ClassName2Id("PF_IntegrationForeignKey_ProdVariantCol");
             }
-            catch (Exception exception1)
+            catch (System.Exception exception1)
             {
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
             }

@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationForeignKey_ProdVariantSize");
                 PF_IntegrationForeignKey_ProdVariantSize.__k_PF_IntegrationForeignKey_ProdVariantSizeId = PredefinedFunctions.ClassName2Id("PF_IntegrationForeignKey_ProdVariantSize");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeEntered = false;
             try
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedFieldId", 24u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedFieldId", 24u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedFieldId", 121, "Renraro");
                 if (EqualHelper.Equal(_relatedTableId, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
                 {
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedFieldId", 24u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedFieldId", 24u);
                 if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedFieldId", 121, "Renraro");
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeEntered = false;
             try
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedIndexId", 47u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedIndexId", 47u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedIndexId", 121, "Renraro");
                 if (EqualHelper.Equal(_relatedTableId, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
                 {
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedIndexId", 47u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedIndexId", 47u);
                 if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedIndexId", 121, "Renraro");
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeEntered = false;
             try
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedTableId", 68u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedTableId", 68u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedTableId", 121, "Renraro");
                 int foreignFieldId = this.fieldId;
                 if (EqualHelper.Equal(foreignFieldId, EcoResProductVariantDimensionValue.__k_ProductDimensionAttribute_ID))
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedTableId", 68u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedTableId", 68u);
                 if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedTableId", 121, "Renraro");

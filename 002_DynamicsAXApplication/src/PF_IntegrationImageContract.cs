@@ -26,6 +26,12 @@ namespace Dynamics.AX.Application
             return baseUrl;
         }
 
+        public string parmBaseUrl()
+        {
+            string _baseUrl = default;
+            return parmBaseUrl(_baseUrl, true);
+        }
+
         public virtual string parmId(string _id, bool _useDefault = true)
         {
             if (!_useDefault)
@@ -33,6 +39,12 @@ namespace Dynamics.AX.Application
                 id = _id;
             }
             return id;
+        }
+
+        public string parmId()
+        {
+            string _id = default;
+            return parmId(_id, true);
         }
 
         public virtual string parmFit(string _fit, bool _useDefault = true)
@@ -44,6 +56,12 @@ namespace Dynamics.AX.Application
             return fit;
         }
 
+        public string parmFit()
+        {
+            string _fit = default;
+            return parmFit(_fit, true);
+        }
+
         public virtual int parmWidth(int _width, bool _useDefault = true)
         {
             if (!_useDefault)
@@ -51,6 +69,12 @@ namespace Dynamics.AX.Application
                 width = _width;
             }
             return width;
+        }
+
+        public int parmWidth()
+        {
+            int _width = default;
+            return parmWidth(_width, true);
         }
 
         public virtual int parmHeight(int _height, bool _useDefault = true)
@@ -62,6 +86,12 @@ namespace Dynamics.AX.Application
             return height;
         }
 
+        public int parmHeight()
+        {
+            int _height = default;
+            return parmHeight(_height, true);
+        }
+
         public virtual int parmDpi(int _dpi, bool _useDefault = true)
         {
             if (!_useDefault)
@@ -69,6 +99,12 @@ namespace Dynamics.AX.Application
                 dpi = _dpi;
             }
             return dpi;
+        }
+
+        public int parmDpi()
+        {
+            int _dpi = default;
+            return parmDpi(_dpi, true);
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationImageUtil");
                 PF_IntegrationImageUtil.__k_PF_IntegrationImageUtilId = PredefinedFunctions.ClassName2Id("PF_IntegrationImageUtil");
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
             }

@@ -158,6 +158,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        protected Query createExistingRecordsQuery(Common _criteria, string _customKeyId)
+        {
+            return createExistingRecordsQuery(_criteria, _customKeyId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         protected Query createExistingRecordsQueryHandler(Common _criteria, string _customKeyId, [DefaultParameterValue(true)] bool skipCustomKeyId)
         {
@@ -258,6 +264,19 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        protected void createOrUpdateRecords(Common _record, XPathNavigator _navigator, int _sectionStep, string _customKeyId)
+        {
+            string _multiValueExpression = default;
+            createOrUpdateRecords(_record, _navigator, _sectionStep, _customKeyId, _multiValueExpression, false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        protected void createOrUpdateRecords(Common _record, XPathNavigator _navigator, int _sectionStep, string _customKeyId, string _multiValueExpression)
+        {
+            createOrUpdateRecords(_record, _navigator, _sectionStep, _customKeyId, _multiValueExpression, false, false, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         protected void createOrUpdateRecordsHandler(Common _record, XPathNavigator _navigator, int _sectionStep, string _customKeyId, string _multiValueExpression, [DefaultParameterValue(true)] bool skipCurrentNavigator, [DefaultParameterValue(true)] bool skipSectionStep, [DefaultParameterValue(true)] bool skipCustomKeyId, [DefaultParameterValue(true)] bool skipMultiValueExpression)
         {
@@ -305,7 +324,7 @@ namespace Dynamics.AX.Application
                             PF_UpdateAllowMultiple updateAllowMultiple = integrationTable.UpdateAllowMultiple;
                             switch (updateAllowMultiple)
                             {
-                                case PF_UpdateAllowMultiple.UpdateFirst:
+                                case PF_UpdateAllowMultiple.Warning:
                                     Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "MultipleRecordsAreUpdatedInTable"), new object[] { recordCount, PredefinedFunctions.Tableid2name(_record.TableId) }));
                                     break;
 
@@ -332,7 +351,7 @@ namespace Dynamics.AX.Application
                     {
                         if (currentLogLine > logLine)
                         {
-                            logger.logValuesFromLine(logLine, PF_LogLevel.Information, string.Empty, _record.TableId, 0);
+                            logger.logValuesFromLine(logLine, PF_LogLevel.Simple, string.Empty, _record.TableId, 0);
                         }
                         saveRecord(_record);
                         valueMappingCache.addRecord(bufferInstance.TableId, tmpTableSetup.SectionStep, bufferInstance);
@@ -390,6 +409,19 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        protected void createOrUpdateRecordsMultiCompany(int _tableId, XPathNavigator _navigator, int _sectionStep, string _customKeyId)
+        {
+            string _multiValueExpression = default;
+            createOrUpdateRecordsMultiCompany(_tableId, _navigator, _sectionStep, _customKeyId, _multiValueExpression, false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        protected void createOrUpdateRecordsMultiCompany(int _tableId, XPathNavigator _navigator, int _sectionStep, string _customKeyId, string _multiValueExpression)
+        {
+            createOrUpdateRecordsMultiCompany(_tableId, _navigator, _sectionStep, _customKeyId, _multiValueExpression, false, false, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         protected void createOrUpdateRecordsMultiCompanyHandler(int _tableId, XPathNavigator _navigator, int _sectionStep, string _customKeyId, string _multiValueExpression, [DefaultParameterValue(true)] bool skipCurrentNavigator, [DefaultParameterValue(true)] bool skipSectionStep, [DefaultParameterValue(true)] bool skipCustomKeyId, [DefaultParameterValue(true)] bool skipMultiValueExpression)
         {
@@ -419,6 +451,114 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.createOrUpdateRecordsMultiCompany", 0x79, "Renraro");
                 }
             }
+        }
+
+        protected virtual object getValueFromSetup(PF_TmpFieldSetup _fieldSetup, XPathNavigator _navigator, Common _record, bool _reserved, string _multiValueExpression)
+        {
+            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            object returnValue;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::getValueFromSetup", 300);
+                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.getValueFromSetup", 0x79, "Renraro");
+                // _reserved: every caller passes false; nothing here depends on it.
+                object value = string.Empty;
+                if (!string.IsNullOrEmpty(_fieldSetup.XPathExpression))
+                {
+                    // The multi-value field takes the node being iterated; the other fields are read below the record node.
+                    XPathNavigator node = _fieldSetup.XPathExpression == _multiValueExpression ? _navigator : (string.IsNullOrEmpty(_multiValueExpression) ? _navigator : this.currentNavigator).SelectSingleNode(_fieldSetup.XPathExpression);
+                    if (node != null)
+                    {
+                        value = node.Value;
+                    }
+                }
+                if (string.IsNullOrEmpty(CastHelper.ObjectToString(value)))
+                {
+                    // The default value: @@[step.]Table.Field takes the field of a record written earlier in this import.
+                    PF_IntegrationValueMappingParser valueMapping = PF_IntegrationValueMappingParser.parseString(_fieldSetup.DefaultValue);
+                    if (valueMapping.tableId() != 0)
+                    {
+                        value = this.valueMappingCache.getValue(valueMapping.tableId(), valueMapping.fieldId(), valueMapping.sectionStep());
+                    }
+                    else
+                    {
+                        value = _fieldSetup.IsDefaultValuePattern != NoYes.No ? this.defaultValues.replace(_fieldSetup.DefaultValue) : _fieldSetup.DefaultValue;
+                    }
+                }
+                if (string.IsNullOrEmpty(CastHelper.ObjectToString(value)) && _fieldSetup.ClearValueIfMissing == NoYes.No && _record != null)
+                {
+                    // A missing value leaves the field as it is; with ClearValueIfMissing it is cleared below.
+                    returnValue = _record.LoadField(_fieldSetup.FieldId);
+                }
+                else
+                {
+                    if (!string.IsNullOrEmpty(CastHelper.ObjectToString(value)))
+                    {
+                        if (!string.IsNullOrEmpty(_fieldSetup.ConversionId))
+                        {
+                            value = this.conversionCache.getConversionValue(_fieldSetup.ConversionId, CastHelper.ObjectToString(value));
+                        }
+                        if (_fieldSetup.IsRefRecId != NoYes.No)
+                        {
+                            value = this.retrieveForeignKeyValue(_fieldSetup.SetupTableId, _fieldSetup.FieldId, value, _record);
+                        }
+                        else if (_fieldSetup.IsImage != NoYes.No)
+                        {
+                            PF_IntegrationImageContract imageContract = PF_IntegrationImageContract.newParameters(PF_QueryConnectionTable.find(this.integrationTable.QueryConnectionId).ConnectionImageUrl, CastHelper.ObjectToString(value), _fieldSetup.ImageWidth, _fieldSetup.ImageHeight, _fieldSetup.ImageDPI, _fieldSetup.ImageFit);
+                            value = PF_IntegrationImageUtil.getImageFromUrl(PF_IntegrationImageUtil.urlFromContract(imageContract));
+                        }
+                    }
+                    if (value is string text)
+                    {
+                        switch (_fieldSetup.BaseType)
+                        {
+                            case Types.Integer:
+                                value = CastHelper.ObjectToInt(text);
+                                break;
+
+                            case Types.Int64:
+                                value = CastHelper.ObjectToInt64(text);
+                                break;
+
+                            case Types.Real:
+                                value = CastHelper.ObjectToReal(text);
+                                break;
+
+                            case Types.Enum:
+                                value = Enum.Parse(_record.LoadField(_fieldSetup.FieldId).GetType(), text == string.Empty ? "0" : text, true);
+                                break;
+
+                            case Types.Date:
+                                value = text == string.Empty ? PredefinedFunctions.Mkdate(1, 1, 1900) : XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.Unspecified).Date;
+                                break;
+
+                            case Types.UtcDateTime:
+                                value = CastHelper.ObjectToDateTime(text == string.Empty ? null : (object)XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.Utc));
+                                break;
+
+                            case Types.Container:
+                                value = CastHelper.ObjectToContainer(text);
+                                break;
+                        }
+                    }
+                    returnValue = value;
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::getValueFromSetup", 300);
+                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.getValueFromSetup", 0x79, "Renraro");
+                }
+            }
+            return returnValue;
+        }
+
+        [DebuggerHidden]
+        protected object getValueFromSetup(PF_TmpFieldSetup _fieldSetup)
+        {
+            return getValueFromSetup(_fieldSetup, currentNavigator, null, false, string.Empty);
         }
 
         [DebuggerHidden]
@@ -480,7 +620,7 @@ namespace Dynamics.AX.Application
                         this.logger.parmValueText(CastHelper.ObjectToString(this.getValueFromSetup(logFieldSetup)));
                     }
                 }
-                this.logger.logValuesSimple(Exception.Info, PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "ImportingXofY"), new object[] { currentPosition, endPosition }), PF_LogLevel.Information);
+                this.logger.logValuesSimple(Exception.Info, PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "ImportingXofY"), new object[] { currentPosition, endPosition }), PF_LogLevel.Simple);
                 this.tmpTableSetup.Search(this.tmpTableSetup.__tablehandle());
                 this.tmpTableSetup.ForUpdate();
                 PredefinedFunctions.Where(PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(this.tmpTableSetup, PF_TmpTableSetup.__k_MultiValue_ID)), this.tmpTableSetup);
@@ -517,7 +657,7 @@ namespace Dynamics.AX.Application
                 this.tmpTableSetup.Order(fieldList);
                 while (this.tmpTableSetup.NextRec())
                 {
-                    this.logger.logValues(this.tmpTableSetup.SetupTableId, 0, Exception.Info, string.Empty, PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "LogImportingTable"), new object[] { PredefinedFunctions.Tableid2name(this.tmpTableSetup.SetupTableId), this.tmpTableSetup.SectionStep }), PF_LogLevel.Debug);
+                    this.logger.logValues(this.tmpTableSetup.SetupTableId, 0, Exception.Info, string.Empty, PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "LogImportingTable"), new object[] { PredefinedFunctions.Tableid2name(this.tmpTableSetup.SetupTableId), this.tmpTableSetup.SectionStep }), PF_LogLevel.Full);
                     int retryCount = PredefinedFunctions.SwapOutRetryCount();
                     int tryResult = PredefinedFunctions.TryStart(ref tryPrefix);
                     int tryBlockLevel = 0;
@@ -665,23 +805,23 @@ namespace Dynamics.AX.Application
                     table = (SysDictTable)new SysDictTable(line.SetupTableId).VerifyKernelClass();
                     this.tmpFieldSetup.Clear();
                     this.tmpFieldSetup.initFromIntegrationLine(line);
-                    this.tmpFieldSetup.IsUserEnabled = field.isUserEnabled();
+                    this.tmpFieldSetup.IsUserEnabled = field.isUserEnabled() ? NoYes.Yes : NoYes.No;
                     this.tmpFieldSetup.BaseType = field.baseType();
                     this.tmpFieldSetup.EnumId = field.enumId();
-                    this.tmpFieldSetup.IsRefRecId = field.isDerivedFrom(PredefinedFunctions.Typename2id("RefRecId"));
-                    this.tmpFieldSetup.IsImage = field.isDerivedFrom(PredefinedFunctions.Typename2id("Bitmap"));
-                    this.tmpFieldSetup.IsDefaultValuePattern = PF_IntegrationDefaultValues.isPatternValue(line.DefaultValue);
-                    this.tmpFieldSetup.IsDataEntity = table.IsDataEntity();
-                    this.tmpFieldSetup.IsPartOfUniqueIndex = field.isPartOfUniqueIndex();
+                    this.tmpFieldSetup.IsRefRecId = field.isDerivedFrom(PredefinedFunctions.Typename2id("RefRecId")) ? NoYes.Yes : NoYes.No;
+                    this.tmpFieldSetup.IsImage = field.isDerivedFrom(PredefinedFunctions.Typename2id("Bitmap")) ? NoYes.Yes : NoYes.No;
+                    this.tmpFieldSetup.IsDefaultValuePattern = PF_IntegrationDefaultValues.isPatternValue(line.DefaultValue) ? NoYes.Yes : NoYes.No;
+                    this.tmpFieldSetup.IsDataEntity = table.IsDataEntity() ? NoYes.Yes : NoYes.No;
+                    this.tmpFieldSetup.IsPartOfUniqueIndex = field.isPartOfUniqueIndex() ? NoYes.Yes : NoYes.No;
                     this.tmpFieldSetup.Insert();
                     if (previousTableId != line.SetupTableId || previousSectionStep != line.SectionStep)
                     {
                         this.tmpTableSetup.SetupTableId = field.tableid();
                         this.tmpTableSetup.SectionStep = line.SectionStep;
                         this.tmpTableSetup.CustomKeyId = EdtHelper.GetEdtStringTruncated(line.CustomKeyId, "PF_CustomKeyId");
-                        this.tmpTableSetup.UsePostMappings = PF_IntegrationRecordPostMapping.hasSetupForTable(this.tmpTableSetup.SetupTableId);
-                        this.tmpTableSetup.UsePreMappings = PF_IntegrationRecordPreMapping.hasSetupForTable(this.tmpTableSetup.SetupTableId);
-                        this.tmpTableSetup.SaveDataPerCompany = table.Dataprcompany();
+                        this.tmpTableSetup.UsePostMappings = PF_IntegrationRecordPostMapping.hasSetupForTable(this.tmpTableSetup.SetupTableId) ? NoYes.Yes : NoYes.No;
+                        this.tmpTableSetup.UsePreMappings = PF_IntegrationRecordPreMapping.hasSetupForTable(this.tmpTableSetup.SetupTableId) ? NoYes.Yes : NoYes.No;
+                        this.tmpTableSetup.SaveDataPerCompany = table.Dataprcompany() ? NoYes.Yes : NoYes.No;
                         this.tmpTableSetup.Insert();
                     }
                     previousTableId = line.SetupTableId;
@@ -743,6 +883,19 @@ namespace Dynamics.AX.Application
                     removeChainStack("parmIntegrationId");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public string parmIntegrationId()
+        {
+            string _integrationId = default;
+            return parmIntegrationId(_integrationId, true);
+        }
+
+        [DebuggerHidden]
+        public string parmIntegrationId(string _integrationId)
+        {
+            return parmIntegrationId(_integrationId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -816,6 +969,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public int parmBatchSize(int _batchSize)
+        {
+            return parmBatchSize(_batchSize, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmBatchSizeHandler(int _batchSize, [DefaultParameterValue(true)] bool skipBatchSize)
         {
@@ -884,6 +1043,12 @@ namespace Dynamics.AX.Application
                     removeChainStack("parmStartIndex");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public int parmStartIndex(int _startIndex)
+        {
+            return parmStartIndex(_startIndex, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -956,6 +1121,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmBatchJobId(long _batchJobId)
+        {
+            return parmBatchJobId(_batchJobId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long parmBatchJobIdHandler(long _batchJobId, [DefaultParameterValue(true)] bool skipBatchJobId)
         {
@@ -1026,6 +1197,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmXml(string _xml)
+        {
+            return parmXml(_xml, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmXmlHandler(string _xml, [DefaultParameterValue(true)] bool skipXml)
         {
@@ -1094,6 +1271,12 @@ namespace Dynamics.AX.Application
                     removeChainStack("parmDefaultValues");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public PF_IntegrationDefaultValues parmDefaultValues(PF_IntegrationDefaultValues _defaultValues)
+        {
+            return parmDefaultValues(_defaultValues, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -1228,6 +1411,63 @@ namespace Dynamics.AX.Application
             return strReturnValue;
         }
 
+        public virtual void run()
+        {
+            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::run", 760);
+                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.run", 0x79, "Renraro");
+                this.integrationTable = PF_IntegrationTable.find(this.integrationId);
+                this.logger = PF_IntegrationLogger.construct();
+                this.logger.parmIntegrationId(this.integrationId);
+                this.logger.parmLogLevel(this.integrationTable.LogLevel);
+                this.logger.parmBatchJobId(this.batchJobId);
+                // The default values of the run are detail lines, written like the logger's other lines only from their level on.
+                if (this.integrationTable.LogLevel >= PF_LogLevel.Full)
+                {
+                    this.logger.createDefaultValueEntries(this.integrationId, this.batchJobId, this.defaultValues);
+                }
+                this.preMappingCache = PF_IntegrationRecordPreMappingCache.construct();
+                this.postMappingCache = PF_IntegrationRecordPostMappingCache.construct();
+                this.loadSetup();
+                if (!string.IsNullOrEmpty(this.xml))
+                {
+                    this.loadXml();
+                    this.iterator = this.rootNavigator.Select(this.rootXPath());
+                }
+                if (this.iterator == null || this.iterator.Count == 0)
+                {
+                    string noDataText = PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "NoDataToImport"), new object[] { this.rootXPath() });
+                    if (this.integrationTable.ThrowErrorOnEmptyDataSet != NoYes.No)
+                    {
+                        throw XppExceptions.Throw((int)Global.error(noDataText));
+                    }
+                    this.logger.logValuesSimple(Exception.Warning, noDataText, PF_LogLevel.Simple);
+                }
+                else
+                {
+                    while (this.iterator.MoveNext())
+                    {
+                        this.currentIndex++;
+                        this.currentNavigator = this.iterator.Current;
+                        this.import();
+                    }
+                }
+                this.setTimestamp();
+                this.logger.logSummary(this.recordsCreated, this.recordsUpdated, this.recordsError);
+                this.logger.writeToTable();
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::run", 760);
+                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.run", 0x79, "Renraro");
+                }
+            }
+        }
+
         protected virtual bool saveRecord(Common _record)
         {
             SetPrefixGuard prefixGuard = SetPrefixGuard.CreateSetPrefixGuard();
@@ -1248,20 +1488,20 @@ namespace Dynamics.AX.Application
                     {
                         if (TrueFalseHelper.TrueFalse(_record.RecId))
                         {
-                            this.logger.logValues(_record.TableId, 0, Exception.Info, string.Empty, LabelHelper.GetLabel("PER", "UpdatingRecordInTable"), PF_LogLevel.Debug);
+                            this.logger.logValues(_record.TableId, 0, Exception.Info, string.Empty, LabelHelper.GetLabel("PER", "UpdatingRecordInTable"), PF_LogLevel.Full);
                             _record.Update();
                             this.recordsUpdated++;
                         }
                         else
                         {
-                            this.logger.logValues(_record.TableId, 0, Exception.Info, string.Empty, LabelHelper.GetLabel("PER", "CreatingRecordInTable"), PF_LogLevel.Debug);
+                            this.logger.logValues(_record.TableId, 0, Exception.Info, string.Empty, LabelHelper.GetLabel("PER", "CreatingRecordInTable"), PF_LogLevel.Full);
                             _record.Insert();
                             this.recordsCreated++;
                         }
                     }
                     else
                     {
-                        this.logger.logValuesFromLine(logLine, PF_LogLevel.Information, string.Empty, _record.TableId);
+                        this.logger.logValuesFromLine(logLine, PF_LogLevel.Simple, string.Empty, _record.TableId);
                         this.recordsError++;
                     }
                     blnReturnValue = isValid;
@@ -1313,7 +1553,7 @@ namespace Dynamics.AX.Application
                         }
                         else if (_log)
                         {
-                            this.logger.logValuesFromLine(logLine, PF_LogLevel.Information, CastHelper.ObjectToString(_value), _record.TableId, _fieldId);
+                            this.logger.logValuesFromLine(logLine, PF_LogLevel.Simple, CastHelper.ObjectToString(_value), _record.TableId, _fieldId);
                         }
                     }
                 }
@@ -1329,6 +1569,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return blnReturnValue;
+        }
+
+        [DebuggerHidden]
+        protected bool setFieldValue(Common _record, int _fieldId, object _value, bool _validateField, bool _log)
+        {
+            return setFieldValue(_record, _fieldId, _value, _validateField, _log, false, false);
         }
 
         protected virtual int totalCount()
@@ -1519,6 +1765,12 @@ namespace Dynamics.AX.Application
             return recordReturnValue;
         }
 
+        [DebuggerHidden]
+        protected Common setValues(Common _record, XPathNavigator _navigator, int _sectionStep, bool _log, string _multiValueExpression)
+        {
+            return setValues(_record, _navigator, _sectionStep, _log, _multiValueExpression, false, false, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual bool parmIsInBatch(bool _isInBatch, [DefaultParameterValue(true)] bool skipIsInBatch)
         {
@@ -1545,6 +1797,19 @@ namespace Dynamics.AX.Application
                     removeChainStack("parmIsInBatch");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public bool parmIsInBatch()
+        {
+            bool _isInBatch = default;
+            return parmIsInBatch(_isInBatch, true);
+        }
+
+        [DebuggerHidden]
+        public bool parmIsInBatch(bool _isInBatch)
+        {
+            return parmIsInBatch(_isInBatch, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]

@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                 __k_IntegrationIdx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(__k_PF_IntegrationLineId, "IntegrationIdx");
                 __k_SortIdx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(__k_PF_IntegrationLineId, "SortIdx");
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
             }
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override string fieldName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
+        public virtual string fieldName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
         {
             if (_noMethodSuffix)
             {
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void lookupCustomKey([In] FormStringControl _ctrl)
+        public virtual void lookupCustomKey([In] FormStringControl _ctrl)
         {
             if (PF_IntegrationLineCoCHelper.lookupCustomKeyList.Count <= 0)
             {
@@ -838,7 +838,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override string tableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
+        public virtual string tableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
         {
             if (_noMethodSuffix)
             {
@@ -1084,7 +1084,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isUniqueKeyField()
+        public virtual bool isUniqueKeyField()
         {
             if (PF_IntegrationLineCoCHelper.isUniqueKeyFieldList.Count <= 0)
             {
@@ -1155,7 +1155,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void initFromContract([In] PF_IntegrationLineContract _contract)
+        public virtual void initFromContract([In] PF_IntegrationLineContract _contract)
         {
             if (PF_IntegrationLineCoCHelper.initFromContractList.Count <= 0)
             {

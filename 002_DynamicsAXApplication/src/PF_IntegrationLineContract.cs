@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationLineContract");
                 __k_PF_IntegrationLineContractId = PredefinedFunctions.ClassName2Id("PF_IntegrationLineContract");
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 // The runtime's failure is wrapped, with the original exception kept as the inner
                 // exception.
@@ -208,6 +208,19 @@ namespace Dynamics.AX.Application
             {
                 return this.tableIdImpl(_tableId, _tableIdSetValueFlag);
             }
+        }
+        
+        [DebuggerHidden()]
+        public int tableId()
+        {
+            int _tableId = default;
+            return this.tableId(_tableId, true);
+        }
+        
+        [DebuggerHidden()]
+        public int tableId([In()] int _tableId)
+        {
+            return this.tableId(_tableId, false);
         }
         
         /// <summary>
@@ -311,6 +324,19 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden()]
+        public string xpathExpression()
+        {
+            string _xpathExpression = default;
+            return this.xpathExpression(_xpathExpression, true);
+        }
+        
+        [DebuggerHidden()]
+        public string xpathExpression([In()] string _xpathExpression)
+        {
+            return this.xpathExpression(_xpathExpression, false);
+        }
+        
         /// <summary>
         /// This is the core of xpathExpression. The string is length-limited both before and after
         /// the pre handler.
@@ -404,6 +430,19 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden()]
+        public string conversionId()
+        {
+            string _conversionId = default;
+            return this.conversionId(_conversionId, true);
+        }
+        
+        [DebuggerHidden()]
+        public string conversionId([In()] string _conversionId)
+        {
+            return this.conversionId(_conversionId, false);
+        }
+        
         /// <summary>
         /// This is the core of conversionId. Values are limited to the PF_ConversionId length both
         /// before and after the pre handler, so the stored id never exceeds it.
@@ -488,6 +527,19 @@ namespace Dynamics.AX.Application
             {
                 return this.customKeyIdImpl(_customKeyId, _customKeyIdSetValueFlag);
             }
+        }
+        
+        [DebuggerHidden()]
+        public string customKeyId()
+        {
+            string _customKeyId = default;
+            return this.customKeyId(_customKeyId, true);
+        }
+        
+        [DebuggerHidden()]
+        public string customKeyId([In()] string _customKeyId)
+        {
+            return this.customKeyId(_customKeyId, false);
         }
         
         /// <summary>
@@ -576,6 +628,19 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden()]
+        public string defaultValue()
+        {
+            string _defaultValue = default;
+            return this.defaultValue(_defaultValue, true);
+        }
+        
+        [DebuggerHidden()]
+        public string defaultValue([In()] string _defaultValue)
+        {
+            return this.defaultValue(_defaultValue, false);
+        }
+        
         /// <summary>
         /// This is the core of defaultValue. The stored text is always within the PF_DefaultValue
         /// length.
@@ -660,6 +725,19 @@ namespace Dynamics.AX.Application
             {
                 return this.enabledImpl(_enabled, _enabledSetValueFlag);
             }
+        }
+        
+        [DebuggerHidden()]
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes enabled()
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.NoYes _enabled = default;
+            return this.enabled(_enabled, true);
+        }
+        
+        [DebuggerHidden()]
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes enabled([In()] global::Microsoft.Dynamics.Ax.Xpp.NoYes _enabled)
+        {
+            return this.enabled(_enabled, false);
         }
         
         /// <summary>
@@ -749,6 +827,19 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden()]
+        public decimal lineNum()
+        {
+            decimal _lineNum = default;
+            return this.lineNum(_lineNum, true);
+        }
+        
+        [DebuggerHidden()]
+        public decimal lineNum([In()] decimal _lineNum)
+        {
+            return this.lineNum(_lineNum, false);
+        }
+        
         /// <summary>
         /// This is the core of lineNum. Handler values are read back through ObjectToReal, so a
         /// handler must leave a numeric value.
@@ -832,6 +923,19 @@ namespace Dynamics.AX.Application
             {
                 return this.importTypeImpl(_importType, _importTypeSetValueFlag);
             }
+        }
+        
+        [DebuggerHidden()]
+        public PF_ImportType importType()
+        {
+            PF_ImportType _importType = default;
+            return this.importType(_importType, true);
+        }
+        
+        [DebuggerHidden()]
+        public PF_ImportType importType([In()] PF_ImportType _importType)
+        {
+            return this.importType(_importType, false);
         }
         
         /// <summary>
@@ -920,6 +1024,19 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden()]
+        public int fieldId()
+        {
+            int _fieldId = default;
+            return this.fieldId(_fieldId, true);
+        }
+        
+        [DebuggerHidden()]
+        public int fieldId([In()] int _fieldId)
+        {
+            return this.fieldId(_fieldId, false);
+        }
+        
         /// <summary>
         /// This is the core of fieldId, with the same pre/store/post order as tableId.
         /// </summary>
@@ -1002,6 +1119,19 @@ namespace Dynamics.AX.Application
             {
                 return this.sectionStepImpl(_sectionStep, _sectionStepSetValueFlag);
             }
+        }
+        
+        [DebuggerHidden()]
+        public int sectionStep()
+        {
+            int _sectionStep = default;
+            return this.sectionStep(_sectionStep, true);
+        }
+        
+        [DebuggerHidden()]
+        public int sectionStep([In()] int _sectionStep)
+        {
+            return this.sectionStep(_sectionStep, false);
         }
         
         /// <summary>
@@ -1089,6 +1219,19 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden()]
+        public string tableName()
+        {
+            string _tableName = default;
+            return this.tableName(_tableName, true);
+        }
+        
+        [DebuggerHidden()]
+        public string tableName([In()] string _tableName)
+        {
+            return this.tableName(_tableName, false);
+        }
+        
         /// <summary>
         /// This is the core of tableName. The name is limited to the TableName length before and
         /// after the pre handler.
@@ -1173,6 +1316,19 @@ namespace Dynamics.AX.Application
             {
                 return this.fieldNameImpl(_fieldName, _fieldNameSetValueFlag);
             }
+        }
+        
+        [DebuggerHidden()]
+        public string fieldName()
+        {
+            string _fieldName = default;
+            return this.fieldName(_fieldName, true);
+        }
+        
+        [DebuggerHidden()]
+        public string fieldName([In()] string _fieldName)
+        {
+            return this.fieldName(_fieldName, false);
         }
         
         /// <summary>

@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
 
 		[SysClientCacheDataMethod]
 		[DebuggerHidden]
-		public override string tableName()
+		public virtual string tableName()
 		{
 			string result;
 			if (PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList.Count > 0)
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
 
 		[SysClientCacheDataMethod]
 		[DebuggerHidden]
-		public override string fieldName()
+		public virtual string fieldName()
 		{
 			string result;
 			if (PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList.Count > 0)

@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationLogCleanup");
                 __k_PF_IntegrationLogCleanupId = PredefinedFunctions.ClassName2Id("PF_IntegrationLogCleanup");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
@@ -404,6 +404,43 @@ namespace Dynamics.AX.Application
                     if (___pre_post_call_chain_entry_counter.Count <= 0)
                         this.__remove_pre_post_call_chain_entry_counter("run");
                 }
+            }
+        }
+
+        public void __run()
+        {
+            XppPrePostArgs args_pre = (XppPrePostArgs) null;
+            bool pre_post_call_chain_entry_counter_incremented = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::run", 70U /*0x46*/);
+                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.run", 121, "Renraro");
+                if (PF_IntegrationLogCleanup.onpre_run != null || PF_IntegrationLogCleanup.onmod_run != null)
+                {
+                    args_pre = new XppPrePostArgs((object) this);
+                    if (PF_IntegrationLogCleanup.onpre_run != null)
+                        PF_IntegrationLogCleanup.onpre_run(args_pre);
+                }
+                PF_IntegrationLog integrationLog = new PF_IntegrationLog();
+                PredefinedFunctions.ttsbegin();
+                integrationLog.Find(integrationLog.__tablehandle());
+                exprNode where = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(integrationLog, PredefinedFunctions.Fieldname2id(integrationLog.__tablehandle(), "CreatedDateTime")), new valueNode(DateTimeUtil.addDays(DateTimeUtil.utcNow(), -this.numberOfDays)), 20);
+                if (!string.IsNullOrEmpty(this.integrationId))
+                    where = PredefinedFunctions.newBinNode(where, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(integrationLog, PF_IntegrationLog.__k_IntegrationId_ID), new valueNode(this.integrationId), 18), 13);
+                PredefinedFunctions.Where(where, integrationLog);
+                integrationLog.DeleteAll();
+                PredefinedFunctions.ttscommit();
+                if (PF_IntegrationLogCleanup.onmod_run != null)
+                {
+                    args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    PF_IntegrationLogCleanup.onmod_run(args_pre);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::run", 70U /*0x46*/);
+                if (pre_post_call_chain_entry_counter_incremented)
+                    ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.run", 121, "Renraro");
             }
         }
 

@@ -763,6 +763,13 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [DebuggerHidden]
+            protected bool isAnyMappedDataSourceFieldSet_DS1(PF_IntegrationLogEntity _pF_IntegrationLogEntity)
+            {
+                string disabledConfigKey = default;
+                return isAnyMappedDataSourceFieldSet_DS1(_pF_IntegrationLogEntity, disabledConfigKey, true);
+            }
+
             protected override bool isAnyMappedDataSourceFieldSet(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool entered = false;

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationLookup");
                 __k_PF_IntegrationLookupId = PredefinedFunctions.ClassName2Id("PF_IntegrationLookup");
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
             }
@@ -129,6 +129,14 @@ namespace Dynamics.AX.Application
                     this.removeCoCStack("lookupField");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public void lookupField([In] FormStringControl _control, [In] System.Int32 _tableId)
+        {
+            TableScope _tableScope = default(TableScope);
+            System.Boolean _allowSystemFields = default(System.Boolean);
+            this.lookupField(_control, _tableId, _tableScope, _allowSystemFields, true, true);
         }
 
         [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -454,7 +462,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationObjectCache");
                 __k_PF_IntegrationObjectCacheId = PredefinedFunctions.ClassName2Id("PF_IntegrationObjectCache");
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
             }

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationQuery");
                 __k_PF_IntegrationQueryId = PredefinedFunctions.ClassName2Id("PF_IntegrationQuery");
             }
-            catch (Exception _E_Cast_AIF_ObjectCantCreateException)
+            catch (System.Exception _E_Cast_AIF_ObjectCantCreateException)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", _E_Cast_AIF_ObjectCantCreateException);
             }

@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationRecordPostMapping");
                 __k_PF_IntegrationRecordPostMappingId = PredefinedFunctions.ClassName2Id("PF_IntegrationRecordPostMapping");
             }
-            catch (Exception innerException)
+            catch (System.Exception innerException)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", innerException);
             }
@@ -142,6 +142,19 @@ namespace Dynamics.AX.Application
                     __ClearCallStack("parmRecord");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public Common parmRecord()
+        {
+            Common _record = default;
+            return parmRecord(_record, true);
+        }
+
+        [DebuggerHidden]
+        public Common parmRecord([In] Common _record)
+        {
+            return parmRecord(_record, false);
         }
 
         [OptionalParameterGeneratedMethod]
@@ -236,6 +249,19 @@ namespace Dynamics.AX.Application
                     __ClearCallStack("parmSkipDatabaseWrite");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public bool parmSkipDatabaseWrite()
+        {
+            bool _skipDatabaseWrite = default;
+            return parmSkipDatabaseWrite(_skipDatabaseWrite, true);
+        }
+
+        [DebuggerHidden]
+        public bool parmSkipDatabaseWrite([In] bool _skipDatabaseWrite)
+        {
+            return parmSkipDatabaseWrite(_skipDatabaseWrite, false);
         }
 
         [OptionalParameterGeneratedMethod]

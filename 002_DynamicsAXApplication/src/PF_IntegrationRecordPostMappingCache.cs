@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationRecordPostMappingCache");
                 __k_PF_IntegrationRecordPostMappingCacheId = PredefinedFunctions.ClassName2Id("PF_IntegrationRecordPostMappingCache");
             }
-            catch (Exception ___e)
+            catch (System.Exception ___e)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ___e);
             }

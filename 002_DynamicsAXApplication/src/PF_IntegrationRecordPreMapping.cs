@@ -112,6 +112,12 @@ namespace Dynamics.AX.Application
             return this.parmRecordCore(_record, setting);
         }
 
+        [System.Diagnostics.DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.Common parmRecord([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record)
+        {
+            return this.parmRecord(_record, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public Microsoft.Dynamics.Ax.Xpp.Common parmRecordCore([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool setting)

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType(@"PF_IntegrationRecordPreMappingCache");
                     __k_PF_IntegrationRecordPreMappingCacheId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id(@"PF_IntegrationRecordPreMappingCache");
                 }
-                catch (Exception _exception)
+                catch (System.Exception _exception)
                 {
                     throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", _exception);
                 }

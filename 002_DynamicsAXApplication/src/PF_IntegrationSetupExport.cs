@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("PF_IntegrationSetupExport");
                 __k_PF_IntegrationSetupExportId = PredefinedFunctions.ClassName2Id("PF_IntegrationSetupExport");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }

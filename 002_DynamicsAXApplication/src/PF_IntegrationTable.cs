@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override bool allowEditVariant()
+        public virtual bool allowEditVariant()
         {
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count <= 0))
             {
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override string connectionString()
+        public virtual string connectionString()
         {
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count <= 0))
             {
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override PF_QueryConnectionType connectionType()
+        public virtual PF_QueryConnectionType connectionType()
         {
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count <= 0))
             {

@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
          }
  
         [DebuggerHidden]
-        public override string editPassword([In] bool _set, [In] string value)
+        public virtual string editPassword([In] bool _set, [In] string value)
         {
             if ( 0 < PF_QueryConnectionTable.PF_QueryConnectionTableCoCHelper.editPasswordList.Count )
             {

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                 __k_ConnectionImageUrl_ID = PredefinedFunctions.Fieldname2id(__k_PF_QueryConnectionTableId, "ConnectionImageUrl");
                 __k_ConnectionIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_QueryConnectionTableId, "ConnectionIdx");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }

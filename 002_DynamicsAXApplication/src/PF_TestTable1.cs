@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
                 __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_PF_TestTable1Id, "ItemId");
                 __k_KeyIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_TestTable1Id, "KeyIdx");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 // Any lookup failure is rethrown with the original exception kept as the inner
                 // exception. Because this runs in the static constructor, later use of the type

@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                 __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_PF_TestTable2Id, "ItemId");
                 __k_KeyIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_TestTable2Id, "KeyIdx");
             }
-            catch (Exception exception1)
+            catch (System.Exception exception1)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
             }

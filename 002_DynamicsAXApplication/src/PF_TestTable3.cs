@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                 __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_PF_TestTable3Id, "ItemId");
                 __k_KeyIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_TestTable3Id, "KeyIdx");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }

@@ -6,6 +6,8 @@ namespace Dynamics.AX.Application.Attributes
 
     public partial class PF_IntegrationForeignKeyAttribute : System.Attribute, IXppNetAttribute
     {
+        private Dynamics.AX.Application.PF_IntegrationForeignKeyAttribute xppAttribute;
+
         /// <summary>
         /// Parameterless form wraps an X++ attribute with no label, so metadata readers get the
         /// same object kind as the labelled form.

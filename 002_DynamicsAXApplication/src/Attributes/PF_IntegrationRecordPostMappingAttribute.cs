@@ -5,6 +5,8 @@ namespace Dynamics.AX.Application.Attributes
 
     public partial class PF_IntegrationRecordPostMappingAttribute : System.Attribute, IXppNetAttribute
     {
+        private Dynamics.AX.Application.PF_IntegrationRecordPostMappingAttribute xppAttribute;
+
         /// <summary>
         /// Marks a record post-mapping member; the .NET attribute only carries the X++ attribute
         /// returned by GetXppAttribute.

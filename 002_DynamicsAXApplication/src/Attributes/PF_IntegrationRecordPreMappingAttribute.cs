@@ -5,6 +5,8 @@ namespace Dynamics.AX.Application.Attributes
 
     public partial class PF_IntegrationRecordPreMappingAttribute : System.Attribute, IXppNetAttribute
     {
+        private Dynamics.AX.Application.PF_IntegrationRecordPreMappingAttribute xppAttribute;
+
         /// <summary>
         /// Marks a record pre-mapping member; the .NET attribute only carries the X++ attribute
         /// returned by GetXppAttribute.

@@ -1,0 +1,51 @@
+// Stand-in for D365's menu item runtime: an action menu item, found in the model's MenuItems.xml metadata,
+// runs the static main(Args) of its class.
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public static class MenuItems
+    {
+        /// <summary>The class an action menu item runs, or null when no model declares it.</summary>
+        public static Type Class(string _menuItem)
+        {
+            Metadata.FindType(_menuItem);
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
+            {
+                foreach (string resource in assembly.GetManifestResourceNames().Where(r => r.EndsWith("MenuItems.xml")))
+                {
+                    using (Stream stream = assembly.GetManifestResourceStream(resource))
+                    {
+                        XElement item = XElement.Load(stream).Elements("MenuItem")
+                            .FirstOrDefault(m => string.Equals((string)m.Attribute("Name"), _menuItem, StringComparison.OrdinalIgnoreCase));
+                        if (item != null) return Metadata.FindType((string)item.Attribute("Object"));
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>Runs the menu item's class with the arguments, as the client does when the item is chosen.</summary>
+        public static void Run(string _menuItem, Args _args)
+        {
+            Type type = Class(_menuItem);
+            if (type == null)
+            {
+                throw new ArgumentException("No menu item " + _menuItem);
+            }
+            try
+            {
+                type.GetMethod("main", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(Args) }, null).Invoke(null, new object[] { _args });
+            }
+            catch (TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+    }
+}
