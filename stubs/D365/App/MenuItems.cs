@@ -44,6 +44,8 @@ namespace Dynamics.AX.Application
             }
             catch (TargetInvocationException e)
             {
+                // An exception that leaves the outermost level rolls back the open transaction.
+                if (Database.TtsLevel > 0) Database.TtsAbort();
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
             }
         }
