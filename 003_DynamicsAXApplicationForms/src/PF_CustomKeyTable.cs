@@ -29,6 +29,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private PF_CustomKeyLine _PF_CustomKeyLine;
         public FormDataSource PF_CustomKeyLine_ds;
+        private CustomKeyTableDataSource PF_CustomKeyTable_ds;
+        private DetailsHeader_tableName u;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _PF_CustomKeyLine_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -70,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
                 PF_CustomKeyTable.formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.PF_CustomKeyTable");
             }
-            catch (Exception exception1)
+            catch (System.Exception exception1)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
             }
@@ -149,7 +151,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override PF_IntegrationLookup integrationLookup()
+        public virtual PF_IntegrationLookup integrationLookup()
         {
             if (Dynamics.AX.Application.Forms.PF_CustomKeyTable.PF_CustomKeyTableCoCHelper.integrationLookupList.Count <= 0)
             {
@@ -603,7 +605,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc17c2e91d92137fa308bd418();
             }
 
-            public override int __nc17c2e91d92137fa308bd418()
+            public virtual int __nc17c2e91d92137fa308bd418()
             {
                 bool flag = false;
                 int retVar;

@@ -385,14 +385,14 @@ namespace Dynamics.AX.Application.Forms
                 z = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.PF_IntegrationTable");
             }
-            catch (Exception x)
+            catch (System.Exception x)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", x);
             }
         }
 
         [DebuggerHidden]
-        public override PF_IntegrationLookup integrationLookup()
+        public virtual PF_IntegrationLookup integrationLookup()
         {
             if (PF_IntegrationTableCoCHelper.integrationLookupList.Count > 0)
             {
@@ -753,7 +753,7 @@ namespace Dynamics.AX.Application.Forms
                 design = form.design();
                 tableDataSource = form.dataSource("PF_IntegrationTable");
                 lineDataSource = form.dataSource("PF_IntegrationLine");
-                lineDataSource.RegisterXppDataFieldILImplementation("CustomKeyId", "Forms.PF_IntegrationTable+FormDataField.PF_IntegrationLine.CustomKeyId");
+                lineDataSource.RegisterXppDataFieldILImplementation("CustomKeyId", "Forms.PF_IntegrationTable+CustomKeyId");
                 gridContainer = design.control("GridContainer") as FormBuildControl;
                 quickFilter = (QuickFilterControlBuild)gridContainer.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
                 quickFilter.name("QuickFilterControl");

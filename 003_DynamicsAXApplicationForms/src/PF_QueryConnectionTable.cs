@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
                 FormRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.PF_QueryConnectionTable");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Any failure here leaves the type unusable, so it surfaces as one wrapped
                 // exception with the cause kept as the inner exception.
