@@ -34,9 +34,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>The data source the control is bound to, or null.</summary>
-        internal FormDataSource dataSource()
+        public FormDataSource dataSource()
         {
             return this.Build == null || this.Build.DataSourceName == null ? null : (FormDataSource)this.Form.dataSource(this.Build.DataSourceName);
+        }
+
+        /// <summary>Whether the control shows: not when the data source field it is bound to is hidden.</summary>
+        public virtual bool visible()
+        {
+            FormDataSource dataSource = this.dataSource();
+            return dataSource == null || this.Build.DataField == null
+                || dataSource.@object(PredefinedFunctions.Fieldname2id(dataSource.TableId, this.Build.DataField)).visible();
         }
 
         internal static object invoke(MethodInfo _method, object _target, object[] _arguments)
@@ -83,15 +91,22 @@ namespace Dynamics.AX.Application
         public virtual string text()
         {
             FormDataSource dataSource = this.dataSource();
+            return dataSource == null ? "" : this.cellText(dataSource.cursor());
+        }
+
+        /// <summary>The value the control shows for a row of its data source (a grid cell).</summary>
+        public string cellText(Common _row)
+        {
+            FormDataSource dataSource = this.dataSource();
             if (dataSource == null)
             {
                 return "";
             }
             if (this.Build.DataMethod != null)
             {
-                return Convert.ToString(this.Form.displayValue(dataSource.Name, this.Build.DataMethod));
+                return Convert.ToString(this.Form.displayValue(dataSource.Name, this.Build.DataMethod, _row));
             }
-            return Convert.ToString(dataSource.cursor().Field(PredefinedFunctions.Fieldname2id(dataSource.TableId, this.Build.DataField)));
+            return Convert.ToString(_row.Field(PredefinedFunctions.Fieldname2id(dataSource.TableId, this.Build.DataField)));
         }
 
         /// <summary>Enters a value: through the edit method, or into the field (validateField, then modifiedField).</summary>

@@ -75,7 +75,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (this.formQuery == null)
             {
                 this.formQuery = new Query();
-                this.formQuery.addDataSource(this.TableId);
+                this.formQuery.addDataSource(this.TableId).update(true);
             }
             return this.formQuery;
         }
@@ -188,7 +188,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.active();
         }
 
-        /// <summary>Saves the cursor: validateWrite(), then insert() or update() in a transaction; false when validation fails.</summary>
+        /// <summary>Saves the cursor: validateWrite(), then insert() or update() in a transaction; the record is read
+        /// again and active() runs; false when validation fails.</summary>
         public virtual bool write()
         {
             if (!this.Cursor.validateWrite())
@@ -214,8 +215,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 PredefinedFunctions.ttsabort();
                 throw;
             }
+            this.reread();
             this.refresh();
+            this.active();
             return true;
+        }
+
+        /// <summary>Reads the active record again from the database, selected for update.</summary>
+        public virtual void reread()
+        {
+            long recId = this.Cursor.RecId;
+            this.Cursor.selectForUpdate(true);
+            this.Cursor.Find(this.Cursor.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.Cursor, Metadata.RecIdField), new valueNode(recId), 18), this.Cursor);
+            this.Cursor.EndFind();
         }
 
         /// <summary>Deletes the active record (validateDelete(), then delete() in a transaction) and activates the next one.</summary>

@@ -53,6 +53,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.DataSources.FirstOrDefault(d => string.Equals(d.Name, _name, StringComparison.OrdinalIgnoreCase));
         }
 
+        public virtual int dataSourceCount()
+        {
+            return this.DataSources.Count;
+        }
+
+        /// <summary>The form's data source with this number (1-based), or null.</summary>
+        public virtual FormObjectSet dataSource(int _number)
+        {
+            return _number >= 1 && _number <= this.DataSources.Count ? this.DataSources[_number - 1] : null;
+        }
+
         public virtual void addDisplayMethod(string _name, int _kind, int _flags, int _typeId, int _arrayIndex, string _dataSourceName, bool _cacheable)
         {
             this.DataMethods.Add(Tuple.Create(_name, _kind, _dataSourceName));
@@ -109,14 +120,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 .OrderBy(m => m.GetParameters().Length).FirstOrDefault();
         }
 
-        /// <summary>Reads a display or edit method on the data source's current record.</summary>
-        public object displayValue(string _dataSourceName, string _method)
+        /// <summary>Reads a display or edit method on a row of the data source (by default its current record).</summary>
+        public object displayValue(string _dataSourceName, string _method, Common _row = null)
         {
             FormDataSource dataSource = (FormDataSource)this.dataSource(_dataSourceName);
             MethodInfo method = this.dataMethod(dataSource, _method) ?? throw new ArgumentException("No data method " + _method + " on " + _dataSourceName);
             object[] arguments = method.GetParameters().Length == 0 ? new object[0]
                 : method.GetParameters().Length == 2 ? new object[] { false, "" } : new object[] { false, "", true, true };
-            return FormControl.invoke(method, dataSource.cursor(), arguments);
+            return FormControl.invoke(method, _row ?? dataSource.cursor(), arguments);
         }
 
         /// <summary>Sets an edit method on the data source's current record; returns what the method returns.</summary>
