@@ -965,7 +965,7 @@ namespace Dynamics.AX.Application
                     if ((this.usePaging != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No ? global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.batchSize) : false) ? this.batchSizeType == Dynamics.AX.Application.ExtensibleEnumValues.PF_IntegrationBatchSizeType_Values.Manual : false)
                     {
                         int num = 1;
-                        int recordCount = Dynamics.AX.Application.PF_IntegrationData.getRecordCount(this.parmIntegrationId());
+                        int recordCount = Dynamics.AX.Application.PF_IntegrationData.getRecordCount(this.parmIntegrationId(), this.defaultValues);
                         string edtStringTruncated = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                         list = new Microsoft.Dynamics.Ax.Xpp.List(Microsoft.Dynamics.Ax.Xpp.Types.String);
                         while (num <= recordCount)
@@ -973,7 +973,7 @@ namespace Dynamics.AX.Application
                             // Each call fetches batchSize records starting at num. For example,
                             // with 120 records and a batch size of 50, the calls start at 1, 51
                             // and 101, giving three chunks.
-                            edtStringTruncated = (global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.PF_IntegrationData.retrieveBatch(this.parmIntegrationId(), num, this.batchSize), "XML"));
+                            edtStringTruncated = (global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.PF_IntegrationData.retrieveBatch(this.parmIntegrationId(), num, this.batchSize, this.defaultValues), "XML"));
                             list.addEnd(edtStringTruncated);
                             // If batchSize were zero this loop would never advance, but the
                             // condition above keeps zero out of this branch.

@@ -135,19 +135,20 @@ namespace Dynamics.AX.Application
             return integrationData.retrieveXML();
         }
 
-        /// <summary>
-        /// Default values are not set on this path, unlike retrieve and retrieveAndSplit.
-        /// </summary>
-        public static string retrieveBatch(string _integrationId, int _startIndex, int _batchSize)
+        public static string retrieveBatch(string _integrationId, int _startIndex, int _batchSize, PF_IntegrationDefaultValues _defaultValues)
         {
             PF_IntegrationData integrationData = PF_IntegrationData.construct(_integrationId);
+
+            integrationData.parmDefaultValues(_defaultValues, false);
 
             return integrationData.retrieveXMLBatch(_startIndex, _batchSize);
         }
 
-        public static int getRecordCount(string _integrationId)
+        public static int getRecordCount(string _integrationId, PF_IntegrationDefaultValues _defaultValues)
         {
             PF_IntegrationData integrationData = PF_IntegrationData.construct(_integrationId);
+
+            integrationData.parmDefaultValues(_defaultValues, false);
 
             return integrationData.recordCount();
         }

@@ -524,9 +524,9 @@ namespace Dynamics.AX.Application
             integrationImport.parmBatchSize(batchSize);
             integrationImport.parmXml(xml);
             integrationImport.parmDefaultValues(defaultValues);
-            // The current batch RecId and the in-batch flag are passed on so the import can tell a
+            // The current batch job id and the in-batch flag are passed on so the import can tell a
             // batch run from an interactive one.
-            integrationImport.parmBatchJobId(parmCurrentBatch().RecId);
+            integrationImport.parmBatchJobId(parmCurrentBatch().BatchJobId);
             integrationImport.parmIsInBatch(isInBatch());
             integrationImport.run();
         }
