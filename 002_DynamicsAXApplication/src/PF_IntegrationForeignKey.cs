@@ -856,7 +856,11 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    pF_IntegrationForeignKey = construct();
+                    pF_IntegrationForeignKey = (PF_IntegrationForeignKey)SysExtensionAppClassFactory.getClassFromSysAttribute("PF_IntegrationForeignKey", new PF_IntegrationForeignKeyAttribute(PredefinedFunctions.Tableid2name(_tableId)));
+                    if (pF_IntegrationForeignKey == null)
+                    {
+                        pF_IntegrationForeignKey = construct();
+                    }
                 }
 
                 pF_IntegrationForeignKey.parmCriteria(_criteria);

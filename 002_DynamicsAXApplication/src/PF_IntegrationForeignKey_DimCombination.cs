@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
 
     [CompilerType(CompilerElementType.Class)]
+    [Attributes.PF_IntegrationForeignKeyAttribute("InventDimCombination")]
     public class PF_IntegrationForeignKey_DimCombination : PF_IntegrationForeignKey
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

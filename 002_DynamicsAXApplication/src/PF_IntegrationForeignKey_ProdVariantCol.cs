@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
     /// Class <c>PF_IntegrationForeignKey_ProdVariantCol</c>
     /// </summary>
     [CompilerTypeAttribute(default(CompilerElementType))]
+    [Attributes.PF_IntegrationForeignKeyAttribute("EcoResProductVariantColor")]
     public class PF_IntegrationForeignKey_ProdVariantCol : PF_IntegrationForeignKey
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

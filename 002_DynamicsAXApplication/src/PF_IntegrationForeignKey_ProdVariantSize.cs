@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
 
     [CompilerTypeAttribute(CompilerElementType.Class)]
+    [Attributes.PF_IntegrationForeignKeyAttribute("EcoResProductVariantSize")]
     public class PF_IntegrationForeignKey_ProdVariantSize : PF_IntegrationForeignKey
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

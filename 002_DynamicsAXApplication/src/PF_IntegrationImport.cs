@@ -504,7 +504,13 @@ namespace Dynamics.AX.Application
                         }
                         else if (_fieldSetup.IsImage != NoYes.No)
                         {
-                            PF_IntegrationImageContract imageContract = PF_IntegrationImageContract.newParameters(PF_QueryConnectionTable.find(this.integrationTable.QueryConnectionId).ConnectionImageUrl, CastHelper.ObjectToString(value), _fieldSetup.ImageWidth, _fieldSetup.ImageHeight, _fieldSetup.ImageDPI, _fieldSetup.ImageFit);
+                            string imageUrl;
+                            // The integration's connection, also while a company distribution writes into another company.
+                            using (PredefinedFunctions.changecompany(this.integrationTable.DataAreaId))
+                            {
+                                imageUrl = PF_QueryConnectionTable.find(this.integrationTable.QueryConnectionId).ConnectionImageUrl;
+                            }
+                            PF_IntegrationImageContract imageContract = PF_IntegrationImageContract.newParameters(imageUrl, CastHelper.ObjectToString(value), _fieldSetup.ImageWidth, _fieldSetup.ImageHeight, _fieldSetup.ImageDPI, _fieldSetup.ImageFit);
                             value = PF_IntegrationImageUtil.getImageFromUrl(PF_IntegrationImageUtil.urlFromContract(imageContract));
                         }
                     }

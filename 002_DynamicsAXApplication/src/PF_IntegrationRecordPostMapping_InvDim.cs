@@ -5,6 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [CompilerType(CompilerElementType.Class)]
+    [Attributes.PF_IntegrationRecordPostMappingAttribute("InventDim")]
     public class PF_IntegrationRecordPostMapping_InvDim : PF_IntegrationRecordPostMapping
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

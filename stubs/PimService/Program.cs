@@ -21,6 +21,10 @@
 //   options   IncludeTotalCount adds totalCount="N", the number of matching Products
 // Answer (ExecuteQueryResult): <Data [totalCount="N"]><Product ...>...</Product>...</Data>
 // A request or query that can't be run gets a SOAP fault (HTTP 500).
+//
+// Images: GET /images?id=ID answers the file images/ID.png beside the data file (image/png), or HTTP 404
+// when there is none; no headers are asked. The other parameters the product adds (fit, size, dpi)
+// are accepted and ignored: the stored image is sent as it is.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -95,6 +99,7 @@ namespace PimService
 
         public void Stop()
         {
+            listener.Stop();
             listener.Close();
             thread.Join();
         }
@@ -126,7 +131,18 @@ namespace PimService
 
         private void Answer(HttpListenerRequest request, HttpListenerResponse response)
         {
-            // Only the SOAP POST is served; the image path (J2g) is to take the GET requests.
+            if (request.HttpMethod == "GET" && request.Url.AbsolutePath.TrimEnd('/').EndsWith("/images"))
+            {
+                string id = request.QueryString["id"] ?? "";
+                string image = Path.Combine(Path.GetDirectoryName(dataFile), "images", id + ".png");
+                if (id == "" || Path.GetFileName(id) != id || !File.Exists(image))
+                {
+                    Send(response, 404, "text/plain", Encoding.UTF8.GetBytes("No image " + id));
+                    return;
+                }
+                Send(response, 200, "image/png", File.ReadAllBytes(image));
+                return;
+            }
             if (request.HttpMethod != "POST")
             {
                 Send(response, 405, "text/plain", Encoding.UTF8.GetBytes("Method not allowed"));

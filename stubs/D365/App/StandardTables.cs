@@ -1,6 +1,6 @@
 // Stand-in for the D365 standard application tables the model uses (InventTable, InventDim, InventDimCombination,
-// DocuRef, the EcoRes product tables, CompanyInfo, DMFEntity): only the fields and methods the model calls, over the
-// stand-in's data layer. Their storage, keys and relations are in StandardTables.TableMetadata.xml.
+// DocuRef, the EcoRes product tables, ProductImage, CompanyInfo, DMFEntity): only the fields and methods the model
+// calls, over the stand-in's data layer. Their storage, keys and relations are in StandardTables.TableMetadata.xml.
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -407,6 +407,33 @@ namespace Dynamics.AX.Application
         {
             get => (long)this.Field(__k_Size_ID);
             set => this.FieldSet(value, __k_Size_ID);
+        }
+    }
+
+    public class ProductImage : Common
+    {
+        public static readonly int __k_ProductImageId = PredefinedFunctions.Tablename2id("ProductImage");
+        public static readonly int __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_ProductImageId, "ItemId");
+        public static readonly int __k_Image_ID = PredefinedFunctions.Fieldname2id(__k_ProductImageId, "Image");
+
+        public ProductImage() : base(__k_ProductImageId)
+        {
+        }
+
+        public override Common makeRecord() => new ProductImage();
+
+        public override int __tablehandle() => __k_ProductImageId;
+
+        public string ItemId
+        {
+            get => (string)this.Field(__k_ItemId_ID);
+            set => this.FieldSet(value, __k_ItemId_ID);
+        }
+
+        public object[] Image
+        {
+            get => (object[])this.Field(__k_Image_ID);
+            set => this.FieldSet(value, __k_Image_ID);
         }
     }
 
