@@ -313,8 +313,8 @@ namespace Dynamics.AX.Application
         }
     }
 
-    // EcoResProductVariantDimensionValue and the tables extending it (Color, Size) declare the shared fields first
-    // and in the same order, so a field has the same id in all three, as the foreign-key handlers compare them.
+    // EcoResProductVariantColor and EcoResProductVariantSize extend EcoResProductVariantDimensionValue: the shared
+    // fields come first, so a field has the same id in all three, as the foreign-key handlers compare them.
     public class EcoResProductVariantDimensionValue : Common
     {
         public static readonly int __k_EcoResProductVariantDimensionValueId = PredefinedFunctions.Tablename2id("EcoResProductVariantDimensionValue");
@@ -322,6 +322,10 @@ namespace Dynamics.AX.Application
         public static readonly int __k_ProductDimensionAttribute_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductVariantDimensionValueId, "ProductDimensionAttribute");
 
         public EcoResProductVariantDimensionValue() : base(__k_EcoResProductVariantDimensionValueId)
+        {
+        }
+
+        protected EcoResProductVariantDimensionValue(int _tableId) : base(_tableId)
         {
         }
 
@@ -342,11 +346,9 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class EcoResProductVariantColor : Common
+    public class EcoResProductVariantColor : EcoResProductVariantDimensionValue
     {
         public static readonly int __k_EcoResProductVariantColorId = PredefinedFunctions.Tablename2id("EcoResProductVariantColor");
-        public static readonly int __k_DistinctProductVariant_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductVariantColorId, "DistinctProductVariant");
-        public static readonly int __k_ProductDimensionAttribute_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductVariantColorId, "ProductDimensionAttribute");
         public static readonly int __k_Color_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductVariantColorId, "Color");
 
         public EcoResProductVariantColor() : base(__k_EcoResProductVariantColorId)
@@ -357,18 +359,6 @@ namespace Dynamics.AX.Application
 
         public override int __tablehandle() => __k_EcoResProductVariantColorId;
 
-        public long DistinctProductVariant
-        {
-            get => (long)this.Field(__k_DistinctProductVariant_ID);
-            set => this.FieldSet(value, __k_DistinctProductVariant_ID);
-        }
-
-        public long ProductDimensionAttribute
-        {
-            get => (long)this.Field(__k_ProductDimensionAttribute_ID);
-            set => this.FieldSet(value, __k_ProductDimensionAttribute_ID);
-        }
-
         public long Color
         {
             get => (long)this.Field(__k_Color_ID);
@@ -376,11 +366,9 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class EcoResProductVariantSize : Common
+    public class EcoResProductVariantSize : EcoResProductVariantDimensionValue
     {
         public static readonly int __k_EcoResProductVariantSizeId = PredefinedFunctions.Tablename2id("EcoResProductVariantSize");
-        public static readonly int __k_DistinctProductVariant_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductVariantSizeId, "DistinctProductVariant");
-        public static readonly int __k_ProductDimensionAttribute_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductVariantSizeId, "ProductDimensionAttribute");
         public static readonly int __k_Size_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductVariantSizeId, "Size");
 
         public EcoResProductVariantSize() : base(__k_EcoResProductVariantSizeId)
@@ -390,18 +378,6 @@ namespace Dynamics.AX.Application
         public override Common makeRecord() => new EcoResProductVariantSize();
 
         public override int __tablehandle() => __k_EcoResProductVariantSizeId;
-
-        public long DistinctProductVariant
-        {
-            get => (long)this.Field(__k_DistinctProductVariant_ID);
-            set => this.FieldSet(value, __k_DistinctProductVariant_ID);
-        }
-
-        public long ProductDimensionAttribute
-        {
-            get => (long)this.Field(__k_ProductDimensionAttribute_ID);
-            set => this.FieldSet(value, __k_ProductDimensionAttribute_ID);
-        }
 
         public long Size
         {

@@ -220,25 +220,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public SetEnumerator getEnumerator() => new SetEnumerator(new System.Collections.Generic.List<object>(items).ToArray());
     }
 
-    public class SetEnumerator
+    public class SetEnumerator : ListEnumerator
     {
-        private readonly object[] items;
-        private int position = -1;
-
-        internal SetEnumerator(object[] items)
+        internal SetEnumerator(object[] items) : base(items)
         {
-            this.items = items;
         }
-
-        public bool Movenext()
-        {
-            if (position < items.Length)
-            {
-                position++;
-            }
-            return position < items.Length;
-        }
-
-        public object Current() => items[position];
     }
 }
