@@ -105,11 +105,6 @@ namespace Dynamics.AX.Application
             return new BatchHeader(_batchJobId, false);
         }
 
-        public virtual long parmBatchHeaderId()
-        {
-            return this.jobId;
-        }
-
         public virtual void addTask(RunBaseBatch _task)
         {
             this.tasks.Add(new Task { Type = _task.GetType(), Packed = _task.pack(), Caption = _task.caption() });

@@ -1,7 +1,6 @@
 // Stand-in for the D365 batch tables Batch (a task of a batch job), BatchJobHistory (a finished run of a job)
 // and BatchServerConfig (a batch server's settings), with the fields the batch framework and the project use.
 using System;
-using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
@@ -16,10 +15,6 @@ namespace Dynamics.AX.Application
         public static readonly int __k_Caption_ID = PredefinedFunctions.Fieldname2id(__k_BatchId, "Caption");
 
         public Batch() : base(__k_BatchId)
-        {
-        }
-
-        public Batch(ICursor cursor) : base(cursor)
         {
         }
 
@@ -68,10 +63,6 @@ namespace Dynamics.AX.Application
         public static readonly int __k_Caption_ID = PredefinedFunctions.Fieldname2id(__k_BatchJobHistoryId, "Caption");
 
         public BatchJobHistory() : base(__k_BatchJobHistoryId)
-        {
-        }
-
-        public BatchJobHistory(ICursor cursor) : base(cursor)
         {
         }
 
@@ -124,10 +115,6 @@ namespace Dynamics.AX.Application
         public static readonly int __k_MaxBatchSessions_ID = PredefinedFunctions.Fieldname2id(__k_BatchServerConfigId, "MaxBatchSessions");
 
         public BatchServerConfig() : base(__k_BatchServerConfigId)
-        {
-        }
-
-        public BatchServerConfig(ICursor cursor) : base(cursor)
         {
         }
 

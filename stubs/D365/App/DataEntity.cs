@@ -58,12 +58,6 @@ namespace Dynamics.AX.Application
             this.customProperties[_name] = _value;
         }
 
-        public virtual object getCustomProperty(string _name)
-        {
-            object value;
-            return this.customProperties.TryGetValue(_name, out value) ? value : null;
-        }
-
         /// <summary>The context of the data source with this name, or null.</summary>
         public virtual DataEntityDataSourceRuntimeContext getRuntimeContextByName(string _name)
         {
@@ -78,12 +72,6 @@ namespace Dynamics.AX.Application
         internal IEnumerable<DataEntityDataSourceRuntimeContext> dataSourceList()
         {
             return this.dataSources.ToList();
-        }
-
-        /// <summary>Runs the write through the entity's persister.</summary>
-        public virtual void persist()
-        {
-            this.persister.persist(this);
         }
     }
 

@@ -141,14 +141,11 @@ namespace Dynamics.AX.Application
 {
     public enum FileUploadStyle
     {
-        Standard = 0,
-        MinimalWithFilename = 1,
-        Minimal = 2
+        MinimalWithFilename = 1
     }
 
     public class Dialog : XppObjectBase
     {
-        private readonly string dialogCaption;
         private readonly List<DialogField> fields = new List<DialogField>();
         private readonly FormBuildDesign design = new FormBuildDesign();
         private FormBuildControl currentGroup;
@@ -157,14 +154,8 @@ namespace Dynamics.AX.Application
 
         public Dialog(string _caption)
         {
-            this.dialogCaption = _caption ?? "";
             this.design.name("Design");
             this.currentGroup = this.design;
-        }
-
-        public virtual string caption()
-        {
-            return this.dialogCaption;
         }
 
         private string nextControlName(string _prefix)
@@ -251,17 +242,11 @@ namespace Dynamics.AX.Application
 
     public class DialogRunbase : Dialog
     {
-        private readonly XppObjectBase runbase;
 
         public DialogRunbase(string _caption, XppObjectBase _caller) : base(_caption)
         {
-            this.runbase = _caller;
         }
 
-        public virtual XppObjectBase caller()
-        {
-            return this.runbase;
-        }
     }
 
     public class DialogField : XppObjectBase
@@ -269,7 +254,6 @@ namespace Dynamics.AX.Application
         private readonly string type;
         private readonly string fieldName;
         private string fieldLabel;
-        private readonly string help;
         private object fieldValue;
         private bool editable = true;
 
@@ -278,7 +262,6 @@ namespace Dynamics.AX.Application
             this.type = _typeName ?? "";
             this.fieldName = _name;
             this.fieldLabel = _label ?? "";
-            this.help = _helpText ?? "";
             this.fieldValue = _value;
         }
 
@@ -295,17 +278,6 @@ namespace Dynamics.AX.Application
         public virtual string label()
         {
             return this.fieldLabel;
-        }
-
-        public virtual string label(string _label)
-        {
-            this.fieldLabel = _label ?? "";
-            return this.fieldLabel;
-        }
-
-        public virtual string helpText()
-        {
-            return this.help;
         }
 
         public virtual object value()
@@ -358,44 +330,30 @@ namespace Dynamics.AX.Application
     public class DialogGroup : XppObjectBase
     {
         private readonly string groupName;
-        private readonly string groupCaption;
 
         internal DialogGroup(string _name, string _caption)
         {
             this.groupName = _name;
-            this.groupCaption = _caption ?? "";
         }
 
         public virtual string name()
         {
             return this.groupName;
         }
-
-        public virtual string caption()
-        {
-            return this.groupCaption;
-        }
     }
 
     public class DialogText : XppObjectBase
     {
         private readonly string textName;
-        private readonly string content;
 
         internal DialogText(string _name, string _text)
         {
             this.textName = _name;
-            this.content = _text ?? "";
         }
 
         public virtual string name()
         {
             return this.textName;
-        }
-
-        public virtual string text()
-        {
-            return this.content;
         }
     }
 
@@ -463,16 +421,9 @@ namespace Dynamics.AX.Application
 
     public class FileUploadResult : XppObjectBase
     {
-        private readonly string uploadedName;
 
         protected FileUploadResult(string _fileName)
         {
-            this.uploadedName = _fileName ?? "";
-        }
-
-        public virtual string getFileName()
-        {
-            return this.uploadedName;
         }
     }
 

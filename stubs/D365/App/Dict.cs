@@ -124,7 +124,6 @@ namespace Dynamics.AX.Application
 
     public enum TableScope
     {
-        CurrentTableOnly = 0,
         IncludeBaseTables = 1
     }
 

@@ -45,15 +45,6 @@ namespace Dynamics.AX.Application
             return type;
         }
 
-        /// <summary>Removes the lines after the first <paramref name="lineCount"/> ones (for a retried try block).</summary>
-        public static void Truncate(int lineCount)
-        {
-            if (lineCount < lines.Count)
-            {
-                lines.RemoveRange(Math.Max(lineCount, 0), lines.Count - Math.Max(lineCount, 0));
-            }
-        }
-
         /// <summary>The number of prefixes in force (saved by a try block, given back to <see cref="RestorePrefixDepth"/>).</summary>
         public static int PrefixDepth => prefixes.Count;
 

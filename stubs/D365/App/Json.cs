@@ -24,16 +24,6 @@ namespace Dynamics.AX.Application.Attributes
     [AttributeUsage(AttributeTargets.Method)]
     public class DataMemberAttribute : System.Attribute
     {
-        public DataMemberAttribute()
-        {
-        }
-
-        public DataMemberAttribute(string _name)
-        {
-            this.Name = _name;
-        }
-
-        public string Name { get; }
     }
 }
 

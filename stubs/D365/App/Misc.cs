@@ -67,9 +67,7 @@ namespace Dynamics.AX.Application
 
     public enum InteropKind
     {
-        ClrInterop = 0,
-        ComInterop = 1,
-        DllInterop = 2
+        ClrInterop = 0
     }
 
     public class CodeAccessPermission : XppObjectBase

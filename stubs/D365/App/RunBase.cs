@@ -82,16 +82,6 @@ namespace Dynamics.AX.Application
             return true;
         }
 
-        public bool validate(XppObjectBase _calledFrom)
-        {
-            return this.validate(_calledFrom, false);
-        }
-
-        public bool validate()
-        {
-            return this.validate(null, true);
-        }
-
         protected virtual bool canRunInNewSession()
         {
             return true;

@@ -190,9 +190,6 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DocuRefId = PredefinedFunctions.Tablename2id("DocuRef");
         public static readonly int __k_RefTableId_ID = PredefinedFunctions.Fieldname2id(__k_DocuRefId, "RefTableId");
         public static readonly int __k_RefRecId_ID = PredefinedFunctions.Fieldname2id(__k_DocuRefId, "RefRecId");
-        public static readonly int __k_TypeId_ID = PredefinedFunctions.Fieldname2id(__k_DocuRefId, "TypeId");
-        public static readonly int __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_DocuRefId, "Name");
-        public static readonly int __k_Notes_ID = PredefinedFunctions.Fieldname2id(__k_DocuRefId, "Notes");
 
         public DocuRef() : base(__k_DocuRefId)
         {
@@ -212,24 +209,6 @@ namespace Dynamics.AX.Application
         {
             get => (long)this.Field(__k_RefRecId_ID);
             set => this.FieldSet(value, __k_RefRecId_ID);
-        }
-
-        public string TypeId
-        {
-            get => (string)this.Field(__k_TypeId_ID);
-            set => this.FieldSet(value, __k_TypeId_ID);
-        }
-
-        public string Name
-        {
-            get => (string)this.Field(__k_Name_ID);
-            set => this.FieldSet(value, __k_Name_ID);
-        }
-
-        public string Notes
-        {
-            get => (string)this.Field(__k_Notes_ID);
-            set => this.FieldSet(value, __k_Notes_ID);
         }
     }
 

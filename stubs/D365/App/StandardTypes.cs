@@ -15,8 +15,7 @@ namespace Dynamics.AX.Application
     {
         NotStarted,
         Completed,
-        Error,
-        Validated
+        Error
     }
 }
 

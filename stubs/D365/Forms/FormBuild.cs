@@ -18,12 +18,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private readonly FormBuildDesign formDesign = new FormBuildDesign();
         internal readonly List<FormBuildDataSource> DataSources = new List<FormBuildDataSource>();
-        internal string Name = "";
-
-        public virtual string name()
-        {
-            return this.Name;
-        }
 
         public virtual FormBuildDesign design()
         {
@@ -59,7 +53,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         private static Form FromXml(XElement _element)
         {
-            Form form = new Form { Name = (string)_element.Attribute("Name") };
+            Form form = new Form();
             foreach (XElement dataSource in _element.Elements("DataSource"))
             {
                 form.DataSources.Add(new FormBuildDataSource
@@ -102,11 +96,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         /// <summary>Data field override classes by field name (the type name as the form registers it).</summary>
         internal readonly Dictionary<string, string> DataFieldClasses = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-
-        public virtual string name()
-        {
-            return this.Name;
-        }
 
         /// <summary>Names the class that overrides the methods of one of the data source's fields.</summary>
         public virtual void RegisterXppDataFieldILImplementation(string _fieldName, string _typeName)

@@ -13,10 +13,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal xFormRun Form;
         internal FormBuildControl Build;
 
-        public FormControl(IntPtr _handle)
-        {
-        }
-
         /// <summary>The run control for the build control: the form's nested class of that name, else the type's standard control.</summary>
         internal static FormControl create(xFormRun _form, FormBuildControl _build)
         {
@@ -182,19 +178,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public FormGroupControl()
         {
         }
-
-        public FormGroupControl(IntPtr _handle)
-        {
-        }
     }
 
     public class FormTabPageControl : FormControl
     {
         public FormTabPageControl()
-        {
-        }
-
-        public FormTabPageControl(IntPtr _handle)
         {
         }
     }

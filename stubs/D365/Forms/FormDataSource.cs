@@ -230,33 +230,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.Cursor, Metadata.RecIdField), new valueNode(recId), 18), this.Cursor);
             this.Cursor.EndFind();
         }
-
-        /// <summary>Deletes the active record (validateDelete(), then delete() in a transaction) and activates the next one.</summary>
-        public virtual void delete()
-        {
-            if (this.Position < 0 || !this.Cursor.validateDelete())
-            {
-                return;
-            }
-            if (this.Cursor.RecId != 0)
-            {
-                PredefinedFunctions.ttsbegin();
-                try
-                {
-                    this.Cursor.selectForUpdate(true);
-                    this.Cursor.delete();
-                    PredefinedFunctions.ttscommit();
-                }
-                catch
-                {
-                    PredefinedFunctions.ttsabort();
-                    throw;
-                }
-            }
-            int position = this.Position;
-            this.Rows.RemoveAt(position);
-            this.select(Math.Min(position, this.Rows.Count - 1));
-        }
     }
 
     /// <summary>A field of a form data source.</summary>

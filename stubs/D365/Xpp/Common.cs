@@ -692,11 +692,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (!Info.Temporary) Database.Log(() => { row.Clear(); foreach (KeyValuePair<int, object> v in old) row[v.Key] = v.Value; });
         }
 
-        public void Delete()
-        {
-            if (Dispatch("delete")) delete(); else KernelDelete();
-        }
-
         void KernelDelete()
         {
             if (!shouldThrowExceptionOnZeroDelete() && selectedForUpdate && !Rows().Any(r => (long)Value(r, Metadata.RecIdField) == RecId)) return;

@@ -8,13 +8,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum BinaryOperator
     {
         AndThen = 13,
-        OrElse = 14,
         EqualTo = 18,
-        NotEqualTo = 19,
-        LessThan = 20,
-        LessThanOrEqual = 21,
-        GreaterThan = 22,
-        GreaterThanOrEqual = 23
+        NotEqualTo = 19
     }
 
     public static class Operators

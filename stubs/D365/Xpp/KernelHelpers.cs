@@ -259,14 +259,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// <summary>Debugger view of a buffer's system fields.</summary>
     public class TableSystemFields
     {
-        private readonly Common record;
-
         public TableSystemFields(Common record)
         {
-            this.record = record;
         }
-
-        public long RecId => record.RecId;
     }
 
     /// <summary>Debugger view of the fields table extensions add to a buffer: extensions do not exist here.</summary>

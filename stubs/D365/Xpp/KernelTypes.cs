@@ -14,18 +14,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         Real = 2,
         Date = 3,
         Enum = 4,
-        UserType = 5,
         Container = 6,
-        Record = 7,
         Class = 8,
         UtcDateTime = 9,
-        BLOB = 10,
         Guid = 11,
         Int64 = 12,
-        AnyType = 13,
-        VarString = 14,
-        RString = 15,
-        Time = 16
+        AnyType = 13
     }
 
     public enum NoYes
@@ -36,7 +30,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum XppEventHandlerCalledWhen
     {
-        Pre = 0,
         Post = 1,
         POST = Post
     }
@@ -45,14 +38,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// object the method runs on.</summary>
     public class XppPrePostArgs
     {
-        private readonly object thisObject;
         private readonly Dictionary<string, object> args = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private object returnValue;
-        private XppEventHandlerCalledWhen calledWhen;
 
         public XppPrePostArgs(object thisObject)
         {
-            this.thisObject = thisObject;
         }
 
         public void addArg(string name, object value)
@@ -73,7 +63,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void setCalledWhen(XppEventHandlerCalledWhen when)
         {
-            calledWhen = when;
         }
 
         public void setReturnValue(object value)
@@ -82,11 +71,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public object getReturnValue() => returnValue;
-
-        /// <summary>The object the method runs on (what handlers read back).</summary>
-        public object getThis() => thisObject;
-
-        public XppEventHandlerCalledWhen getCalledWhen() => calledWhen;
     }
 
     public delegate void XppPrePostDelegate(XppPrePostArgs args);
@@ -141,22 +125,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
         public DateTime Value => value == default(DateTime) ? NullDateTime : value;
 
         public bool IsNull => Value == NullDateTime;
-
-        public static implicit operator utcdatetime(DateTime value) => new utcdatetime(value);
-
-        public static explicit operator DateTime(utcdatetime value) => value.Value;
-
-        public static bool operator ==(utcdatetime a, utcdatetime b) => a.Value == b.Value;
-
-        public static bool operator !=(utcdatetime a, utcdatetime b) => a.Value != b.Value;
-
-        public static bool operator <(utcdatetime a, utcdatetime b) => a.Value < b.Value;
-
-        public static bool operator >(utcdatetime a, utcdatetime b) => a.Value > b.Value;
-
-        public static bool operator <=(utcdatetime a, utcdatetime b) => a.Value <= b.Value;
-
-        public static bool operator >=(utcdatetime a, utcdatetime b) => a.Value >= b.Value;
 
         public bool Equals(utcdatetime other) => Value == other.Value;
 
