@@ -1,7 +1,6 @@
 // Stand-in for D365's menu item runtime: an action menu item, found in the model's MenuItems.xml metadata,
 // runs the static main(Args) of its class.
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
@@ -15,19 +14,9 @@ namespace Dynamics.AX.Application
         public static Type Class(string _menuItem)
         {
             Metadata.FindType(_menuItem);
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
-            {
-                foreach (string resource in assembly.GetManifestResourceNames().Where(r => r.EndsWith("MenuItems.xml")))
-                {
-                    using (Stream stream = assembly.GetManifestResourceStream(resource))
-                    {
-                        XElement item = XElement.Load(stream).Elements("MenuItem")
-                            .FirstOrDefault(m => string.Equals((string)m.Attribute("Name"), _menuItem, StringComparison.OrdinalIgnoreCase));
-                        if (item != null) return Metadata.FindType((string)item.Attribute("Object"));
-                    }
-                }
-            }
-            return null;
+            XElement item = Metadata.XmlResources("MenuItems.xml").SelectMany(r => r.Elements("MenuItem"))
+                .FirstOrDefault(m => string.Equals((string)m.Attribute("Name"), _menuItem, StringComparison.OrdinalIgnoreCase));
+            return item == null ? null : Metadata.FindType((string)item.Attribute("Object"));
         }
 
         /// <summary>Runs the menu item's class with the arguments, as the client does when the item is chosen.</summary>

@@ -6,9 +6,7 @@
 //   [DataSource="D"] [DataField="F"] [DataMethod="m"] [MenuItem="M"]> ...children... </Control></Design></Form></Forms>
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Xml.Linq;
 
 namespace Microsoft.Dynamics.Ax.Xpp
@@ -33,22 +31,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>A fresh copy of the named form's design from the loaded models' form metadata, or null.</summary>
         internal static Form Load(string _name)
         {
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
-            {
-                foreach (string resource in assembly.GetManifestResourceNames().Where(r => r.EndsWith("Forms.xml")))
-                {
-                    using (Stream stream = assembly.GetManifestResourceStream(resource))
-                    {
-                        XElement element = XElement.Load(stream).Elements("Form")
-                            .FirstOrDefault(f => string.Equals((string)f.Attribute("Name"), _name, StringComparison.OrdinalIgnoreCase));
-                        if (element != null)
-                        {
-                            return FromXml(element);
-                        }
-                    }
-                }
-            }
-            return null;
+            XElement element = Metadata.XmlResources("Forms.xml").SelectMany(r => r.Elements("Form"))
+                .FirstOrDefault(f => string.Equals((string)f.Attribute("Name"), _name, StringComparison.OrdinalIgnoreCase));
+            return element == null ? null : FromXml(element);
         }
 
         private static Form FromXml(XElement _element)

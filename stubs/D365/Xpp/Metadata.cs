@@ -205,22 +205,29 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>The root elements of the loaded assemblies' XML resources whose names end in the suffix.</summary>
+        public static IEnumerable<XElement> XmlResources(string _suffix)
+        {
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
+            {
+                foreach (string resource in assembly.GetManifestResourceNames().Where(r => r.EndsWith(_suffix)))
+                {
+                    using (Stream stream = assembly.GetManifestResourceStream(resource))
+                    {
+                        yield return XElement.Load(stream);
+                    }
+                }
+            }
+        }
+
         static Dictionary<string, XElement> Xml()
         {
             if (tableXml != null) return tableXml;
             tableXml = new Dictionary<string, XElement>(StringComparer.OrdinalIgnoreCase);
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (XElement root in XmlResources("TableMetadata.xml"))
             {
-                if (assembly.IsDynamic) continue;
-                foreach (string resource in assembly.GetManifestResourceNames().Where(r => r.EndsWith("TableMetadata.xml")))
-                {
-                    using (Stream stream = assembly.GetManifestResourceStream(resource))
-                    {
-                        XElement root = XElement.Load(stream);
-                        foreach (XElement t in root.Elements("Table")) tableXml[(string)t.Attribute("Name")] = t;
-                        foreach (XElement e in root.Elements("Edt")) edtParents[(string)e.Attribute("Name")] = (string)e.Attribute("Extends") ?? "";
-                    }
-                }
+                foreach (XElement t in root.Elements("Table")) tableXml[(string)t.Attribute("Name")] = t;
+                foreach (XElement e in root.Elements("Edt")) edtParents[(string)e.Attribute("Name")] = (string)e.Attribute("Extends") ?? "";
             }
             return tableXml;
         }
@@ -287,27 +294,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>The models of a module, from the loaded assemblies' model descriptors (Descriptor.xml resources).</summary>
         public static IEnumerable<Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo> GetModelsInModuleSortedByDisplayName(string _module)
         {
-            var models = new List<Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo>();
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
-            {
-                foreach (string resource in assembly.GetManifestResourceNames().Where(r => r.EndsWith("Descriptor.xml")))
+            return Metadata.XmlResources("Descriptor.xml")
+                .Where(model => string.Equals((string)model.Element("ModuleReference") ?? (string)model.Element("Name"), _module, StringComparison.OrdinalIgnoreCase))
+                .Select(model => new Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo
                 {
-                    using (Stream stream = assembly.GetManifestResourceStream(resource))
-                    {
-                        XElement model = XElement.Load(stream);
-                        if (!string.Equals((string)model.Element("ModuleReference") ?? (string)model.Element("Name"), _module, StringComparison.OrdinalIgnoreCase)) continue;
-                        models.Add(new Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo
-                        {
-                            Name = (string)model.Element("DisplayName"),
-                            Module = _module,
-                            VersionMajor = (int?)model.Element("VersionMajor") ?? 0,
-                            VersionMinor = (int?)model.Element("VersionMinor") ?? 0,
-                            VersionRevision = (int?)model.Element("VersionRevision") ?? 0
-                        });
-                    }
-                }
-            }
-            return models.OrderBy(m => m.Name);
+                    Name = (string)model.Element("DisplayName"),
+                    Module = _module,
+                    VersionMajor = (int?)model.Element("VersionMajor") ?? 0,
+                    VersionMinor = (int?)model.Element("VersionMinor") ?? 0,
+                    VersionRevision = (int?)model.Element("VersionRevision") ?? 0
+                })
+                .OrderBy(m => m.Name).ToList();
         }
     }
 }
