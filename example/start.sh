@@ -12,4 +12,4 @@ mono stubs/PimService/bin/Debug/net48/PimService.exe --port 8085 --data stubs/Pi
 pim=$!
 trap 'kill $pim' EXIT
 sleep 1
-MONO_IOMAP=all mono example/bin/Debug/net48/ExampleHost.exe --downloads downloads < "${1:-/dev/stdin}"
+mono example/bin/Debug/net48/ExampleHost.exe --downloads downloads < "${1:-/dev/stdin}"

@@ -209,31 +209,17 @@ namespace Release2ERP.Tests
         [Fact]
         public void HostOpensAFormAndActsOnIt()
         {
-            TextReader input = Console.In;
-            TextWriter output = Console.Out;
-            var written = new StringWriter();
-            try
-            {
-                Console.SetIn(new StringReader(string.Join("\n",
-                    "insert DMFEntity EntityName=Test TargetEntity=PF_TestTable1",
-                    "insert PF_IntegrationTable IntegrationId=A QueryConnectionId=PIM",
-                    "form PF_IntegrationTable",
-                    "new PF_IntegrationLine",
-                    "lookup LinesGrid_tableName 1",
-                    "set LinesGrid_fieldName Key",
-                    "set PF_IntegrationLine.XPathExpression Key",
-                    "write PF_IntegrationLine",
-                    "click PF_IntegrationSetupImport cancel")));
-                Console.SetOut(written);
-                ExampleHost.Program.Main(new string[0]);
-            }
-            finally
-            {
-                Console.SetIn(input);
-                Console.SetOut(output);
-            }
+            string text = Host(new string[0],
+                "insert DMFEntity EntityName=Test TargetEntity=PF_TestTable1",
+                "insert PF_IntegrationTable IntegrationId=A QueryConnectionId=PIM",
+                "form PF_IntegrationTable",
+                "new PF_IntegrationLine",
+                "lookup LinesGrid_tableName 1",
+                "set LinesGrid_fieldName Key",
+                "set PF_IntegrationLine.XPathExpression Key",
+                "write PF_IntegrationLine",
+                "click PF_IntegrationSetupImport cancel");
 
-            string text = written.ToString().Replace("\r", "");
             Assert.Contains("  1 EntityName=Test TargetEntity=PF_TestTable1\nLinesGrid_tableName=PF_TestTable1\n", text);
             Assert.Contains("Written\n* 1 LinesGrid_LineNum=", text);
             Assert.Contains("LinesGrid_tableName=PF_TestTable1 LinesGrid_fieldName=Key LinesGrid_XPathExpression=Key", text);

@@ -7,29 +7,10 @@ namespace Release2ERP.Tests
     /// <summary>The example host driven as the README does: commands in, output read.</summary>
     public class HostTests : PimTest
     {
-        static string Host(params string[] commands)
-        {
-            TextReader input = Console.In;
-            TextWriter output = Console.Out;
-            var written = new StringWriter();
-            try
-            {
-                Console.SetIn(new StringReader(string.Join("\n", commands)));
-                Console.SetOut(written);
-                ExampleHost.Program.Main(new[] { "--downloads", Path.GetTempPath() });
-            }
-            finally
-            {
-                Console.SetIn(input);
-                Console.SetOut(output);
-            }
-            return written.ToString();
-        }
-
         [Fact]
         public void CommandsOfEachKind()
         {
-            string output = Host(
+            string output = Host(new[] { "--downloads", Path.GetTempPath() },
                 "insert PF_IntegrationTable IntegrationId=PRODUCTS QueryConnectionId=PIM \"QueryString=<Query><Select/></Query>\"",
                 "insert PF_IntegrationLine IntegrationId=PRODUCTS tableName=PF_TestTable1 fieldName=Key XPathExpression=Key SectionStep=1",
                 "insert PF_IntegrationLine IntegrationId=PRODUCTS tableName=PF_TestTable1 fieldName=ItemId SectionStep=1",

@@ -216,28 +216,20 @@ namespace Release2ERP.Tests
             Assert.Null(Import("PRODUCTS"));
         }
 
-        [Fact]
-        public void RecordFailingValidateWriteIsLoggedAndTheImportGoesOn()
-        {
-            ProductsWithoutItemA1002(PF_LogLevel.Simple);
-
-            Assert.Equal(new[] { "P-1001", "P-1003", "P-1004", "P-1005" }, Rows<PF_TestTable2>().Select(r => r.Key).OrderBy(k => k));
-            Assert.Contains(Log(), l => l.IntegrationTableId == PF_TestTable2.__k_PF_TestTable2Id && l.Text.Contains("Item number A1002 does not exist."));
-            Assert.Contains(Log(), l => l.Summary == NoYes.Yes && l.Text == "Number of errors: 1");
-            Assert.Contains(Log(), l => l.Summary == NoYes.Yes && l.Text == "Number of records created: 9");
-        }
-
         [Theory]
         [InlineData(PF_LogLevel.None, false, false)]
         [InlineData(PF_LogLevel.Simple, true, false)]
         [InlineData(PF_LogLevel.Full, true, true)]
-        public void LogLevelDecidesTheLogRows(PF_LogLevel logLevel, bool summaryAndErrors, bool recordLines)
+        public void RecordFailingValidateWriteIsLoggedPerLogLevelAndTheImportGoesOn(PF_LogLevel logLevel, bool summaryAndErrors, bool recordLines)
         {
             ProductsWithoutItemA1002(logLevel);
 
+            Assert.Equal(new[] { "P-1001", "P-1003", "P-1004", "P-1005" }, Rows<PF_TestTable2>().Select(r => r.Key).OrderBy(k => k));
             Assert.Equal(summaryAndErrors, Log().Any());
             Assert.Equal(summaryAndErrors, Log().Count(l => l.Summary == NoYes.Yes) == 3);
-            Assert.Equal(summaryAndErrors, Log().Any(l => l.Text.Contains("Item number A1002 does not exist.")));
+            Assert.Equal(summaryAndErrors, Log().Any(l => l.IntegrationTableId == PF_TestTable2.__k_PF_TestTable2Id && l.Text.Contains("Item number A1002 does not exist.")));
+            Assert.Equal(summaryAndErrors, Log().Any(l => l.Summary == NoYes.Yes && l.Text == "Number of errors: 1"));
+            Assert.Equal(summaryAndErrors, Log().Any(l => l.Summary == NoYes.Yes && l.Text == "Number of records created: 9"));
             Assert.Equal(recordLines, Log().Any(l => l.Text == "Creating record in table."));
         }
 

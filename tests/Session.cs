@@ -42,6 +42,56 @@ namespace Release2ERP.Tests
         {
             return string.Join("\n", Infolog.Lines);
         }
+
+        /// <summary>A line mapping an XPath (relative to the product) to a field of a table.</summary>
+        protected static PF_IntegrationLine Line(string integrationId, string table, string field, string xpath, int step = 1, Action<PF_IntegrationLine> set = null)
+        {
+            return Insert<PF_IntegrationLine>(l =>
+            {
+                l.IntegrationId = integrationId;
+                l.SetupTableId = PredefinedFunctions.Tablename2id(table);
+                l.SetupFieldId = PredefinedFunctions.Fieldname2id(l.SetupTableId, field);
+                l.SectionStep = step;
+                l.XPathExpression = xpath;
+                if (set != null) set(l);
+            });
+        }
+
+        /// <summary>Runs a menu item as the host does, with the caller record; returns the exception that ended it.</summary>
+        protected static System.Exception Run(string menuItem, Common caller = null)
+        {
+            var args = new Args();
+            if (caller != null) args.record(caller);
+            try
+            {
+                MenuItems.Run(menuItem, args);
+                return null;
+            }
+            catch (System.Exception e)
+            {
+                return e;
+            }
+        }
+
+        /// <summary>Runs the example host on the commands, as the README does; returns what it printed.</summary>
+        protected static string Host(string[] args, params string[] commands)
+        {
+            TextReader input = Console.In;
+            TextWriter output = Console.Out;
+            var written = new StringWriter();
+            try
+            {
+                Console.SetIn(new StringReader(string.Join("\n", commands)));
+                Console.SetOut(written);
+                ExampleHost.Program.Main(args);
+            }
+            finally
+            {
+                Console.SetIn(input);
+                Console.SetOut(output);
+            }
+            return written.ToString().Replace("\r", "");
+        }
     }
 
     /// <summary>A session with the PIM stand-in on a free loopback port and a connection "PIM" to it (user demo,
@@ -87,36 +137,6 @@ namespace Release2ERP.Tests
                 t.QueryString = "<Query><Select/></Query>";
                 if (set != null) set(t);
             });
-        }
-
-        /// <summary>A line mapping an XPath (relative to the product) to a field of a table.</summary>
-        protected static PF_IntegrationLine Line(string integrationId, string table, string field, string xpath, int step = 1, Action<PF_IntegrationLine> set = null)
-        {
-            return Insert<PF_IntegrationLine>(l =>
-            {
-                l.IntegrationId = integrationId;
-                l.SetupTableId = PredefinedFunctions.Tablename2id(table);
-                l.SetupFieldId = PredefinedFunctions.Fieldname2id(l.SetupTableId, field);
-                l.SectionStep = step;
-                l.XPathExpression = xpath;
-                if (set != null) set(l);
-            });
-        }
-
-        /// <summary>Runs a menu item as the host does, with the caller record; returns the exception that ended it.</summary>
-        protected static System.Exception Run(string menuItem, Common caller = null)
-        {
-            var args = new Args();
-            if (caller != null) args.record(caller);
-            try
-            {
-                MenuItems.Run(menuItem, args);
-                return null;
-            }
-            catch (System.Exception e)
-            {
-                return e;
-            }
         }
     }
 }

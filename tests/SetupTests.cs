@@ -22,20 +22,6 @@ namespace Release2ERP.Tests
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
 
-        static PF_IntegrationLine Line(string integrationId, string field, string xpath, decimal lineNum)
-        {
-            return Insert<PF_IntegrationLine>(l =>
-            {
-                l.IntegrationId = integrationId;
-                l.SetupTableId = PF_TestTable1.__k_PF_TestTable1Id;
-                l.SetupFieldId = PredefinedFunctions.Fieldname2id(PF_TestTable1.__k_PF_TestTable1Id, field);
-                l.SectionStep = 1;
-                l.LineNum = lineNum;
-                l.XPathExpression = xpath;
-                l.CustomKeyId = "CK1";
-            });
-        }
-
         static string Lines(string integrationId)
         {
             var lines = new System.Collections.Generic.List<string>();
@@ -50,31 +36,10 @@ namespace Release2ERP.Tests
             return string.Join("\n", lines);
         }
 
-        /// <summary>Runs the menu item as the host does; an exception ends the command.</summary>
-        static System.Exception Run(string menuItem, Args args)
-        {
-            try
-            {
-                MenuItems.Run(menuItem, args);
-                return null;
-            }
-            catch (System.Exception e)
-            {
-                return e;
-            }
-        }
-
         static System.Exception Import(string integrationId, string path)
         {
             DialogAnswers.UploadFile = path;
-            return Run("PF_IntegrationSetupImport", ArgsFor(PF_IntegrationTable.find(integrationId)));
-        }
-
-        static Args ArgsFor(Common record)
-        {
-            var args = new Args();
-            args.record(record);
-            return args;
+            return Run("PF_IntegrationSetupImport", PF_IntegrationTable.find(integrationId));
         }
 
         string WriteFile(string content)
@@ -90,11 +55,11 @@ namespace Release2ERP.Tests
         {
             Insert<PF_IntegrationTable>(t => t.IntegrationId = "SRC");
             Insert<PF_IntegrationTable>(t => t.IntegrationId = "DST");
-            Line("SRC", "Key", "Key", 1);
-            PF_IntegrationLine last = Line("SRC", "Text1", "Text", 2);
-            Line("DST", "Number", "Old", 1);
+            Line("SRC", "PF_TestTable1", "Key", "Key", 1, l => { l.LineNum = 1; l.CustomKeyId = "CK1"; });
+            PF_IntegrationLine last = Line("SRC", "PF_TestTable1", "Text1", "Text", 1, l => { l.LineNum = 2; l.CustomKeyId = "CK1"; });
+            Line("DST", "PF_TestTable1", "Number", "Old", 1, l => { l.LineNum = 1; l.CustomKeyId = "CK1"; });
 
-            Assert.Null(Run("PF_IntegrationSetupExport", ArgsFor(last)));
+            Assert.Null(Run("PF_IntegrationSetupExport", last));
             Assert.EndsWith("IntegrationSetup.json", File.LastSentPath);
 
             Assert.Null(Import("DST", File.LastSentPath));
@@ -106,7 +71,7 @@ namespace Release2ERP.Tests
         [Fact]
         public void ExportWithoutACallerLineFailsWithTheMissingRecordError()
         {
-            Assert.IsType<XppException>(Run("PF_IntegrationSetupExport", new Args()));
+            Assert.IsType<XppException>(Run("PF_IntegrationSetupExport"));
             Assert.Contains(Error.missingRecord(LabelHelper.GetLabel("PER", "IntegrationSetupExport")), InfologText());
         }
 
@@ -114,7 +79,7 @@ namespace Release2ERP.Tests
         public void AnUnknownFieldNameLeavesTheOldLinesInPlace()
         {
             Insert<PF_IntegrationTable>(t => t.IntegrationId = "DST");
-            Line("DST", "Number", "Old", 1);
+            Line("DST", "PF_TestTable1", "Number", "Old");
             string before = Lines("DST");
             string path = WriteFile("[{\"tableName\":\"PF_TestTable1\",\"fieldName\":\"Key\",\"xpathExpression\":\"Key\",\"sectionStep\":1,\"lineNum\":1,\"enabled\":1},"
                 + "{\"tableName\":\"PF_TestTable1\",\"fieldName\":\"NoSuchField\",\"xpathExpression\":\"X\",\"sectionStep\":1,\"lineNum\":2,\"enabled\":1}]");
@@ -143,7 +108,7 @@ namespace Release2ERP.Tests
         public void AnEmptyFileChangesNothing()
         {
             Insert<PF_IntegrationTable>(t => t.IntegrationId = "DST");
-            Line("DST", "Number", "Old", 1);
+            Line("DST", "PF_TestTable1", "Number", "Old");
             string before = Lines("DST");
 
             Assert.Null(Import("DST", WriteFile("")));

@@ -8,24 +8,11 @@ namespace Release2ERP.Tests
     /// <summary>J9: the tables' own rules and APIs, on the stand-in's database.</summary>
     public class TableRulesTests : SessionTest
     {
-        static PF_IntegrationLine Line(string integrationId, string field, string xpath, string customKey = "")
-        {
-            return Insert<PF_IntegrationLine>(l =>
-            {
-                l.IntegrationId = integrationId;
-                l.SetupTableId = PF_TestTable1.__k_PF_TestTable1Id;
-                l.SetupFieldId = PredefinedFunctions.Fieldname2id(PF_TestTable1.__k_PF_TestTable1Id, field);
-                l.SectionStep = 1;
-                l.XPathExpression = xpath;
-                l.CustomKeyId = customKey;
-            });
-        }
-
         [Fact]
         public void LineTakesAndSpreadsTheCustomKeyOfItsSection()
         {
-            Line("INT", "Key", "Key", "CK1");
-            PF_IntegrationLine second = Line("INT", "Number", "Number");
+            Line("INT", "PF_TestTable1", "Key", "Key", 1, l => l.CustomKeyId = "CK1");
+            PF_IntegrationLine second = Line("INT", "PF_TestTable1", "Number", "Number");
             Assert.Equal("CK1", second.CustomKeyId);
 
             PredefinedFunctions.ttsbegin();
@@ -98,40 +85,6 @@ namespace Release2ERP.Tests
             Assert.Equal("R", PF_ConversionLine.convert("CONV", "red"));
             Assert.Equal("blue", PF_ConversionLine.convert("CONV", "blue"));
             Assert.Equal("?", PF_ConversionLine.convert("CONV", "blue", "?"));
-        }
-
-        [Fact]
-        public void DataIsPerCompanyAndChangecompanySwitchesIt()
-        {
-            Insert<PF_TestTable1>(t => t.Key = "A");
-            using (PredefinedFunctions.changecompany("usmf"))
-            {
-                Assert.Equal("", Find("A").Key);
-                Insert<PF_TestTable1>(t => t.Key = "A");
-            }
-            Assert.Equal("dat", Find("A").DataAreaId);
-            Assert.Equal("", Find("B").Key);
-        }
-
-        [Fact]
-        public void FailedTransactionRollsBackAndWhereIgnoresCase()
-        {
-            Insert<PF_TestTable1>(t => t.Key = "Kept");
-            PredefinedFunctions.ttsbegin();
-            new PF_TestTable1 { Key = "Gone" }.insert();
-            Assert.ThrowsAny<System.Exception>(() => new PF_TestTable1 { Key = "KEPT" }.insert());
-            PredefinedFunctions.ttsabort();
-            Assert.Equal("", Find("Gone").Key);
-            Assert.Equal("Kept", Find("kept").Key);
-        }
-
-        static PF_TestTable1 Find(string key)
-        {
-            var t = new PF_TestTable1();
-            t.Find(t.__tablehandle());
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(t, PF_TestTable1.__k_Key_ID), new valueNode(key), 18), t);
-            t.EndFind();
-            return t;
         }
     }
 }

@@ -46,18 +46,6 @@ namespace Release2ERP.Tests
         }
 
         [Fact]
-        public void PagingAttributesSelectTheRecordsAndTheTotalCount()
-        {
-            var all = Ids(XElement.Load(DataFile));
-
-            var answer = XElement.Parse(new ServiceWrapper(url, "demo", "secret")
-                .ExecuteQuery("<Query><Select index=\"2\" maxCount=\"2\" options=\"IncludeTotalCount\"/></Query>"));
-
-            Assert.Equal(all.Skip(1).Take(2), Ids(answer));
-            Assert.Equal(all.Length, (int)answer.Attribute("totalCount"));
-        }
-
-        [Fact]
         public void WrongPasswordGivesTheLicenceMessage()
         {
             var wrapper = new ServiceWrapper(url, "demo", "wrong");

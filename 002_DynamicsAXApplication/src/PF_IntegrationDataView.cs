@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     using System.Xml;
     using System.Xml.XPath;
+    using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [CompilerTypeAttribute(CompilerElementType.Class)]
     public class PF_IntegrationDataView : XppObjectBase
@@ -82,7 +83,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs prePostArgs = null;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationDataView.xpp", "Dynamics.AX.Application.PF_IntegrationDataView::main", 37u);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationDataView.xpp", "Dynamics.AX.Application.PF_IntegrationDataView::main", 37u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDataView.main", 121, "Renraro");
                 if (mainPreHandler != null || mainPostHandler != null)
                 {
@@ -143,7 +144,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationDataView.xpp", "Dynamics.AX.Application.PF_IntegrationDataView::main", 37u);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationDataView.xpp", "Dynamics.AX.Application.PF_IntegrationDataView::main", 37u);
                 if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDataView.main", 121, "Renraro");

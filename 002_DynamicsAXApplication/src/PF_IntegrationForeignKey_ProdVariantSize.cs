@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
+    using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [CompilerTypeAttribute(CompilerElementType.Class)]
     [Attributes.PF_IntegrationForeignKeyAttribute("EcoResProductVariantSize")]
@@ -86,7 +87,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeEntered = false;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedFieldId", 24u);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedFieldId", 24u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedFieldId", 121, "Renraro");
                 if (EqualHelper.Equal(_relatedTableId, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
                 {
@@ -105,7 +106,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedFieldId", 24u);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedFieldId", 24u);
                 if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedFieldId", 121, "Renraro");
@@ -143,7 +144,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeEntered = false;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedIndexId", 47u);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedIndexId", 47u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedIndexId", 121, "Renraro");
                 if (EqualHelper.Equal(_relatedTableId, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
                 {
@@ -162,7 +163,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedIndexId", 47u);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedIndexId", 47u);
                 if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedIndexId", 121, "Renraro");
@@ -200,7 +201,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeEntered = false;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedTableId", 68u);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedTableId", 68u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedTableId", 121, "Renraro");
                 int foreignFieldId = this.fieldId;
                 if (EqualHelper.Equal(foreignFieldId, EcoResProductVariantDimensionValue.__k_ProductDimensionAttribute_ID))
@@ -220,7 +221,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedTableId", 68u);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_ProdVariantSize.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantSize::relatedTableId", 68u);
                 if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_ProdVariantSize.relatedTableId", 121, "Renraro");
