@@ -115,20 +115,32 @@ namespace Release2ERP.Tests
         }
 
         [Fact]
-        public void InventDimSectionFindsOrCreatesTheDimensionAndALaterStepTakesItsId()
+        public void InventDimSectionFindsOrCreatesTheDimensionAndALaterStepTakesItsIdInEachCompany()
         {
-            InventDim medium = Insert<InventDim>(d => { d.inventDimId = "DIM-M"; d.InventSizeId = "M"; });
-            Integration("VARIANTS");
+            Distribution();
+            InventDim medium;
+            using (PredefinedFunctions.changecompany("usmf"))
+            {
+                medium = Insert<InventDim>(d => { d.inventDimId = "DIM-M"; d.InventSizeId = "M"; });
+            }
+            Integration("VARIANTS", t => t.CompanyDistributionId = "DIST");
             Line("VARIANTS", "InventDim", "InventSizeId", "Size");
             Line("VARIANTS", "InventDimCombination", "ItemId", "ItemId", 2);
             Line("VARIANTS", "InventDimCombination", "InventDimId", "", 2, l => l.DefaultValue = "@@1.InventDim.inventDimId");
 
             Assert.Null(Import("VARIANTS"));
 
-            var dims = ImportTests.Rows<InventDim>();
-            Assert.Equal(new[] { "M", "S" }, dims.Select(d => d.InventSizeId).OrderBy(s => s));
-            string small = dims.Single(d => d.InventSizeId == "S").inventDimId;
-            Assert.Equal(new[] { small, medium.inventDimId, small }, ImportTests.Rows<InventDimCombination>().OrderBy(c => c.ItemId).Select(c => c.InventDimId));
+            foreach (string company in new[] { "usmf", "gbsi" })
+            {
+                using (PredefinedFunctions.changecompany(company))
+                {
+                    var dims = ImportTests.Rows<InventDim>();
+                    Assert.Equal(new[] { "M", "S" }, dims.Select(d => d.InventSizeId).OrderBy(s => s));
+                    string small = dims.Single(d => d.InventSizeId == "S").inventDimId, mediumId = dims.Single(d => d.InventSizeId == "M").inventDimId;
+                    Assert.Equal(company == "usmf", mediumId == medium.inventDimId);
+                    Assert.Equal(new[] { small, mediumId, small }, ImportTests.Rows<InventDimCombination>().OrderBy(c => c.ItemId).Select(c => c.InventDimId));
+                }
+            }
         }
 
         [Fact]

@@ -352,10 +352,11 @@ namespace Dynamics.AX.Application
                 #endregion Auto-generated code to handle "Call Usage" diagnostic setting
 
             #endregion
-                object[] mapKey = new object[0+1+1];
+                object[] mapKey = new object[0+1+1+1];
                 mapKey[0+0] = _sectionStep;
                 mapKey[1] = _tableId;
-                return PredefinedFunctions.strfmt(@"%1.%2", mapKey);
+                mapKey[2] = PredefinedFunctions.curext();
+                return PredefinedFunctions.strfmt(@"%1.%2.%3", mapKey);
             #region Auto-generated method
 
             }
