@@ -73,6 +73,19 @@ namespace Release2ERP.Tests
             Assert.Equal(new[] { "PF_TestTable2" }, Lookup(tableName, DMFEntity.__k_TargetEntity_ID, 0));
             Assert.Equal("PF_TestTable2", tableName.text());
             Assert.Equal(TestTableFields, Lookup(Text(form, "LinesGrid_fieldName"), PF_IntegrationFieldLookup.__k_FieldName_ID));
+
+            FormDataSource integrations = DataSource(form, "PF_IntegrationTable"), lines = DataSource(form, "PF_IntegrationLine");
+            integrations.create();
+            Assert.Empty(lines.rowList());
+            Text(form, "OverviewGrid_IntegrationId").text("C");
+            Assert.True(integrations.write());
+            lines.create();
+            tableName.text("PF_TestTable1");
+            Text(form, "LinesGrid_fieldName").text("Key");
+            Text(form, "LinesGrid_XPathExpression").text("Key");
+            Assert.True(lines.write());
+            Assert.Equal(new[] { "Key" }, lines.rowList().Select(Text(form, "LinesGrid_fieldName").cellText));
+            Assert.Equal("C", ((PF_IntegrationLine)lines.cursor()).IntegrationId);
         }
 
         [Fact]

@@ -753,7 +753,7 @@ namespace Dynamics.AX.Application.Forms
                 design = form.design();
                 tableDataSource = form.dataSource("PF_IntegrationTable");
                 lineDataSource = form.dataSource("PF_IntegrationLine");
-                lineDataSource.RegisterXppDataFieldILImplementation("CustomKeyId", "Forms.PF_IntegrationTable+CustomKeyId");
+                lineDataSource.RegisterXppDataFieldILImplementation("CustomKeyId", "Forms.PF_IntegrationTable+FormDataField.PF_IntegrationLine.CustomKeyId");
                 gridContainer = design.control("GridContainer") as FormBuildControl;
                 quickFilter = (QuickFilterControlBuild)gridContainer.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
                 quickFilter.name("QuickFilterControl");

@@ -85,7 +85,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return new QueryRun(this.query());
         }
 
-        /// <summary>The field of the data source, as the form's override class for it when the form registered one.</summary>
+        /// <summary>The field of the data source, as the form's override class for it when the form registered one
+        /// (named Form+FormDataField.DataSource.Field: the form's nested class Field).</summary>
         public virtual FormDataObject @object(int _fieldId)
         {
             FormDataObject field;
@@ -93,7 +94,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 string typeName;
                 Type type = this.fieldClasses.TryGetValue(PredefinedFunctions.Fieldid2name(this.TableId, _fieldId, 0), out typeName)
-                    ? this.Form.GetType().Assembly.GetType("Dynamics.AX.Application." + typeName) : null;
+                    ? this.Form.GetType().Assembly.GetType("Dynamics.AX.Application." + typeName.Substring(0, typeName.IndexOf('+') + 1) + typeName.Substring(typeName.LastIndexOf('.') + 1)) : null;
                 field = type != null ? (FormDataObject)this.Form.createNested(type) : new FormDataObject();
                 field.FieldId = _fieldId;
                 field.DataSource = this;
@@ -160,11 +161,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 this.Cursor.SetNullCursor();
             }
+            this.linkActive();
+            this.active();
+        }
+
+        /// <summary>Reads the data sources linked to this one again, for its active record.</summary>
+        private void linkActive()
+        {
             foreach (FormDataSource linked in this.Form.DataSources.Where(d => string.Equals(d.JoinSource, this.Name, StringComparison.OrdinalIgnoreCase)))
             {
                 linked.executeQuery();
             }
-            this.active();
         }
 
         /// <summary>Called when the active record changes.</summary>
@@ -173,7 +180,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return 1;
         }
 
-        /// <summary>A new record in the cursor: initValue(), the link field from the header; written by write().</summary>
+        /// <summary>A new record in the cursor: initValue(), the link field from the header; linked data sources follow; written by write().</summary>
         public virtual void create()
         {
             this.Cursor.SetNullCursor();
@@ -185,6 +192,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             this.Rows.Add(this.Cursor.data());
             this.Position = this.Rows.Count - 1;
+            this.linkActive();
             this.active();
         }
 
