@@ -15,6 +15,8 @@ namespace Release2ERP.Tests
                 "insert PF_IntegrationLine IntegrationId=PRODUCTS tableName=PF_TestTable1 fieldName=Key XPathExpression=Key SectionStep=1",
                 "insert PF_IntegrationLine IntegrationId=PRODUCTS tableName=PF_TestTable1 fieldName=ItemId SectionStep=1",
                 "run PF_IntegrationImportRun record=PF_IntegrationTable.IntegrationId=PRODUCTS",
+                "update PF_TestTable1.Key=P-1001 Text1=renamed",
+                "delete PF_TestTable1.Key=P-1002",
                 "list PF_TestTable1",
                 "company usmf",
                 "list PF_TestTable1");
@@ -22,7 +24,9 @@ namespace Release2ERP.Tests
             Assert.Contains("Not inserted into PF_IntegrationLine", output);
             Assert.Contains("Warning: Specify an XPath expression or a default value.", output);
             Assert.Contains("Key=P-1005", output);
-            Assert.Contains("5 row(s) in PF_TestTable1", output);
+            Assert.Contains("Key=P-1001 Text1=renamed", output);
+            Assert.DoesNotContain("  Key=P-1002", output);
+            Assert.Contains("4 row(s) in PF_TestTable1", output);
             Assert.Contains("Company: usmf", output);
             Assert.EndsWith("0 row(s) in PF_TestTable1", output.TrimEnd());
         }

@@ -16,7 +16,7 @@ namespace Release2ERP.Tests
             if (daysOld > 0)
             {
                 PredefinedFunctions.ttsbegin();
-                PF_IntegrationLog row = Find(log.RecId);
+                PF_IntegrationLog row = Find<PF_IntegrationLog>(Metadata.RecIdField, log.RecId);
                 row.FieldSet(new utcdatetime(DateTime.UtcNow.AddDays(-daysOld)), Metadata.CreatedDateTimeField);
                 row.Update();
                 PredefinedFunctions.ttscommit();
@@ -24,14 +24,15 @@ namespace Release2ERP.Tests
             return log;
         }
 
-        static PF_IntegrationLog Find(long recId)
+        /// <summary>The first row where the field has the value, selected for update.</summary>
+        static T Find<T>(int fieldId, object value) where T : Common, new()
         {
-            var log = new PF_IntegrationLog();
-            log.selectForUpdate(true);
-            log.Find(log.__tablehandle());
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, Metadata.RecIdField), new valueNode(recId), 18), log);
-            log.EndFind();
-            return log;
+            var row = new T();
+            row.selectForUpdate(true);
+            row.Find(row.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(row, fieldId), new valueNode(value), 18), row);
+            row.EndFind();
+            return row;
         }
 
         static List<string> Texts()
@@ -96,7 +97,7 @@ namespace Release2ERP.Tests
             entity.insert();
             PredefinedFunctions.ttscommit();
 
-            PF_IntegrationLog log = Find(entity.RecordId);
+            PF_IntegrationLog log = Find<PF_IntegrationLog>(Metadata.RecIdField, entity.RecordId);
             Assert.NotEqual(0L, log.RecId);
             Assert.Equal("hello", log.Text);
             Assert.Equal(Dynamics.AX.Application.Exception.Warning, log.LogType);
@@ -105,18 +106,34 @@ namespace Release2ERP.Tests
         }
 
         [Fact]
-        public void EntityUpdateAndDeleteWriteTheLogRow()
+        public void EntityReadsUpdatesAndDeletesTheLoggersRows()
         {
-            var entity = new PF_IntegrationLogEntity { IntegrationId = "INT1", CompanyId = "dat", Text = "before" };
-            PredefinedFunctions.ttsbegin();
-            entity.insert();
-            entity.Text = "after";
-            entity.update();
-            PredefinedFunctions.ttscommit();
-            Assert.Equal(new List<string> { "after" }, Texts());
+            PF_IntegrationLogger logger = PF_IntegrationLogger.construct();
+            logger.parmIntegrationId("INT1");
+            logger.parmLogLevel(PF_LogLevel.Full);
+            logger.logValuesSimple(Dynamics.AX.Application.Exception.Warning, "hello", PF_LogLevel.Simple);
+            logger.writeToTable();
+
+            PF_IntegrationLogEntity entity = Find<PF_IntegrationLogEntity>(PF_IntegrationLogEntity.__k_Text_ID, "hello");
+            Assert.Equal("INT1", entity.IntegrationId);
+            Assert.Equal(Dynamics.AX.Application.Exception.Warning, entity.LogType);
+            Assert.Equal(Find<PF_IntegrationLog>(Metadata.RecIdField, entity.RecordId).RecId, entity.RecId);
 
             PredefinedFunctions.ttsbegin();
-            entity.delete();
+            entity.Text = "changed";
+            entity.update();
+            PredefinedFunctions.ttscommit();
+            Assert.Equal(new List<string> { "changed" }, Texts());
+
+            PredefinedFunctions.ttsbegin();
+            entity = Find<PF_IntegrationLogEntity>(PF_IntegrationLogEntity.__k_Text_ID, "changed");
+            entity.IntegrationId = "";
+            Assert.ThrowsAny<System.Exception>(() => entity.update());
+            PredefinedFunctions.ttsabort();
+            Assert.Contains("Field 'PF_IntegrationLogEntity.IntegrationId' must be filled in.", InfologText());
+
+            PredefinedFunctions.ttsbegin();
+            Find<PF_IntegrationLogEntity>(PF_IntegrationLogEntity.__k_Text_ID, "changed").delete();
             PredefinedFunctions.ttscommit();
             Assert.Empty(Texts());
         }

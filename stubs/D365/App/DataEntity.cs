@@ -1,10 +1,12 @@
 // Stand-in for the D365 data entity persistence: the runtime contexts of an entity write and of its data sources
 // and SysDataEntityPersister, which runs an entity's insert/update/delete through
 // its generated persister: configuration keys, data sources, entity-to-data-source mapping, validation, finding
-// the existing record (by the entity's RecId), saving in one transaction, and mapping the saved record back.
+// the existing record (by the entity's RecId), saving in one transaction, and mapping the saved record back; a select
+// on an entity reads it from its root data source through the same mapping (the entity stores no rows of its own).
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -123,6 +125,26 @@ namespace Dynamics.AX.Application
 
         public SysDataEntityPersister()
         {
+        }
+
+        /// <summary>The entity's rows: each record of the root data source that its persister names, mapped to the entity
+        /// as after a write.</summary>
+        internal static List<Common> entityRows(Common _entity)
+        {
+            Type type = _entity.GetType().GetNestedTypes(BindingFlags.NonPublic).First(t => t.IsSubclassOf(typeof(SysDataEntityPersister)));
+            SysDataEntityPersister persister = (SysDataEntityPersister)Activator.CreateInstance(type);
+            DataEntityRuntimeContext context = new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, _entity.makeRecord(), persister);
+            persister.initializeDataSources(context);
+            DataEntityDataSourceRuntimeContext root = context.dataSourceList().First();
+            Common source = root.getBuffer();
+            List<Common> rows = new List<Common>();
+            source.Search(source.__tablehandle());
+            while (source.NextRec())
+            {
+                persister.doMapDataSourceToEntity(context, root);
+                rows.Add(context.getEntityRecord().data());
+            }
+            return rows;
         }
 
         public override void persist(DataEntityRuntimeContext _entityCtx)

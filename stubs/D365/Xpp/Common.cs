@@ -371,6 +371,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 return tmpRows ?? (tmpRows = new List<Dictionary<int, object>>());
             }
+            if (new DictTable(Info.Id).IsDataEntity())
+            {
+                return global::Dynamics.AX.Application.SysDataEntityPersister.entityRows(this).Select(e => e.values).ToList();
+            }
             return Database.Rows(Info);
         }
 
