@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Dynamics.AX.Application;
 
 namespace Microsoft.Dynamics.Ax.Xpp
@@ -40,11 +39,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.Info != null && this.Info.PerCompany;
         }
 
-        /// <summary>Whether the element is a data entity (its class is compiled from an entity view).</summary>
         public bool IsDataEntity()
         {
-            CompilerTypeAttribute type = this.Info == null ? null : this.Info.ClrType.GetCustomAttribute<CompilerTypeAttribute>(false);
-            return type != null && type.ElementType == CompilerElementType.EntityView;
+            return this.Info != null && this.Info.DataEntity;
         }
 
         /// <summary>A new typed buffer of the table, or null for an unknown table.</summary>

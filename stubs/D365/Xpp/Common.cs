@@ -371,7 +371,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 return tmpRows ?? (tmpRows = new List<Dictionary<int, object>>());
             }
-            if (new DictTable(Info.Id).IsDataEntity())
+            if (Info.DataEntity)
             {
                 return global::Dynamics.AX.Application.SysDataEntityPersister.entityRows(this).Select(e => e.values).ToList();
             }

@@ -40,6 +40,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public Type ClrType;
         public bool PerCompany = true;
         public bool Temporary;
+        /// <summary>Whether the element is a data entity (its class is compiled from an entity view).</summary>
+        public bool DataEntity;
         public string ReplacementKey = "";
         public string Extends = "";
         public List<FieldInfo> Fields = new List<FieldInfo>();
@@ -156,6 +158,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     }
                 }
             }
+            CompilerTypeAttribute compilerType = table.ClrType.GetCustomAttribute<CompilerTypeAttribute>(false);
+            table.DataEntity = compilerType != null && compilerType.ElementType == CompilerElementType.EntityView;
             XElement xml;
             Xml().TryGetValue(table.Name, out xml);
             if (xml != null)
