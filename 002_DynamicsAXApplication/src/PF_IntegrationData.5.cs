@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                else
+                else if (xmlDocument != null)
                 {
                     batches.addEnd(((XmlNode)xmlDocument).outerXml());
                 }
