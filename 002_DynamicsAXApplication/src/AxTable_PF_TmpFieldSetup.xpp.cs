@@ -607,11 +607,11 @@ namespace Dynamics.AX.Application
         public void CallInterceptedMethod_initFromIntegrationLine([In] PF_IntegrationLine _line)
         {
             XppPrePostArgs prePostArgs = null;
-            bool writeExitTrace = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_TmpFieldSetup.xpp", "Dynamics.AX.Application.PF_TmpFieldSetup::initFromIntegrationLine", 18u);
-                writeExitTrace = ManagedSessionState.EnterPublisherScope("table:PF_TmpFieldSetup.initFromIntegrationLine", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_TmpFieldSetup.initFromIntegrationLine", 121, "Renraro");
                 if (PF_TmpFieldSetup._PrePostEventHandlers_initFromIntegrationLine != null || PF_TmpFieldSetup._PostEventHandlers_initFromIntegrationLine != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
                 // from a handler or a field copy still balances the enter calls.
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_TmpFieldSetup.xpp", "Dynamics.AX.Application.PF_TmpFieldSetup::initFromIntegrationLine", 18u);
                 // The scope is left only if entering it reported that an exit is needed.
-                if (writeExitTrace)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("table:PF_TmpFieldSetup.initFromIntegrationLine", 121, "Renraro");
             }
         }

@@ -239,11 +239,11 @@ namespace Dynamics.AX.Application
         {
             string notFoundValue;
             XppPrePostArgs args = default(XppPrePostArgs);
-            bool tracerexists = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::convert", 14);
-                tracerexists = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.convert", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.convert", 121, "Renraro");
                 if (((PF_ConversionLine.PFConversionLine_Post_convert != null) 
                             || (PF_ConversionLine.PFConversionLine_Post_convert1 != null)))
                 {
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::convert", 14);
-                if (tracerexists)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_ConversionLine.convert", 121, "Renraro");
                 }
@@ -319,12 +319,12 @@ namespace Dynamics.AX.Application
         public static bool existNoCoC([In()] string _conversionId, [In()] string _renraroValue)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            bool tracerexists = false;
+            bool inPublisherScope = false;
             bool result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::exist", 26);
-                tracerexists = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.exist", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.exist", 121, "Renraro");
                 if (((PF_ConversionLine.PFConversionLine_Post_exist != null) 
                             || (PF_ConversionLine.PFConversionLine_Post_exist1 != null)))
                 {
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::exist", 26);
-                if (tracerexists)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_ConversionLine.exist", 121, "Renraro");
                 }
@@ -427,12 +427,12 @@ namespace Dynamics.AX.Application
         public static PF_ConversionLine findNoCoC([In()] string _conversionId, [In()] string _renraroValue, [In()] bool _forUpdate, [In()] [DefaultParameterValue(true)] bool __useDefault)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            bool tracerexists = false;
+            bool inPublisherScope = false;
             PF_ConversionLine result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::find", 42);
-                tracerexists = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.find", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.find", 121, "Renraro");
                 if (((PF_ConversionLine.PFConversionLine_Post_find != null) 
                             || (PF_ConversionLine.PFConversionLine_Post_find1 != null)))
                 {
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::find", 42);
-                if (tracerexists)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_ConversionLine.find", 121, "Renraro");
                 }

@@ -160,11 +160,11 @@ namespace Dynamics.AX.Application
 		{
 			XppPrePostArgs xppEventArgs = null;
 			string result;
-			bool SrcExceptionSubsystemEnteredPublisherScope = false;
+			bool inPublisherScope = false;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_CompanyDistributionLine.xpp", "Dynamics.AX.Application.PF_CompanyDistributionLine::companyName", (uint)18);
-				SrcExceptionSubsystemEnteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_CompanyDistributionLine.companyName", 121, "Renraro");
+				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_CompanyDistributionLine.companyName", 121, "Renraro");
 				if (__companyNamePreDelegate != null || __companyNamePostDelegate != null)
 				{
 					xppEventArgs = new XppPrePostArgs(this);
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_CompanyDistributionLine.xpp", "Dynamics.AX.Application.PF_CompanyDistributionLine::companyName", (uint)18);
-				if (SrcExceptionSubsystemEnteredPublisherScope)
+				if (inPublisherScope)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_CompanyDistributionLine.companyName", 121, "Renraro");
 				}

@@ -172,12 +172,12 @@ namespace Dynamics.AX.Application
 		public bool shouldThrowExceptionOnZeroDeleteOriginal()
 		{
 		    XppPrePostArgs shouldThrowExceptionOnZeroDeleteEventArgs = default(XppPrePostArgs);
-		    bool session = false;
+		    bool inPublisherScope = false;
 		    bool shouldThrowExceptionOnZeroDeleteEventResult;
 		    try
 		    {
 		        Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxTable_PF_CompanyDistributionTable.xpp", @"Dynamics.AX.Application.PF_CompanyDistributionTable::shouldThrowExceptionOnZeroDelete", 14U);
-		        session = ManagedSessionState.EnterPublisherScope(@"table:PF_CompanyDistributionTable.shouldThrowExceptionOnZeroDelete", 0x79, @"Renraro");
+		        inPublisherScope = ManagedSessionState.EnterPublisherScope(@"table:PF_CompanyDistributionTable.shouldThrowExceptionOnZeroDelete", 0x79, @"Renraro");
                
 		        if (PF_CompanyDistributionTable.PF_CompanyDistributionTableShouldThrowExceptionOnZeroDeleteDelegatePre != null || PF_CompanyDistributionTable.PF_CompanyDistributionTableShouldThrowExceptionOnZeroDeleteDelegatePost != null)
 		        {
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
 		    finally
 		    {
 		        Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxTable_PF_CompanyDistributionTable.xpp", @"Dynamics.AX.Application.PF_CompanyDistributionTable::shouldThrowExceptionOnZeroDelete", 14U);
-		        if (session)
+		        if (inPublisherScope)
 		        {
 		            ManagedSessionState.LeavePublisherScope(@"table:PF_CompanyDistributionTable.shouldThrowExceptionOnZeroDelete", 0x79, @"Renraro");
 		        }

@@ -176,12 +176,12 @@ namespace Dynamics.AX.Application
 		public string fieldNameOriginal([In()] bool set, [In()] string name, [In(), DefaultParameterValue(true)] bool _isCheckSetSet, [In(), DefaultParameterValue(true)] bool _isCheckNameSet)
 		{
 		    XppPrePostArgs fieldNameEventArgs = default(XppPrePostArgs);
-		    bool session = false;
+		    bool inPublisherScope = false;
 		    string fieldNameEventResult;
 		    try
 		    {
 		        Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxTable_PF_CustomKeyLine.xpp", @"Dynamics.AX.Application.PF_CustomKeyLine::fieldName", 11U);
-		        session = ManagedSessionState.EnterPublisherScope(@"table:PF_CustomKeyLine.fieldName", 0x79, @"Renraro");
+		        inPublisherScope = ManagedSessionState.EnterPublisherScope(@"table:PF_CustomKeyLine.fieldName", 0x79, @"Renraro");
                
 		        if (PF_CustomKeyLine.PF_CustomKeyLineFieldNameDelegatePre != null || PF_CustomKeyLine.PF_CustomKeyLineFieldNameDelegatePost != null)
 		        {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
 		    finally
 		    {
 		        Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxTable_PF_CustomKeyLine.xpp", @"Dynamics.AX.Application.PF_CustomKeyLine::fieldName", 11U);
-		        if (session)
+		        if (inPublisherScope)
 		        {
 		            ManagedSessionState.LeavePublisherScope(@"table:PF_CustomKeyLine.fieldName", 0x79, @"Renraro");
 		        }

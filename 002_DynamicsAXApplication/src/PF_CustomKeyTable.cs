@@ -188,12 +188,12 @@ namespace Dynamics.AX.Application
         public string tableNameImpl([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             string objOut;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::tableName", 11u);
-                flag = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.tableName", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.tableName", 0x79, "Renraro");
                 if ((tableNamePreHandler != null) || (tableNamePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::tableName", 11u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.tableName", 0x79, "Renraro");
                 }
@@ -264,12 +264,12 @@ namespace Dynamics.AX.Application
             XppPrePostArgs args = null;
             PF_CustomKeyLine _line = null;
             PF_CustomKeyTable _keyTable = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             bool flag2;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::hasLines", 25u);
-                flag = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.hasLines", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.hasLines", 0x79, "Renraro");
                 if ((hasLinesPreHandler != null) || (hasLinesPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::hasLines", 25u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.hasLines", 0x79, "Renraro");
                 }
@@ -354,12 +354,12 @@ namespace Dynamics.AX.Application
         public static bool existImpl([In] string _customKeyId)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             bool flag2;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::exist", 36u);
-                flag = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.exist", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.exist", 0x79, "Renraro");
                 if ((existPreHandler != null) || (existPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::exist", 36u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.exist", 0x79, "Renraro");
                 }
@@ -452,12 +452,12 @@ namespace Dynamics.AX.Application
         public static PF_CustomKeyTable findImpl([In] string _customKeyId, [In] bool _forUpdate, [In, DefaultParameterValue(true)] bool forUpdateOmitted)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_CustomKeyTable table;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::find", 51u);
-                flag = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.find", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_CustomKeyTable.find", 0x79, "Renraro");
                 if ((findPreHandler != null) || (findPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::find", 51u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.find", 0x79, "Renraro");
                 }

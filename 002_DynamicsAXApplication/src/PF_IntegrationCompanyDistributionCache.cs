@@ -81,13 +81,13 @@ namespace Dynamics.AX.Application
 
         protected void populate_Original()
         {
-            bool callerStatus = false;
+            bool inPublisherScope = false;
             PF_CompanyDistributionTable pf_CompanyDistributionTable = null;
             PF_CompanyDistributionLine pf_CompanyDistributionLine = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::populate", 30u);
-                callerStatus = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.populate", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.populate", 121, "Renraro");
                 pf_CompanyDistributionTable = new PF_CompanyDistributionTable();
                 pf_CompanyDistributionLine = new PF_CompanyDistributionLine();
                 pf_CompanyDistributionTable.Search(pf_CompanyDistributionTable.__tablehandle());
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::populate", 30u);
-                if (callerStatus)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCompanyDistributionCache.populate", 121, "Renraro");
                 }
@@ -160,12 +160,12 @@ namespace Dynamics.AX.Application
         public Set getCompanies_Original(string _distributionId)
         {
             XppPrePostArgs args = null;
-            bool callerStatus = false;
+            bool inPublisherScope = false;
             Set result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::getCompanies", 46u);
-                callerStatus = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.getCompanies", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.getCompanies", 121, "Renraro");
                 if (ClassPreDelegatePF_IntegrationCompanyDistributionCachegetCompanies != null || ClassPostDelegatePF_IntegrationCompanyDistributionCachegetCompanies != null)
                 {
                     args = new XppPrePostArgs(this);
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::getCompanies", 46u);
-                if (callerStatus)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCompanyDistributionCache.getCompanies", 121, "Renraro");
                 }
@@ -210,17 +210,17 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool callerStatus = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::new", 51u);
-                callerStatus = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.new", 121, "Renraro");
                 this.companyDistributionMap = new Map(Types.String, Types.Class);
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::new", 51u);
-                if (callerStatus)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCompanyDistributionCache.new", 121, "Renraro");
                 }
@@ -256,12 +256,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationCompanyDistributionCache construct_Original()
         {
             XppPrePostArgs args = null;
-            bool callerStatus = false;
+            bool inPublisherScope = false;
             PF_IntegrationCompanyDistributionCache result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::construct", 59u);
-                callerStatus = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.construct", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.construct", 121, "Renraro");
                 if (ClassPreDelegatePF_IntegrationCompanyDistributionCacheconstruct != null || ClassPostDelegatePF_IntegrationCompanyDistributionCacheconstruct != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::construct", 59u);
-                if (callerStatus)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCompanyDistributionCache.construct", 121, "Renraro");
                 }

@@ -83,13 +83,13 @@ namespace Dynamics.AX.Application
 
     protected void populateCore()
     {
-      bool flag = false;
+      bool inPublisherScope = false;
       PF_ConversionTable table = (PF_ConversionTable) null;
       PF_ConversionLine _PF_ConversionLine = (PF_ConversionLine) null;
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::populate", 28U);
-        flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.populate", 121, "Renraro");
+        inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.populate", 121, "Renraro");
         table = new PF_ConversionTable();
         _PF_ConversionLine = new PF_ConversionLine();
         table.Search(table.__tablehandle());
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
       finally
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::populate", 28U);
-        if (flag)
+        if (inPublisherScope)
           ManagedSessionState.LeavePublisherScope("class:PF_IntegrationConversionCache.populate", 121, "Renraro");
         table?.dispose();
         _PF_ConversionLine?.dispose();
@@ -157,12 +157,12 @@ namespace Dynamics.AX.Application
     public string getConversionValueCore([In] string _conversionId, [In] string _renraroValue)
     {
       XppPrePostArgs xppPrePostArgs = (XppPrePostArgs) null;
-      bool flag = false;
+      bool inPublisherScope = false;
       string str;
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::getConversionValue", 45U);
-        flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.getConversionValue", 121, "Renraro");
+        inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.getConversionValue", 121, "Renraro");
         if (PF_IntegrationConversionCache.getConversionValuePreHandler != null || PF_IntegrationConversionCache.getConversionValuePostHandler != null)
         {
           xppPrePostArgs = new XppPrePostArgs((object) this);
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
       finally
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::getConversionValue", 45U);
-        if (flag)
+        if (inPublisherScope)
           ManagedSessionState.LeavePublisherScope("class:PF_IntegrationConversionCache.getConversionValue", 121, "Renraro");
       }
       return str;
@@ -207,17 +207,17 @@ namespace Dynamics.AX.Application
     [GeneratedCode("xppc", "7.0.0.0")]
     protected void @new()
     {
-      bool flag = false;
+      bool inPublisherScope = false;
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::new", 50U);
-        flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.new", 121, "Renraro");
+        inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.new", 121, "Renraro");
         this.conversions = new Map(Types.String, Types.Class);
       }
       finally
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::new", 50U);
-        if (flag)
+        if (inPublisherScope)
           ManagedSessionState.LeavePublisherScope("class:PF_IntegrationConversionCache.new", 121, "Renraro");
       }
     }
@@ -248,12 +248,12 @@ namespace Dynamics.AX.Application
     public static PF_IntegrationConversionCache constructCore()
     {
       XppPrePostArgs xppPrePostArgs = (XppPrePostArgs) null;
-      bool flag = false;
+      bool inPublisherScope = false;
       PF_IntegrationConversionCache integrationConversionCache;
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::construct", 58U);
-        flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.construct", 121, "Renraro");
+        inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.construct", 121, "Renraro");
         if (PF_IntegrationConversionCache.constructPreHandler != null || PF_IntegrationConversionCache.constructPostHandler != null)
         {
           xppPrePostArgs = new XppPrePostArgs((object) null);
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
       finally
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::construct", 58U);
-        if (flag)
+        if (inPublisherScope)
           ManagedSessionState.LeavePublisherScope("class:PF_IntegrationConversionCache.construct", 121, "Renraro");
       }
       return integrationConversionCache;

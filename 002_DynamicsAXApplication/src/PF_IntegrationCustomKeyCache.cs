@@ -265,13 +265,13 @@ namespace Dynamics.AX.Application
         
         protected void populateInternal()
         {
-            bool callerHasData = false;
+            bool inPublisherScope = false;
             PF_CustomKeyTable       customKey = null;
             PF_CustomKeyLine        customKeyLine = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::populate", 30U);
-                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.populate", (ushort)121U, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.populate", (ushort)121U, "Renraro");
                 customKey           = new PF_CustomKeyTable();
                 customKeyLine       = new PF_CustomKeyLine();
                 customKey.Search(customKey.__tablehandle());
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
             finally
             {
             	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::populate", 30U);
-                if (callerHasData)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.populate", (ushort)121U, "Renraro");
                 }
@@ -335,12 +335,12 @@ namespace Dynamics.AX.Application
         public List acq(string _customKeyId)
         {
             XppPrePostArgs              pp = null;
-            bool                        callerHasData = false;
+            bool                        inPublisherScope = false;
             List                        retVal;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::getCustomKeys", 42U);
-                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.getCustomKeys", (ushort)121U, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.getCustomKeys", (ushort)121U, "Renraro");
                 if(aci != null || acj != null)
                 {
                     pp = new XppPrePostArgs(this);
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
             finally
             {
             	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::getCustomKeys", 42U);
-                if (callerHasData)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.getCustomKeys", (ushort)121U, "Renraro");
                 }
@@ -407,12 +407,12 @@ namespace Dynamics.AX.Application
         public bool acr(string _customKeyId, int _tableId)
         {
             XppPrePostArgs              pp = null;
-            bool                        callerHasData = false;
+            bool                        inPublisherScope = false;
             bool                        retVal;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::hasTableMapping", 54U);
-                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.hasTableMapping", (ushort)121U, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.hasTableMapping", (ushort)121U, "Renraro");
                 if(ack != null || acl != null)
                 {
                     pp = new XppPrePostArgs(this);
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
             finally
             {
             	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::hasTableMapping", 54U);
-                if (callerHasData)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.hasTableMapping", (ushort)121U, "Renraro");
                 }
@@ -456,18 +456,18 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool callerHasData = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::new", 60U);
-                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.new", (ushort)121U, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.new", (ushort)121U, "Renraro");
                 customKeys = new Map(Types.String,Types.Class);
                 tableMappings = new Map(Types.String,Types.Integer);
             }
             finally
             {
             	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::new", 60U);
-                if (callerHasData)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.new", (ushort)121U, "Renraro");
                 }
@@ -506,12 +506,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationCustomKeyCache acs()
         {
             XppPrePostArgs              pp = null;
-            bool                        callerHasData = false;
+            bool                        inPublisherScope = false;
             PF_IntegrationCustomKeyCache retVal;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::construct", 68U);
-                callerHasData = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.construct", (ushort)121U, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.construct", (ushort)121U, "Renraro");
                 if(acm != null || acn != null)
                 {
                     pp = new XppPrePostArgs(null);
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
             finally
             {
             	Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::construct", 68U);
-                if (callerHasData)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationCustomKeyCache.construct", (ushort)121U, "Renraro");
                 }

@@ -39,11 +39,11 @@ namespace Dynamics.AX.Application
         public object[] packOrg()
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             object[] result;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.pack", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.pack", 121, "Renraro");
                 if (packPre != null || packPost != null)
                 {
                     args = new XppPrePostArgs(this);
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.pack", 121, "Renraro");
                 }

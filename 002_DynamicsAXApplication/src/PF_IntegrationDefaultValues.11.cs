@@ -39,11 +39,11 @@ namespace Dynamics.AX.Application
         public bool unpackOrg(object[] _pack)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             bool result;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.unpack", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.unpack", 121, "Renraro");
                 if (unpackPre != null || unpackPost != null)
                 {
                     args = new XppPrePostArgs(this);
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.unpack", 121, "Renraro");
                 }

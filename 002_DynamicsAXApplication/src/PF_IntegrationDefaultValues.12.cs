@@ -44,11 +44,11 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationDefaultValues newIntegrationTableOrg(PF_IntegrationTable _integrationTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_IntegrationDefaultValues result;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.newIntegrationTable", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.newIntegrationTable", 121, "Renraro");
                 if (newIntegrationTablePre != null || newIntegrationTablePost != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.newIntegrationTable", 121, "Renraro");
                 }

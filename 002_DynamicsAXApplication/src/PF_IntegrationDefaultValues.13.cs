@@ -44,11 +44,11 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationDefaultValues newDefaultOrg()
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_IntegrationDefaultValues result;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.newDefault", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.newDefault", 121, "Renraro");
                 if (newDefaultPre != null || newDefaultPost != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.newDefault", 121, "Renraro");
                 }

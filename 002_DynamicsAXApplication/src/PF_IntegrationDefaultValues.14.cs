@@ -42,11 +42,11 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationDefaultValues createOrg(object[] _pack)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_IntegrationDefaultValues result;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.create", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.create", 121, "Renraro");
                 if (createPre != null || createPost != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.create", 121, "Renraro");
                 }

@@ -43,11 +43,11 @@ namespace Dynamics.AX.Application
         public static bool isPatternValueOrg(string _value)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             bool result;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.isPatternValue", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.isPatternValue", 121, "Renraro");
                 if (isPatternValuePre != null || isPatternValuePost != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.isPatternValue", 121, "Renraro");
                 }

@@ -40,10 +40,10 @@ namespace Dynamics.AX.Application
 
         protected void addUtcDateValueOrg(string _key, utcdatetime _value)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addUtcDateValue", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addUtcDateValue", 121, "Renraro");
                 // Shifted from UTC into the user's preferred time zone before formatting, so
                 // placeholders show local time rather than stored UTC.
                 DateTime _value2 = CastHelper.utcdatetimeToSysDateTime(DateTimeUtil.applyTimeZoneOffset(_value, DateTimeUtil.getUserPreferredTimeZone()));
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.addUtcDateValue", 121, "Renraro");
                 }

@@ -39,10 +39,10 @@ namespace Dynamics.AX.Application
 
         protected void initializeValuesOrg()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.initializeValues", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.initializeValues", 121, "Renraro");
                 this.addValue("CurrentUser", PredefinedFunctions.curusrid());
                 this.addValue("CurrentCompany", PredefinedFunctions.curext());
                 // Start time is the current UTC time when the values are built, not when a batch
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.initializeValues", 121, "Renraro");
                 }

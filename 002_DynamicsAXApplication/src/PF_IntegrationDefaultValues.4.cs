@@ -40,11 +40,11 @@ namespace Dynamics.AX.Application
         public string replaceOrg(string _value)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             string result;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.replace", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.replace", 121, "Renraro");
                 if (replacePre != null || replacePost != null)
                 {
                     args = new XppPrePostArgs(this);
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.replace", 121, "Renraro");
                 }

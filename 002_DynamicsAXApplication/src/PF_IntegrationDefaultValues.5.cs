@@ -43,11 +43,11 @@ namespace Dynamics.AX.Application
 
         public void addBatchJobStartOrg(utcdatetime _value)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             XppPrePostArgs args = null;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addBatchJobStart", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addBatchJobStart", 121, "Renraro");
                 // args is built whenever either handler exists, so the post branch never sees a
                 // null args even when no pre handler ran.
                 if (addBatchJobStartPre != null || addBatchJobStartPost != null)
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.addBatchJobStart", 121, "Renraro");
                 }

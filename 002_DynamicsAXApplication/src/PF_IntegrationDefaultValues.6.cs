@@ -42,11 +42,11 @@ namespace Dynamics.AX.Application
 
         public void addLatestRunDateOrg(utcdatetime _value)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             XppPrePostArgs args = null;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addLatestRunDate", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addLatestRunDate", 121, "Renraro");
                 // args exists whenever either handler is set, so the post branch can use it
                 // safely.
                 if (addLatestRunDatePre != null || addLatestRunDatePost != null)
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.addLatestRunDate", 121, "Renraro");
                 }

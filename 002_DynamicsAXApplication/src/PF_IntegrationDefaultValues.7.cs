@@ -43,11 +43,11 @@ namespace Dynamics.AX.Application
 
         public void addLatestBatchJobStartDateOrg(utcdatetime _value)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             XppPrePostArgs args = null;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addLatestBatchJobStartDate", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addLatestBatchJobStartDate", 121, "Renraro");
                 // The shared args object is created if either handler is registered; a post-only
                 // handler still gets one.
                 if (addLatestBatchJobStartDatePre != null || addLatestBatchJobStartDatePost != null)
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.addLatestBatchJobStartDate", 121, "Renraro");
                 }

@@ -43,11 +43,11 @@ namespace Dynamics.AX.Application
 
         public void addLatestBatchJobEndDateOrg(utcdatetime _value)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             XppPrePostArgs args = null;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addLatestBatchJobEndDate", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addLatestBatchJobEndDate", 121, "Renraro");
                 // args is created when either handler is present, so post handling works without a
                 // pre handler.
                 if (addLatestBatchJobEndDatePre != null || addLatestBatchJobEndDatePost != null)
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.addLatestBatchJobEndDate", 121, "Renraro");
                 }

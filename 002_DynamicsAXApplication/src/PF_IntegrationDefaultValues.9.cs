@@ -39,11 +39,11 @@ namespace Dynamics.AX.Application
         public Map valuesOrg()
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             Map result;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.values", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.values", 121, "Renraro");
                 if (valuesPre != null || valuesPost != null)
                 {
                     args = new XppPrePostArgs(this);
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.values", 121, "Renraro");
                 }

@@ -55,17 +55,17 @@ namespace Dynamics.AX.Application
 
         protected void @new()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.new", 121, "Renraro");
                 // Both keys and values are strings; every placeholder and its replacement text is
                 // stored as text.
                 this.valueMap = new Map(Types.String, Types.String);
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.new", 121, "Renraro");
                 }
@@ -134,10 +134,10 @@ namespace Dynamics.AX.Application
 
         protected void addValueOrg(string _key, string _value)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addValue", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addValue", 121, "Renraro");
                 // Each key is stored twice, bracket form and percent form, so "CurrentUser" yields
                 // "[CurrentUser]" and "%CurrentUser%" with the same value.
                 string _key2 = PredefinedFunctions.strfmt("%1%2%3", new object[] { "[", _key, "]" });
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationDefaultValues.addValue", 121, "Renraro");
                 }

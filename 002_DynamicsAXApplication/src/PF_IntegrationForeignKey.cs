@@ -90,16 +90,16 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::new", 12u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.new", 121, "Renraro");
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::new", 12u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.new", 121, "Renraro");
             }
         }
@@ -129,12 +129,12 @@ namespace Dynamics.AX.Application
         public object foreignKeyValueCore([In] object _importValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             object result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::foreignKeyValue", 68u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.foreignKeyValue", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.foreignKeyValue", 121, "Renraro");
                 if (preForeignKeyValue != null || postForeignKeyValue != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::foreignKeyValue", 68u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.foreignKeyValue", 121, "Renraro");
             }
 
@@ -238,12 +238,12 @@ namespace Dynamics.AX.Application
 
         protected object lookupValueCore([In] object _value, [In] int _relatedTableId, [In] int _relatedFieldId, [In] int _relatedIndexFieldId)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             object result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::lookupValue", 102u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.lookupValue", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.lookupValue", 121, "Renraro");
                 Query query = (Query)new Query().VerifyKernelClass();
                 QueryRun queryRun = null;
                 QueryBuildDataSource queryBuildDataSource = null;
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::lookupValue", 102u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.lookupValue", 121, "Renraro");
             }
 
@@ -323,12 +323,12 @@ namespace Dynamics.AX.Application
         public Common parmCriteriaCore([In] Common _criteria, [DefaultParameterValue(true), In] bool _useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             Common result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::parmCriteria", 109u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.parmCriteria", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.parmCriteria", 121, "Renraro");
                 if (preParmCriteria != null || postParmCriteria != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::parmCriteria", 109u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.parmCriteria", 121, "Renraro");
             }
 
@@ -429,12 +429,12 @@ namespace Dynamics.AX.Application
         public int parmFieldIdCore([In] int _fieldId, [DefaultParameterValue(true), In] bool _useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             int result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::parmFieldId", 116u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.parmFieldId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.parmFieldId", 121, "Renraro");
                 if (preParmFieldId != null || postParmFieldId != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::parmFieldId", 116u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.parmFieldId", 121, "Renraro");
             }
 
@@ -511,12 +511,12 @@ namespace Dynamics.AX.Application
         public int parmTableIdCore([In] int _tableId, [DefaultParameterValue(true), In] bool _useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             int result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::parmTableId", 123u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.parmTableId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.parmTableId", 121, "Renraro");
                 if (preParmTableId != null || postParmTableId != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::parmTableId", 123u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.parmTableId", 121, "Renraro");
             }
 
@@ -573,12 +573,12 @@ namespace Dynamics.AX.Application
 
         protected int relatedFieldIdCore([In] int _relatedTableId)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             int result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::relatedFieldId", 170u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.relatedFieldId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.relatedFieldId", 121, "Renraro");
                 SysDictTable sysDictTable = SysDictTable.newTableId(parmTableId());
                 Set set = null;
                 SetEnumerator setEnumerator = null;
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::relatedFieldId", 170u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.relatedFieldId", 121, "Renraro");
             }
 
@@ -650,12 +650,12 @@ namespace Dynamics.AX.Application
 
         protected int relatedIndexIdCore([In] int _relatedTableId)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             int result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::relatedIndexId", 205u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.relatedIndexId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.relatedIndexId", 121, "Renraro");
                 SysDictTable sysDictTable = SysDictTable.newTableId(_relatedTableId);
                 DictIndex dictIndex = (DictIndex)new DictIndex(_relatedTableId, ((DictTable)(object)sysDictTable).Primaryindex()).VerifyKernelClass();
                 SysDictField sysDictField = null;
@@ -679,7 +679,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::relatedIndexId", 205u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.relatedIndexId", 121, "Renraro");
             }
 
@@ -710,19 +710,19 @@ namespace Dynamics.AX.Application
 
         protected int relatedTableIdCore()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             int result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::relatedTableId", 216u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.relatedTableId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.relatedTableId", 121, "Renraro");
                 DictRelation dictRelation = (DictRelation)new DictRelation(parmTableId()).VerifyKernelClass();
                 result = dictRelation.loadFieldRelation(parmFieldId());
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::relatedTableId", 216u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.relatedTableId", 121, "Renraro");
             }
 
@@ -754,12 +754,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationForeignKey constructCore()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_IntegrationForeignKey result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::construct", 221u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.construct", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.construct", 121, "Renraro");
                 if (preConstruct != null || postConstruct != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -781,7 +781,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::construct", 221u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.construct", 121, "Renraro");
             }
 
@@ -813,12 +813,12 @@ namespace Dynamics.AX.Application
         public static object resolveForeignKeyValueCore([In] int _tableId, [In] int _fieldId, [In] object _value, [In] Common _criteria)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             object result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::resolveForeignKeyValue", 242u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.resolveForeignKeyValue", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey.resolveForeignKeyValue", 121, "Renraro");
                 if (preResolveForeignKeyValue != null || postResolveForeignKeyValue != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -882,7 +882,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey::resolveForeignKeyValue", 242u);
-                if (flag)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey.resolveForeignKeyValue", 121, "Renraro");
             }
 

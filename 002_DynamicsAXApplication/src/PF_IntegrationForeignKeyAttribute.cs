@@ -63,11 +63,11 @@ namespace Dynamics.AX.Application
         [GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public void @new([In] System.String _tableName)
         {
-            bool @new = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKeyAttribute.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKeyAttribute::new", 10U);
-                @new = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKeyAttribute.new", 121, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKeyAttribute.new", 121, @"Renraro");
                 _tableName = EdtHelper.GetEdtStringTruncated(_tableName, "TableName");
                 this.tableName = EdtHelper.GetEdtStringTruncated(_tableName, "TableName");
                 base.newmethod();
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKeyAttribute.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKeyAttribute::new", 10U);
                 
-                if (@new)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:PF_IntegrationForeignKeyAttribute.new", 121, @"Renraro");
                 }
@@ -128,13 +128,13 @@ namespace Dynamics.AX.Application
         public System.String parmTableNameImpl([In] System.String _tableName, [In][DefaultParameterValue(true)] bool optionalParmLastValue)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool parmTableName = false;
+            bool inPublisherScope = false;
             System.String returnValue;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKeyAttribute.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKeyAttribute::parmTableName", 17U);
-                parmTableName = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKeyAttribute.parmTableName", 121, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKeyAttribute.parmTableName", 121, @"Renraro");
 
                 if (parmTableNamePreDelegate != null || parmTableNamePostDelegate != null)
                 {
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKeyAttribute.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKeyAttribute::parmTableName", 17U);
                 
-                if (parmTableName)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:PF_IntegrationForeignKeyAttribute.parmTableName", 121, @"Renraro");
                 }

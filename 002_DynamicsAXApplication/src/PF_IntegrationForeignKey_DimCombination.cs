@@ -71,12 +71,12 @@ namespace Dynamics.AX.Application
 
         protected int relatedFieldIdImpl([In] int _relatedTableId)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             int num;
 
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedFieldId", 18);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedFieldId", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedFieldId", 0x79, "Renraro");
                 int num2 = 0;
                 if (_relatedTableId == EcoResProduct.__k_EcoResProductId)
                 {
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedFieldId", 18);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedFieldId", 0x79, "Renraro");
                 }
@@ -119,12 +119,12 @@ namespace Dynamics.AX.Application
 
         protected int relatedIndexIdImpl([In] int _relatedTableId)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             int num;
 
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedIndexId", 35);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedIndexId", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedIndexId", 0x79, "Renraro");
                 int num2 = 0;
                 int num3 = _relatedTableId;
                 if (EqualHelper.Equal(num3, EcoResProduct.__k_EcoResProductId))
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedIndexId", 35);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedIndexId", 0x79, "Renraro");
                 }
@@ -168,12 +168,12 @@ namespace Dynamics.AX.Application
 
         protected int relatedTableIdImpl()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             int num;
 
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedTableId", 51);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedTableId", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedTableId", 0x79, "Renraro");
                 int num2 = 0;
                 if (this.fieldId == InventDimCombination.__k_DistinctProductVariant_ID)
                 {
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedTableId", 51);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedTableId", 0x79, "Renraro");
                 }

@@ -82,13 +82,13 @@ namespace Dynamics.AX.Application
         
         protected int relatedFieldIdImpl([In] int _relatedTableId)
         {
-            bool relatedFieldId = false;
+            bool inPublisherScope = false;
             int returnValue;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedFieldId", 24U);
-                relatedFieldId = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedFieldId", 121, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedFieldId", 121, @"Renraro");
                 int _return = 0;
                 int arg0 = _relatedTableId;
                 if (EqualHelper.Equal(arg0, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedFieldId", 24U);
                 
-                if (relatedFieldId)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedFieldId", 121, @"Renraro");
                 }
@@ -149,13 +149,13 @@ namespace Dynamics.AX.Application
         
         protected int relatedIndexIdImpl([In] int _relatedTableId)
         {
-            bool relatedIndexId = false;
+            bool inPublisherScope = false;
             int returnValue;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedIndexId", 47U);
-                relatedIndexId = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedIndexId", 121, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedIndexId", 121, @"Renraro");
                 int _return = 0;
                 int arg0 = _relatedTableId;
                 if (EqualHelper.Equal(arg0, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedIndexId", 47U);
                 
-                if (relatedIndexId)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedIndexId", 121, @"Renraro");
                 }
@@ -216,13 +216,13 @@ namespace Dynamics.AX.Application
         
         protected int relatedTableIdImpl()
         {
-            bool relatedTableId = false;
+            bool inPublisherScope = false;
             int returnValue;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedTableId", 68U);
-                relatedTableId = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedTableId", 121, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedTableId", 121, @"Renraro");
                 int _return = 0;
                 int arg0 = this.fieldId;
                 if (EqualHelper.Equal(arg0, EcoResProductVariantDimensionValue.__k_ProductDimensionAttribute_ID))
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedTableId", 68U);
                 
-                if (relatedTableId)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedTableId", 121, @"Renraro");
                 }

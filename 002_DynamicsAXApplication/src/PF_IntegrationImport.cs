@@ -114,16 +114,16 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::new", 47);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.new", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.new", 0x79, "Renraro");
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::new", 47);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.new", 0x79, "Renraro");
                 }
@@ -167,12 +167,12 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         protected Query createExistingRecordsQueryHandler(Common _criteria, string _customKeyId, [DefaultParameterValue(true)] bool skipCustomKeyId)
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             Query queryReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::createExistingRecordsQuery", 0x66);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.createExistingRecordsQuery", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.createExistingRecordsQuery", 0x79, "Renraro");
                 SysDictTable table = SysDictTable.newTableId(_criteria.TableId);
                 DictIndex index = table.firstUniqueIndex();
                 int fieldIndex = 0;
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::createExistingRecordsQuery", 0x66);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.createExistingRecordsQuery", 0x79, "Renraro");
                 }
@@ -280,11 +280,11 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         protected void createOrUpdateRecordsHandler(Common _record, XPathNavigator _navigator, int _sectionStep, string _customKeyId, string _multiValueExpression, [DefaultParameterValue(true)] bool skipCurrentNavigator, [DefaultParameterValue(true)] bool skipSectionStep, [DefaultParameterValue(true)] bool skipCustomKeyId, [DefaultParameterValue(true)] bool skipMultiValueExpression)
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::createOrUpdateRecords", 0xc1);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.createOrUpdateRecords", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.createOrUpdateRecords", 0x79, "Renraro");
                 QueryRun run = null;
                 Common bufferInstance = _record;
                 int recordCount = 0;
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::createOrUpdateRecords", 0xc1);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.createOrUpdateRecords", 0x79, "Renraro");
                 }
@@ -425,11 +425,11 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         protected void createOrUpdateRecordsMultiCompanyHandler(int _tableId, XPathNavigator _navigator, int _sectionStep, string _customKeyId, string _multiValueExpression, [DefaultParameterValue(true)] bool skipCurrentNavigator, [DefaultParameterValue(true)] bool skipSectionStep, [DefaultParameterValue(true)] bool skipCustomKeyId, [DefaultParameterValue(true)] bool skipMultiValueExpression)
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::createOrUpdateRecordsMultiCompany", 220);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.createOrUpdateRecordsMultiCompany", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.createOrUpdateRecordsMultiCompany", 0x79, "Renraro");
                 Set set = companyDistributionCache.getCompanies(integrationTable.CompanyDistributionId);
                 SetEnumerator enumerator = set.getEnumerator();
                 _customKeyId = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::createOrUpdateRecordsMultiCompany", 220);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.createOrUpdateRecordsMultiCompany", 0x79, "Renraro");
                 }
@@ -455,12 +455,12 @@ namespace Dynamics.AX.Application
 
         protected virtual object getValueFromSetup(PF_TmpFieldSetup _fieldSetup, XPathNavigator _navigator, Common _record, bool _reserved, string _multiValueExpression)
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             object returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::getValueFromSetup", 300);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.getValueFromSetup", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.getValueFromSetup", 0x79, "Renraro");
                 // _reserved: every caller passes false; nothing here depends on it.
                 object value = string.Empty;
                 if (!string.IsNullOrEmpty(_fieldSetup.XPathExpression))
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::getValueFromSetup", 300);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.getValueFromSetup", 0x79, "Renraro");
                 }
@@ -594,14 +594,14 @@ namespace Dynamics.AX.Application
 
         protected void importHandler()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             XPathNodeIterator nodeIterator;
             IntPtr tryPrefix = IntPtr.Zero;
             IntPtr multiValueTryPrefix = IntPtr.Zero;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::import", 0x1ed);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.import", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.import", 0x79, "Renraro");
                 nodeIterator = null;
                 int currentPosition = ((this.startIndexTotal() + this.currentIndex) - 1);
                 int endPosition = this.endIndexTotal();
@@ -775,7 +775,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::import", 0x1ed);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.import", 0x79, "Renraro");
                 }
@@ -908,12 +908,12 @@ namespace Dynamics.AX.Application
         public string parmIntegrationIdHandler(string _integrationId, [DefaultParameterValue(true)] bool skipIntegrationId)
         {
             XppPrePostArgs lXppPrePostArgs = default(XppPrePostArgs);
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             string strReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmIntegrationId", 0x236);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmIntegrationId", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmIntegrationId", 0x79, "Renraro");
                 if ((preParmIntegrationId != null) || (postParmIntegrationId != null))
                 {
                     lXppPrePostArgs = new XppPrePostArgs(this);
@@ -939,7 +939,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmIntegrationId", 0x236);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.parmIntegrationId", 0x79, "Renraro");
                 }
@@ -985,12 +985,12 @@ namespace Dynamics.AX.Application
         public int parmBatchSizeHandler(int _batchSize, [DefaultParameterValue(true)] bool skipBatchSize)
         {
             XppPrePostArgs lXppPrePostArgs = default(XppPrePostArgs);
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             int intReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmBatchSize", 0x23d);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmBatchSize", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmBatchSize", 0x79, "Renraro");
                 if ((preParmBatchSize != null) || (postParmBatchSize != null))
                 {
                     lXppPrePostArgs = new XppPrePostArgs(this);
@@ -1015,7 +1015,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmBatchSize", 0x23d);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.parmBatchSize", 0x79, "Renraro");
                 }
@@ -1061,12 +1061,12 @@ namespace Dynamics.AX.Application
         public int parmStartIndexHandler(int _startIndex, [DefaultParameterValue(true)] bool skipStartIndex)
         {
             XppPrePostArgs lXppPrePostArgs = default(XppPrePostArgs);
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             int intReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmStartIndex", 0x244);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmStartIndex", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmStartIndex", 0x79, "Renraro");
                 if ((preParmStartIndex != null) || (postParmStartIndex != null))
                 {
                     lXppPrePostArgs = new XppPrePostArgs(this);
@@ -1091,7 +1091,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmStartIndex", 0x244);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.parmStartIndex", 0x79, "Renraro");
                 }
@@ -1137,12 +1137,12 @@ namespace Dynamics.AX.Application
         public long parmBatchJobIdHandler(long _batchJobId, [DefaultParameterValue(true)] bool skipBatchJobId)
         {
             XppPrePostArgs lXppPrePostArgs = default(XppPrePostArgs);
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             long longReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmBatchJobId", 0x24b);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmBatchJobId", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmBatchJobId", 0x79, "Renraro");
                 if ((preParmBatchJobId != null) || (postParmBatchJobId != null))
                 {
                     lXppPrePostArgs = new XppPrePostArgs(this);
@@ -1167,7 +1167,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmBatchJobId", 0x24b);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.parmBatchJobId", 0x79, "Renraro");
                 }
@@ -1213,12 +1213,12 @@ namespace Dynamics.AX.Application
         public string parmXmlHandler(string _xml, [DefaultParameterValue(true)] bool skipXml)
         {
             XppPrePostArgs lXppPrePostArgs = default(XppPrePostArgs);
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             string strReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmXml", 0x252);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmXml", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmXml", 0x79, "Renraro");
                 if ((preParmXml != null) || (postParmXml != null))
                 {
                     lXppPrePostArgs = new XppPrePostArgs(this);
@@ -1243,7 +1243,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmXml", 0x252);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.parmXml", 0x79, "Renraro");
                 }
@@ -1289,12 +1289,12 @@ namespace Dynamics.AX.Application
         public PF_IntegrationDefaultValues parmDefaultValuesHandler(PF_IntegrationDefaultValues _defaultValues, [DefaultParameterValue(true)] bool skipDefaultValues)
         {
             XppPrePostArgs lXppPrePostArgs = default(XppPrePostArgs);
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             PF_IntegrationDefaultValues temp_PF_IntegrationDefaultValues;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmDefaultValues", 0x259);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmDefaultValues", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmDefaultValues", 0x79, "Renraro");
                 if ((preParmDefaultValues != null) || (postParmDefaultValues != null))
                 {
                     lXppPrePostArgs = new XppPrePostArgs(this);
@@ -1319,7 +1319,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmDefaultValues", 0x259);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.parmDefaultValues", 0x79, "Renraro");
                 }
@@ -1353,18 +1353,18 @@ namespace Dynamics.AX.Application
 
         protected object retrieveForeignKeyValueHandler(int _tableId, int _fieldId, object _keyValue, Common _criteria)
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             object returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::retrieveForeignKeyValue", 0x266);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.retrieveForeignKeyValue", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.retrieveForeignKeyValue", 0x79, "Renraro");
                 returnValue = PF_IntegrationForeignKey.resolveForeignKeyValue(_tableId, _fieldId, _keyValue, _criteria);
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::retrieveForeignKeyValue", 0x266);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.retrieveForeignKeyValue", 0x79, "Renraro");
                 }
@@ -1398,18 +1398,18 @@ namespace Dynamics.AX.Application
 
         protected string rootXPathHandler()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             string strReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::rootXPath", 0x26f);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.rootXPath", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.rootXPath", 0x79, "Renraro");
                 strReturnValue = this.integrationTable.XPathRoot;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::rootXPath", 0x26f);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.rootXPath", 0x79, "Renraro");
                 }
@@ -1419,11 +1419,11 @@ namespace Dynamics.AX.Application
 
         public virtual void run()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::run", 760);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.run", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.run", 0x79, "Renraro");
                 this.integrationTable = PF_IntegrationTable.find(this.integrationId);
                 this.logger = PF_IntegrationLogger.construct();
                 this.logger.parmIntegrationId(this.integrationId);
@@ -1467,7 +1467,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::run", 760);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.run", 0x79, "Renraro");
                 }
@@ -1477,14 +1477,14 @@ namespace Dynamics.AX.Application
         protected virtual bool saveRecord(Common _record)
         {
             SetPrefixGuard prefixGuard = SetPrefixGuard.CreateSetPrefixGuard();
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             bool blnReturnValue;
             try
             {
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::saveRecord", 774);
-                    lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.saveRecord", 0x79, "Renraro");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.saveRecord", 0x79, "Renraro");
                     bool isValid = false;
                     string caption = _record.Caption();
                     int logLine = Global.infologLine();
@@ -1520,7 +1520,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::saveRecord", 774);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.saveRecord", 0x79, "Renraro");
                 }
@@ -1531,12 +1531,12 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         protected virtual bool setFieldValue(Common _record, int _fieldId, object _value, bool _validateField, bool _log, [DefaultParameterValue(true)] bool skipValidateField, [DefaultParameterValue(true)] bool skipLog)
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             bool blnReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::setFieldValue", 804);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.setFieldValue", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.setFieldValue", 0x79, "Renraro");
                 if (skipValidateField)
                 {
                     _validateField = true;
@@ -1569,7 +1569,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::setFieldValue", 804);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.setFieldValue", 0x79, "Renraro");
                 }
@@ -1585,12 +1585,12 @@ namespace Dynamics.AX.Application
 
         protected virtual int totalCount()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             int intReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::totalCount", 818);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.totalCount", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.totalCount", 0x79, "Renraro");
                 if (TrueFalseHelper.TrueFalse(this.iterator))
                 {
                     intReturnValue = this.iterator.Count;
@@ -1603,7 +1603,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::totalCount", 818);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.totalCount", 0x79, "Renraro");
                 }
@@ -1613,12 +1613,12 @@ namespace Dynamics.AX.Application
 
         protected virtual int endIndexTotal()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             int intReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::endIndexTotal", 832);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.endIndexTotal", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.endIndexTotal", 0x79, "Renraro");
                 if (this.startIndex != 0 && this.batchSize != 0)
                 {
                     intReturnValue = this.startIndexTotal() + this.totalCount() - 1;
@@ -1631,7 +1631,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::endIndexTotal", 832);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.endIndexTotal", 0x79, "Renraro");
                 }
@@ -1641,12 +1641,12 @@ namespace Dynamics.AX.Application
 
         protected virtual int startIndexTotal()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             int intReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::startIndexTotal", 846);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.startIndexTotal", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.startIndexTotal", 0x79, "Renraro");
                 if (this.startIndex != 0)
                 {
                     intReturnValue = this.startIndex;
@@ -1659,7 +1659,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::startIndexTotal", 846);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.startIndexTotal", 0x79, "Renraro");
                 }
@@ -1669,12 +1669,12 @@ namespace Dynamics.AX.Application
 
         protected virtual int currentIndexTotal()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             int intReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::currentIndexTotal", 860);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.currentIndexTotal", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.currentIndexTotal", 0x79, "Renraro");
                 if (this.startIndex != 0)
                 {
                     intReturnValue = this.currentIndex + this.startIndex - 1;
@@ -1687,7 +1687,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::currentIndexTotal", 860);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.currentIndexTotal", 0x79, "Renraro");
                 }
@@ -1697,11 +1697,11 @@ namespace Dynamics.AX.Application
 
         protected virtual void setTimestamp()
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::setTimestamp", 875);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.setTimestamp", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.setTimestamp", 0x79, "Renraro");
                 if (!this.parmIsInBatch() || this.batchSize == 0 || this.startIndex == 1)
                 {
                     PredefinedFunctions.ttsbegin();
@@ -1714,7 +1714,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::setTimestamp", 875);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.setTimestamp", 0x79, "Renraro");
                 }
@@ -1724,12 +1724,12 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         protected virtual Common setValues(Common _record, XPathNavigator _navigator, int _sectionStep, bool _log, string _multiValueExpression, [DefaultParameterValue(true)] bool skipCurrentNavigator, [DefaultParameterValue(true)] bool skipSectionStep, [DefaultParameterValue(true)] bool skipLog, [DefaultParameterValue(true)] bool skipMultiValueExpression)
         {
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             Common recordReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::setValues", 890);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.setValues", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.setValues", 0x79, "Renraro");
                 if (skipCurrentNavigator)
                 {
                     _navigator = this.currentNavigator;
@@ -1763,7 +1763,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::setValues", 890);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.setValues", 0x79, "Renraro");
                 }
@@ -1822,12 +1822,12 @@ namespace Dynamics.AX.Application
         public bool parmIsInBatchHandler(bool _isInBatch, [DefaultParameterValue(true)] bool skipIsInBatch)
         {
             XppPrePostArgs lXppPrePostArgs = default(XppPrePostArgs);
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             bool blnReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmIsInBatch", 897);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmIsInBatch", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.parmIsInBatch", 0x79, "Renraro");
                 if ((preParmIsInBatch != null) || (postParmIsInBatch != null))
                 {
                     lXppPrePostArgs = new XppPrePostArgs(this);
@@ -1852,7 +1852,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::parmIsInBatch", 897);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.parmIsInBatch", 0x79, "Renraro");
                 }
@@ -1889,12 +1889,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationImport constructHandler(string _integrationId)
         {
             XppPrePostArgs lXppPrePostArgs = default(XppPrePostArgs);
-            bool lXppExecutionTracesWriteEventXppMethodEnter = false;
+            bool inPublisherScope = false;
             PF_IntegrationImport temp_PF_IntegrationImport;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::construct", 906);
-                lXppExecutionTracesWriteEventXppMethodEnter = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.construct", 0x79, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationImport.construct", 0x79, "Renraro");
                 if ((preConstruct != null) || (postConstruct != null))
                 {
                     lXppPrePostArgs = new XppPrePostArgs(null);
@@ -1921,7 +1921,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationImport.xpp", "Dynamics.AX.Application.PF_IntegrationImport::construct", 906);
-                if (lXppExecutionTracesWriteEventXppMethodEnter)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationImport.construct", 0x79, "Renraro");
                 }

@@ -518,12 +518,12 @@ namespace Dynamics.AX.Application
         public string FieldName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             string result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::fieldName", 23U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.fieldName", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.fieldName", 121, "Renraro");
                 if (fieldNamePreHandler != null || fieldNamePostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::fieldName", 23U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.fieldName", 121, "Renraro");
                 }
@@ -593,12 +593,12 @@ namespace Dynamics.AX.Application
 
         public void InitValue_All()
         {
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::initValue", 30U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.initValue", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.initValue", 121, "Renraro");
                 if (initValuePreHandler != null || initValuePostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::initValue", 30U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.initValue", 121, "Renraro");
                 }
@@ -655,12 +655,12 @@ namespace Dynamics.AX.Application
 
         public void Insert_All()
         {
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::insert", 40U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.insert", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.insert", 121, "Renraro");
                 if (insertPreHandler != null || insertPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -683,7 +683,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::insert", 40U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.insert", 121, "Renraro");
                 }
@@ -720,12 +720,12 @@ namespace Dynamics.AX.Application
 
         public void LookupCustomKey_All([In] FormStringControl _ctrl)
         {
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::lookupCustomKey", 57U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.lookupCustomKey", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.lookupCustomKey", 121, "Renraro");
                 if (lookupCustomKeyPreHandler != null || lookupCustomKeyPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::lookupCustomKey", 57U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.lookupCustomKey", 121, "Renraro");
                 }
@@ -794,12 +794,12 @@ namespace Dynamics.AX.Application
 
         public static void LookupEntity_All([In] FormStringControl _ctrl)
         {
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::lookupEntity", 71U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.lookupEntity", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.lookupEntity", 121, "Renraro");
                 if (lookupEntityPreHandler != null || lookupEntityPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
@@ -828,7 +828,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::lookupEntity", 71U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.lookupEntity", 121, "Renraro");
                 }
@@ -874,12 +874,12 @@ namespace Dynamics.AX.Application
         public string TableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             string result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::tableName", 81U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.tableName", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.tableName", 121, "Renraro");
                 if (tableNamePreHandler != null || tableNamePostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -911,7 +911,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::tableName", 81U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.tableName", 121, "Renraro");
                 }
@@ -949,12 +949,12 @@ namespace Dynamics.AX.Application
 
         public void Update_All()
         {
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::update", 88U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.update", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.update", 121, "Renraro");
                 if (updatePreHandler != null || updatePostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -974,7 +974,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::update", 88U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.update", 121, "Renraro");
                 }
@@ -1032,12 +1032,12 @@ namespace Dynamics.AX.Application
         public bool ValidateWrite_All()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             bool result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::validateWrite", 130U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.validateWrite", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.validateWrite", 121, "Renraro");
                 if (validateWritePreHandler != null || validateWritePostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -1075,7 +1075,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::validateWrite", 130U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.validateWrite", 121, "Renraro");
                 }
@@ -1111,12 +1111,12 @@ namespace Dynamics.AX.Application
         public bool IsUniqueKeyField_All()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             bool result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::isUniqueKeyField", 147U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.isUniqueKeyField", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.isUniqueKeyField", 121, "Renraro");
                 if (isUniqueKeyFieldPreHandler != null || isUniqueKeyFieldPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -1146,7 +1146,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::isUniqueKeyField", 147U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.isUniqueKeyField", 121, "Renraro");
                 }
@@ -1184,12 +1184,12 @@ namespace Dynamics.AX.Application
 
         public void InitFromContract_All([In] PF_IntegrationLineContract _contract)
         {
-            bool xppEventCallActivated = false;
+            bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::initFromContract", 161U);
-                xppEventCallActivated = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.initFromContract", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLine.initFromContract", 121, "Renraro");
                 if (initFromContractPreHandler != null || initFromContractPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -1220,7 +1220,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/SyriDor\\AxTable_PF_IntegrationLine.xpp", "Dynamics.AX.Application.PF_IntegrationLine::initFromContract", 161U);
-                if (xppEventCallActivated)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLine.initFromContract", 121, "Renraro");
                 }

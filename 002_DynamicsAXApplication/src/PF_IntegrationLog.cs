@@ -369,12 +369,12 @@ namespace Dynamics.AX.Application
 
 		public static void globalCreateEntry([In] string _companyId, [In] string _integrationId, [In] long _batchJobRecId, [In] int _tableId, [In] int _fieldId, [In] Exception _logType, [In] string _value, [In] string _text, [In] int _startIndex, [In] string _valueId, [In] string _valueText)
 		{
-			bool flag = false;
+			bool inPublisherScope = false;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::createEntry", 23U);
-				flag = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.createEntry", 121, "Renraro");
+				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.createEntry", 121, "Renraro");
 				bool flag2 = PF_IntegrationLog.ys != null || PF_IntegrationLog.yt != null;
 				if (flag2)
 				{
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::createEntry", 23U);
-				bool flag6 = flag;
+				bool flag6 = inPublisherScope;
 				if (flag6)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLog.createEntry", 121, "Renraro");
@@ -530,12 +530,12 @@ namespace Dynamics.AX.Application
 
 		public static void globalCreateSimpleEntry([In] string _companyId, [In] string _integrationId, [In] long _batchJobRecId, [In] Exception _logType, [In] string _text, [In] string _value, [In] int _startIndex, [In] NoYes _summary, [In] [DefaultParameterValue(true)] bool useDefaultValue, [In] [DefaultParameterValue(true)] bool useDefaultStartIndex, [In] [DefaultParameterValue(true)] bool useDefaultSummary)
 		{
-			bool flag = false;
+			bool inPublisherScope = false;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::createSimpleEntry", 42U);
-				flag = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.createSimpleEntry", 121, "Renraro");
+				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.createSimpleEntry", 121, "Renraro");
 				bool flag2 = PF_IntegrationLog.yu != null || PF_IntegrationLog.yv != null;
 				if (flag2)
 				{
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::createSimpleEntry", 42U);
-				bool flag6 = flag;
+				bool flag6 = inPublisherScope;
 				if (flag6)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLog.createSimpleEntry", 121, "Renraro");
@@ -639,12 +639,12 @@ namespace Dynamics.AX.Application
 		public string globalTableName()
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-			bool flag = false;
+			bool inPublisherScope = false;
 			string result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::tableName", 48U);
-				flag = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.tableName", 121, "Renraro");
+				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.tableName", 121, "Renraro");
 				bool flag2 = PF_IntegrationLog.yw != null || PF_IntegrationLog.yx != null;
 				if (flag2)
 				{
@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::tableName", 48U);
-				bool flag5 = flag;
+				bool flag5 = inPublisherScope;
 				if (flag5)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLog.tableName", 121, "Renraro");
@@ -711,12 +711,12 @@ namespace Dynamics.AX.Application
 		public string globalFieldName()
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-			bool flag = false;
+			bool inPublisherScope = false;
 			string result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::fieldName", 54U);
-				flag = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.fieldName", 121, "Renraro");
+				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.fieldName", 121, "Renraro");
 				bool flag2 = PF_IntegrationLog.yy != null || PF_IntegrationLog.yz != null;
 				if (flag2)
 				{
@@ -742,7 +742,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::fieldName", 54U);
-				bool flag5 = flag;
+				bool flag5 = inPublisherScope;
 				if (flag5)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLog.fieldName", 121, "Renraro");

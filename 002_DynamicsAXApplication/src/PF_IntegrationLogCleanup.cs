@@ -100,11 +100,11 @@ namespace Dynamics.AX.Application
         public string __parmIntegrationId([In] string _integrationId, [In] [DefaultParameterValue(true)] bool callnext_parmIntegrationId)
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::parmIntegrationId", 22U /*0x16*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.parmIntegrationId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.parmIntegrationId", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_parmIntegrationId != null || PF_IntegrationLogCleanup.onmod_parmIntegrationId != null)
                 {
                     args_pre = new XppPrePostArgs((object) this);
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::parmIntegrationId", 22U /*0x16*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.parmIntegrationId", 121, "Renraro");
             }
         }
@@ -166,19 +166,19 @@ namespace Dynamics.AX.Application
 
         protected bool __canRunInNewSession()
         {
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             bool returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::canRunInNewSession", 27U /*0x1B*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.canRunInNewSession", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.canRunInNewSession", 121, "Renraro");
                 returnValue = false;
                 return returnValue;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::canRunInNewSession", 27U /*0x1B*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.canRunInNewSession", 121, "Renraro");
             }
         }
@@ -207,12 +207,12 @@ namespace Dynamics.AX.Application
         public XppObjectBase __dialog()
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             XppObjectBase returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::dialog", 40U /*0x28*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.dialog", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.dialog", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_dialog != null || PF_IntegrationLogCleanup.onmod_dialog != null)
                 {
                     args_pre = new XppPrePostArgs((object) this);
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::dialog", 40U /*0x28*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.dialog", 121, "Renraro");
             }
         }
@@ -272,12 +272,12 @@ namespace Dynamics.AX.Application
         public bool __getFromDialog()
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             bool returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::getFromDialog", 53U /*0x35*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.getFromDialog", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.getFromDialog", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_getFromDialog != null || PF_IntegrationLogCleanup.onmod_getFromDialog != null)
                 {
                     args_pre = new XppPrePostArgs((object) this);
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::getFromDialog", 53U /*0x35*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.getFromDialog", 121, "Renraro");
             }
         }
@@ -341,12 +341,12 @@ namespace Dynamics.AX.Application
         public object[] __pack()
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             object[] returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::pack", 58U /*0x3A*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.pack", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.pack", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_pack != null || PF_IntegrationLogCleanup.onmod_pack != null)
                 {
                     args_pre = new XppPrePostArgs((object) this);
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::pack", 58U /*0x3A*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.pack", 121, "Renraro");
             }
         }
@@ -410,11 +410,11 @@ namespace Dynamics.AX.Application
         public void __run()
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::run", 70U /*0x46*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.run", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.run", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_run != null || PF_IntegrationLogCleanup.onmod_run != null)
                 {
                     args_pre = new XppPrePostArgs((object) this);
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::run", 70U /*0x46*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.run", 121, "Renraro");
             }
         }
@@ -476,12 +476,12 @@ namespace Dynamics.AX.Application
         public bool __unpack([In] object[] packedClass)
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             bool returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::unpack", 152U /*0x98*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.unpack", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.unpack", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_unpack != null || PF_IntegrationLogCleanup.onmod_unpack != null)
                 {
                     args_pre = new XppPrePostArgs((object) this);
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::unpack", 152U /*0x98*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.unpack", 121, "Renraro");
             }
         }
@@ -564,12 +564,12 @@ namespace Dynamics.AX.Application
         public bool __validate([In] XppObjectBase _calledFrom, [In] [DefaultParameterValue(true)] bool callnext_validate)
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             bool returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::validate", 164U /*0xA4*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.validate", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.validate", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_validate != null || PF_IntegrationLogCleanup.onmod_validate != null)
                 {
                     args_pre = new XppPrePostArgs((object) this);
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::validate", 164U /*0xA4*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.validate", 121, "Renraro");
             }
         }
@@ -633,12 +633,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationLogCleanup __construct()
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             PF_IntegrationLogCleanup returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::construct", 169U /*0xA9*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.construct", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.construct", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_construct != null || PF_IntegrationLogCleanup.onmod_construct != null)
                 {
                     args_pre = new XppPrePostArgs((object) null);
@@ -659,7 +659,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::construct", 169U /*0xA9*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.construct", 121, "Renraro");
             }
         }
@@ -694,12 +694,12 @@ namespace Dynamics.AX.Application
         public static string __description()
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             string returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::description", 174U /*0xAE*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.description", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.description", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_description != null || PF_IntegrationLogCleanup.onmod_description != null)
                 {
                     args_pre = new XppPrePostArgs((object) null);
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::description", 174U /*0xAE*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.description", 121, "Renraro");
             }
         }
@@ -758,12 +758,12 @@ namespace Dynamics.AX.Application
 
         public static void __main([In] Args _args)
         {
-            bool pre_post_call_chain_entry_counter_incremented = false;
+            bool inPublisherScope = false;
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::main", 192U /*0xC0*/);
-                pre_post_call_chain_entry_counter_incremented = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.main", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.main", 121, "Renraro");
                 if (PF_IntegrationLogCleanup.onpre_main != null || PF_IntegrationLogCleanup.onmod_main != null)
                 {
                     args_pre = new XppPrePostArgs((object) null);
@@ -804,7 +804,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::main", 192U /*0xC0*/);
-                if (pre_post_call_chain_entry_counter_incremented)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogCleanup.main", 121, "Renraro");
             }
         }

@@ -76,17 +76,17 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool @switch = false;
+            bool inPublisherScope = false;
             
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLookup.xpp", @"Dynamics.AX.Application.PF_IntegrationLookup::new", 11);
-                @switch = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLookup.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLookup.new", 121, "Renraro");
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLookup.xpp", @"Dynamics.AX.Application.PF_IntegrationLookup::new", 11);
-                if (@switch)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLookup.new", 121, "Renraro");
                 }
@@ -144,12 +144,12 @@ namespace Dynamics.AX.Application
         public void lookupFieldNonVirtual([In] FormStringControl _control, [In] System.Int32 _tableId, [In] TableScope _tableScope, [In] System.Boolean _allowSystemFields, [In] [DefaultParameterValue(true)] bool _useDefaultTableScope, [In] [DefaultParameterValue(true)] bool _useDefaultAllowSystemFields)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            bool @switch = false;
+            bool inPublisherScope = false;
             
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLookup.xpp", @"Dynamics.AX.Application.PF_IntegrationLookup::lookupField", 98);
-                @switch = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLookup.lookupField", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLookup.lookupField", 121, "Renraro");
                 if (lookupFieldPreHandler != null || lookupFieldPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLookup.xpp", @"Dynamics.AX.Application.PF_IntegrationLookup::lookupField", 98);
-                if (@switch)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLookup.lookupField", 121, "Renraro");
                 }
@@ -288,12 +288,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationLookup constructNonVirtual()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            bool @switch = false;
+            bool inPublisherScope = false;
             PF_IntegrationLookup returnValue = default;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLookup.xpp", @"Dynamics.AX.Application.PF_IntegrationLookup::construct", 103);
-                @switch = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLookup.construct", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLookup.construct", 121, "Renraro");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLookup.xpp", @"Dynamics.AX.Application.PF_IntegrationLookup::construct", 103);
-                if (@switch)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLookup.construct", 121, "Renraro");
                 }
@@ -487,14 +487,14 @@ namespace Dynamics.AX.Application
 
         protected virtual XppObjectBase getObjectFromCache([In] object _key)
         {
-            bool @switch = false;
+            bool inPublisherScope = false;
 
             XppObjectBase returnValue = default;
             
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationObjectCache.xpp", @"Dynamics.AX.Application.PF_IntegrationObjectCache::getObjectFromCache", 25);
-                @switch = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationObjectCache.getObjectFromCache", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationObjectCache.getObjectFromCache", 121, "Renraro");
                 XppObjectBase xppObjectBase = null;
                 if (this.cachedObjects.exists(_key))
                 {
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationObjectCache.xpp", @"Dynamics.AX.Application.PF_IntegrationObjectCache::getObjectFromCache", 25);
-                if (@switch)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationObjectCache.getObjectFromCache", 121, "Renraro");
                 }
@@ -527,18 +527,18 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool @switch = false;
+            bool inPublisherScope = false;
             
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationObjectCache.xpp", @"Dynamics.AX.Application.PF_IntegrationObjectCache::new", 30);
-                @switch = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationObjectCache.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationObjectCache.new", 121, "Renraro");
                 this.cachedObjects = new Map(Types.AnyType, Types.AnyType);
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationObjectCache.xpp", @"Dynamics.AX.Application.PF_IntegrationObjectCache::new", 30);
-                if (@switch)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationObjectCache.new", 121, "Renraro");
                 }

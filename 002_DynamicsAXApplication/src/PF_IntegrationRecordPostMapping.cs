@@ -98,16 +98,16 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::new", 8u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.new", 121, "Renraro");
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::new", 8u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMapping.new", 121, "Renraro");
                 }
@@ -162,11 +162,11 @@ namespace Dynamics.AX.Application
         public Common parmRecordBody([In] Common _record, [In][DefaultParameterValue(true)] bool _setParmRecord)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::parmRecord", 15u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.parmRecord", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.parmRecord", 121, "Renraro");
                 if (parmRecordPreHandler != null || parmRecordPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::parmRecord", 15u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMapping.parmRecord", 121, "Renraro");
                 }
@@ -269,11 +269,11 @@ namespace Dynamics.AX.Application
         public bool parmSkipDatabaseWriteBody([In] bool _skipDatabaseWrite, [In][DefaultParameterValue(true)] bool _setParmSkipDatabaseWrite)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::parmSkipDatabaseWrite", 23u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.parmSkipDatabaseWrite", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.parmSkipDatabaseWrite", 121, "Renraro");
                 if (parmSkipDatabaseWritePreHandler != null || parmSkipDatabaseWritePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::parmSkipDatabaseWrite", 23u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMapping.parmSkipDatabaseWrite", 121, "Renraro");
                 }
@@ -335,11 +335,11 @@ namespace Dynamics.AX.Application
 
         public void runBody()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::run", 28u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.run", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.run", 121, "Renraro");
                 if (runPreHandler != null || runPostHandler != null)
                 {
                     XppPrePostArgs args = new XppPrePostArgs(this);
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::run", 28u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMapping.run", 121, "Renraro");
                 }
@@ -393,11 +393,11 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationRecordPostMapping executeBody([In] Common _record)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::execute", 43u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.execute", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.execute", 121, "Renraro");
                 if (executePreHandler != null || executePostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::execute", 43u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMapping.execute", 121, "Renraro");
                 }
@@ -477,11 +477,11 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationRecordPostMapping getObjectForTableIdBody([In] int _tableId)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::getObjectForTableId", 48u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.getObjectForTableId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.getObjectForTableId", 121, "Renraro");
                 if (getObjectForTableIdPreHandler != null || getObjectForTableIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::getObjectForTableId", 48u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMapping.getObjectForTableId", 121, "Renraro");
                 }
@@ -544,11 +544,11 @@ namespace Dynamics.AX.Application
         public static bool hasSetupForTableBody([In] int _tableId)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::hasSetupForTable", 55u);
-                flag = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.hasSetupForTable", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping.hasSetupForTable", 121, "Renraro");
                 if (hasSetupForTablePreHandler != null || hasSetupForTablePostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping::hasSetupForTable", 55u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMapping.hasSetupForTable", 121, "Renraro");
                 }

@@ -77,12 +77,12 @@ namespace Dynamics.AX.Application
 
         public void uz()
         {
-            var publisherInvocation = false;
+            var inPublisherScope = false;
             XppPrePostArgs xppEHEventArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationRecordPostMapping_InvDim.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping_InvDim::run", 12);
-                publisherInvocation = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping_InvDim.run", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping_InvDim.run", 121, "Renraro");
                 if (uw != null || ux != null)
                 {
                     xppEHEventArgs = new XppPrePostArgs(this);
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationRecordPostMapping_InvDim.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping_InvDim::run", 12);
-                if (publisherInvocation)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMapping_InvDim.run", 121, "Renraro");
                 }

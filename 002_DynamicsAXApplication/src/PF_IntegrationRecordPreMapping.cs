@@ -71,16 +71,16 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool workerEventProvider = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::new", 7U);
-                workerEventProvider = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.new", 121, "Renraro");
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::new", 7U);
-                if (workerEventProvider)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMapping.new", 121, "Renraro");
             }
         }
@@ -123,12 +123,12 @@ namespace Dynamics.AX.Application
         public Microsoft.Dynamics.Ax.Xpp.Common parmRecordCore([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool setting)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool workerEventProvider = false;
+            bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.Common result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::parmRecord", 14U);
-                workerEventProvider = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.parmRecord", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.parmRecord", 121, "Renraro");
                 if (PF_IntegrationRecordPreMapping.parmRecordPreHandler != null || PF_IntegrationRecordPreMapping.parmRecordPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)this);
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::parmRecord", 14U);
-                if (workerEventProvider)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMapping.parmRecord", 121, "Renraro");
             }
             return result;
@@ -185,11 +185,11 @@ namespace Dynamics.AX.Application
 
         public void runCore()
         {
-            bool workerEventProvider = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::run", 19U);
-                workerEventProvider = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.run", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.run", 121, "Renraro");
                 XppPrePostArgs xppPrePostArgs = null;
                 if (PF_IntegrationRecordPreMapping.runPreHandler != null || PF_IntegrationRecordPreMapping.runPostHandler != null)
                 {
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::run", 19U);
-                if (workerEventProvider)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMapping.run", 121, "Renraro");
             }
         }
@@ -235,12 +235,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationRecordPreMapping executeCore([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool workerEventProvider = false;
+            bool inPublisherScope = false;
             PF_IntegrationRecordPreMapping result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::execute", 34U);
-                workerEventProvider = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.execute", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.execute", 121, "Renraro");
                 if (PF_IntegrationRecordPreMapping.executePreHandler != null || PF_IntegrationRecordPreMapping.executePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)null);
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::execute", 34U);
-                if (workerEventProvider)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMapping.execute", 121, "Renraro");
             }
             return result;
@@ -301,12 +301,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationRecordPreMapping getObjectForTableIdCore([System.Runtime.InteropServices.In] int _tableId)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool workerEventProvider = false;
+            bool inPublisherScope = false;
             PF_IntegrationRecordPreMapping result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::getObjectForTableId", 39U);
-                workerEventProvider = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.getObjectForTableId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.getObjectForTableId", 121, "Renraro");
                 if (PF_IntegrationRecordPreMapping.getObjectForTableIdPreHandler != null || PF_IntegrationRecordPreMapping.getObjectForTableIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)null);
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::getObjectForTableId", 39U);
-                if (workerEventProvider)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMapping.getObjectForTableId", 121, "Renraro");
             }
             return result;
@@ -363,12 +363,12 @@ namespace Dynamics.AX.Application
         public static bool hasSetupForTableCore([System.Runtime.InteropServices.In] int _tableId)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool workerEventProvider = false;
+            bool inPublisherScope = false;
             bool result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::hasSetupForTable", 46U);
-                workerEventProvider = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.hasSetupForTable", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.hasSetupForTable", 121, "Renraro");
                 if (PF_IntegrationRecordPreMapping.hasSetupForTablePreHandler != null || PF_IntegrationRecordPreMapping.hasSetupForTablePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)null);
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPreMapping.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPreMapping::hasSetupForTable", 46U);
-                if (workerEventProvider)
+                if (inPublisherScope)
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMapping.hasSetupForTable", 121, "Renraro");
             }
             return result;

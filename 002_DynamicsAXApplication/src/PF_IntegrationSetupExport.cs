@@ -90,12 +90,12 @@ namespace Dynamics.AX.Application
 
         public void runCore()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             XppPrePostArgs args = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::run", 0x20);
-                flag = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.run", 0x79, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.run", 0x79, @"Renraro");
                 if ((runPreHandler != null) || (runPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::run", 0x20);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationSetupExport.run", 0x79, "Renraro");
                 }
@@ -139,18 +139,18 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new([In] string _integrationId)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::new", 0x25);
-                flag = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.new", 0x79, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.new", 0x79, @"Renraro");
                 _integrationId = EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
                 this.integrationId = EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::new", 0x25);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationSetupExport.new", 0x79, "Renraro");
                 }
@@ -195,12 +195,12 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationSetupExport constructCore([In] string _integrationId)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_IntegrationSetupExport exp;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::construct", 0x2a);
-                flag = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.construct", 0x79, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.construct", 0x79, @"Renraro");
                 if ((constructPreHandler != null) || (constructPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::construct", 0x2a);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationSetupExport.construct", 0x79, "Renraro");
                 }
@@ -264,12 +264,12 @@ namespace Dynamics.AX.Application
 
         public static void mainCore([In] Args args)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             XppPrePostArgs args2 = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::main", 0x38);
-                flag = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.main", 0x79, @"Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.main", 0x79, @"Renraro");
                 if ((mainPreHandler != null) || (mainPostHandler != null))
                 {
                     args2 = new XppPrePostArgs(null);
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::main", 0x38);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationSetupExport.main", 0x79, "Renraro");
                 }

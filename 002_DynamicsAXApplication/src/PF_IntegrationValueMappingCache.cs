@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs args = null;
             #region Auto-generated method
 
-            bool auto_Call_Usage_Enabled = false;
+            bool inPublisherScope = false;
 
             try
             {
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                 
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                auto_Call_Usage_Enabled = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.addRecord", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.addRecord", 121, "Renraro");
                 
                 #endregion Auto-generated code to handle "Call Usage" diagnostic setting
 
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
         
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                if (auto_Call_Usage_Enabled)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingCache.addRecord", 121, "Renraro");
                 }
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs       args = null;
             #region Auto-generated method
 
-            bool auto_Call_Usage_Enabled = false;
+            bool inPublisherScope = false;
 
             try
             {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                 
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                auto_Call_Usage_Enabled = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.getValue", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.getValue", 121, "Renraro");
                 
                 #endregion Auto-generated code to handle "Call Usage" diagnostic setting
 
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
         
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                if (auto_Call_Usage_Enabled)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingCache.getValue", 121, "Renraro");
                 }
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
         {
             #region Auto-generated method
 
-            bool auto_Call_Usage_Enabled = false;
+            bool inPublisherScope = false;
 
             try
             {
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                 
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                auto_Call_Usage_Enabled = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.key", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.key", 121, "Renraro");
                 
                 #endregion Auto-generated code to handle "Call Usage" diagnostic setting
 
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
         
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                if (auto_Call_Usage_Enabled)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingCache.key", 121, "Renraro");
                 }
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
         {
             #region Auto-generated method
 
-            bool auto_Call_Usage_Enabled = false;
+            bool inPublisherScope = false;
 
             try
             {
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
                 
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                auto_Call_Usage_Enabled = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.new", 121, "Renraro");
                 
                 #endregion Auto-generated code to handle "Call Usage" diagnostic setting
 
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
         
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                if (auto_Call_Usage_Enabled)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingCache.new", 121, "Renraro");
                 }
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs  args = null;
             #region Auto-generated method
 
-            bool auto_Call_Usage_Enabled = false;
+            bool inPublisherScope = false;
 
             try
             {
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
                 
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                auto_Call_Usage_Enabled = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.construct", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingCache.construct", 121, "Renraro");
                 
                 #endregion Auto-generated code to handle "Call Usage" diagnostic setting
 
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
         
                 #region Auto-generated code to handle "Call Usage" diagnostic setting
                 
-                if (auto_Call_Usage_Enabled)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingCache.construct", 121, "Renraro");
                 }

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePost = default;
 
-            var doPublish = false;
+            var inPublisherScope = false;
 
             Types Return;
 
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::baseType", 11);
 
-                doPublish = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.baseType", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.baseType", 121, "Renraro");
 
                 if (baseTypePreHandler != null || baseTypePostHandler != null)
                 {
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::baseType", 11);
 
-                if (doPublish)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingParser.baseType", 121, "Renraro");
                 }
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePost = default;
 
-            var doPublish = false;
+            var inPublisherScope = false;
 
             int Return;
 
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::fieldId", 16);
 
-                doPublish = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.fieldId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.fieldId", 121, "Renraro");
 
                 if (fieldIdPreHandler != null || fieldIdPostHandler != null)
                 {
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::fieldId", 16);
 
-                if (doPublish)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingParser.fieldId", 121, "Renraro");
                 }
@@ -223,19 +223,19 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            var doPublish = false;
+            var inPublisherScope = false;
 
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::new", 20);
 
-                doPublish = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.new", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.new", 121, "Renraro");
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::new", 20);
 
-                if (doPublish)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingParser.new", 121, "Renraro");
                 }
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePost = default;
 
-            var doPublish = false;
+            var inPublisherScope = false;
 
             int Return;
 
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::sectionStep", 25);
 
-                doPublish = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.sectionStep", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.sectionStep", 121, "Renraro");
 
                 if (sectionStepPreHandler != null || sectionStepPostHandler != null)
                 {
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::sectionStep", 25);
 
-                if (doPublish)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingParser.sectionStep", 121, "Renraro");
                 }
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
 
         public void setValuesCore([In] int _tableId, [In] int _fieldId, [In] int _sectionStep, [In] Types _baseType)
         {
-            var doPublish = false;
+            var inPublisherScope = false;
 
             XppPrePostArgs prePost = default;
 
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::setValues", 33);
 
-                doPublish = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.setValues", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.setValues", 121, "Renraro");
 
                 if (setValuesPreHandler != null || setValuesPostHandler != null)
                 {
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::setValues", 33);
 
-                if (doPublish)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingParser.setValues", 121, "Renraro");
                 }
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePost = default;
 
-            var doPublish = false;
+            var inPublisherScope = false;
 
             int Return;
 
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::tableId", 38);
 
-                doPublish = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.tableId", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.tableId", 121, "Renraro");
 
                 if (tableIdPreHandler != null || tableIdPostHandler != null)
                 {
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::tableId", 38);
 
-                if (doPublish)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingParser.tableId", 121, "Renraro");
                 }
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePost = default;
 
-            var doPublish = false;
+            var inPublisherScope = false;
 
             global::Dynamics.AX.Application.PF_IntegrationValueMappingParser Return;
 
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::construct", 43);
 
-                doPublish = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.construct", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.construct", 121, "Renraro");
 
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::construct", 43);
 
-                if (doPublish)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingParser.construct", 121, "Renraro");
                 }
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePost = default;
 
-            var doPublish = false;
+            var inPublisherScope = false;
 
             global::Dynamics.AX.Application.PF_IntegrationValueMappingParser Return;
 
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::parseString", 99);
 
-                doPublish = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.parseString", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationValueMappingParser.parseString", 121, "Renraro");
 
                 if (parseStringPreHandler != null || parseStringPostHandler != null)
                 {
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationValueMappingParser.xpp", "Dynamics.AX.Application.PF_IntegrationValueMappingParser::parseString", 99);
 
-                if (doPublish)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationValueMappingParser.parseString", 121, "Renraro");
                 }

@@ -203,12 +203,12 @@ namespace Dynamics.AX.Application
         public bool acf()
         {
             XppPrePostArgs args1 = null;
-            bool flag1 = false;
+            bool inPublisherScope = false;
             bool flag2;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_TestTable2.xpp", "Dynamics.AX.Application.PF_TestTable2::validateWrite", 15);
-                flag1 = ManagedSessionState.EnterPublisherScope("table:PF_TestTable2.validateWrite", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_TestTable2.validateWrite", 121, "Renraro");
                 if (((acc != null) || (acd != null)))
                 {
                     args1 = new XppPrePostArgs(this);
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_TestTable2.xpp", "Dynamics.AX.Application.PF_TestTable2::validateWrite", 15);
-                if (flag1)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:PF_TestTable2.validateWrite", 121, "Renraro");
                 }

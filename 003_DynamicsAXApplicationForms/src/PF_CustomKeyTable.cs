@@ -107,11 +107,11 @@ namespace Dynamics.AX.Application.Forms
 
         public void initCore()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::init", 9);
-                flag = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.init", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.init", 121, "Renraro");
                 XppPrePostArgs xppPrePostArgs = null;
                 ReflectionCallHelper.TrackFormInitializationMethodStarted("`init", this);
                 try
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::init", 9);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_CustomKeyTable.init", 121, "Renraro");
                 }
@@ -177,12 +177,12 @@ namespace Dynamics.AX.Application.Forms
         public PF_IntegrationLookup integrationLookupCore()
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_IntegrationLookup retVar;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::integrationLookup", 19);
-                flag = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.integrationLookup", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.integrationLookup", 121, "Renraro");
                 if (integrationLookupPreHandler != null || integrationLookupPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::integrationLookup", 19);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_CustomKeyTable.integrationLookup", 121, "Renraro");
                 }
@@ -218,11 +218,11 @@ namespace Dynamics.AX.Application.Forms
         [GeneratedCode("xppc", "7.0.0.0")]
         public override void __InitMember()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::__InitMember", 0);
-                flag = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.__InitMember", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.__InitMember", 121, "Renraro");
                 this.PF_CustomKeyTable_ds = (PF_CustomKeyTable.CustomKeyTableDataSource)base.dataSource("PF_CustomKeyTable");
                 this.PF_CustomKeyLine_ds = (FormDataSource)base.dataSource("PF_CustomKeyLine");
                 this.GridContainer = (FormGroupControl)base.control(this.controlId("GridContainer"));
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::__InitMember", 0);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_CustomKeyTable.__InitMember", 121, "Renraro");
                 }
@@ -242,11 +242,11 @@ namespace Dynamics.AX.Application.Forms
         [GeneratedCode("xppc", "7.0.0.0")]
         public override void __InitDataMethods()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::__InitDataMethods", 0);
-                flag = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.__InitDataMethods", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.__InitDataMethods", 121, "Renraro");
                 base.addDisplayMethod("tableName", 2, 16, PredefinedFunctions.Typename2id("PF_TableName"), 0, "PF_CustomKeyTable", true);
                 base.addDisplayMethod("fieldName", 2, 16, PredefinedFunctions.Typename2id("PF_FieldName"), 0, "PF_CustomKeyLine", true);
                 if (PF_CustomKeyTable.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::__InitDataMethods", 0);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_CustomKeyTable.__InitDataMethods", 121, "Renraro");
                 }
@@ -426,12 +426,12 @@ namespace Dynamics.AX.Application.Forms
 
         internal static Form __InitializeExtDesign([In] FormRun formRun)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             Form retVar;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::__InitializeExtDesign", 69);
-                flag = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.__InitializeExtDesign", 121, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.__InitializeExtDesign", 121, "Renraro");
                 xFormRun _formRun = (xFormRun)formRun;
                 Form _form = _formRun.form();
                 FormBuildDesign design = null;
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable::__InitializeExtDesign", 69);
-                if (flag)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_CustomKeyTable.__InitializeExtDesign", 121, "Renraro");
                 }
@@ -607,12 +607,12 @@ namespace Dynamics.AX.Application.Forms
 
             public virtual int __nc17c2e91d92137fa308bd418()
             {
-                bool flag = false;
+                bool inPublisherScope = false;
                 int retVar;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable+PF_CustomKeyTable::active", 37);
-                    flag = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.active", 121, "Renraro");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.active", 121, "Renraro");
                     int num = 0;
                     num = base.active();
                     this.form.u.allowEdit(((Dynamics.AX.Application.PF_CustomKeyTable)this.form.customKeyTable).RecId == 0L);
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application.Forms
                 finally
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable+PF_CustomKeyTable::active", 37);
-                    if (flag)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("form:PF_CustomKeyTable.active", 121, "Renraro");
                     }
@@ -677,17 +677,17 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup()
             {
-                bool flag = false;
+                bool inPublisherScope = false;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable+DetailsHeader_tableName::lookup", 47);
-                    flag = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.lookup", 121, "Renraro");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.lookup", 121, "Renraro");
                     PF_IntegrationLine.lookupEntity(this);
                 }
                 finally
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable+DetailsHeader_tableName::lookup", 47);
-                    if (flag)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("form:PF_CustomKeyTable.lookup", 121, "Renraro");
                     }
@@ -742,18 +742,18 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup()
             {
-                bool flag = false;
+                bool inPublisherScope = false;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable+SetupGrid_fieldName::lookup", 59);
-                    flag = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.lookup", 121, "Renraro");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.lookup", 121, "Renraro");
                     this.element.integrationLookup().lookupField(this, this.form.customKeyTable.SetupTableId);
                     this.form.PF_CustomKeyLine_ds.refresh();
                 }
                 finally
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxForm_PF_CustomKeyTable.xpp", "Dynamics.AX.Application.Forms.PF_CustomKeyTable+SetupGrid_fieldName::lookup", 59);
-                    if (flag)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("form:PF_CustomKeyTable.lookup", 121, "Renraro");
                     }
