@@ -10,8 +10,7 @@ using Xunit;
 
 namespace Release2ERP.Tests
 {
-    /// <summary>J2b (the import run in batch: chunks by manual size, by automatic size, by paging) and J3 (the data
-    /// view), against a PIM stand-in serving 45 products.</summary>
+    /// <summary>The import run in batch (chunks by manual size, by automatic size, by paging) and the data view, against a PIM stand-in serving 45 products.</summary>
     public class BatchTests : PimTest
     {
         static readonly string[] AllKeys = Enumerable.Range(1, 45).Select(i => "P-" + i.ToString("0000")).ToArray();

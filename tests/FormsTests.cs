@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Release2ERP.Tests
 {
-    /// <summary>J8: the six forms as the headless form engine runs their code, and the example host's form commands.</summary>
+    /// <summary>The six forms as the headless form engine runs their code, and the example host's form commands.</summary>
     public class FormsTests : PimTest
     {
         static readonly int TestTable1 = PF_TestTable1.__k_PF_TestTable1Id;

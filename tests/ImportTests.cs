@@ -9,7 +9,7 @@ using Exception = Dynamics.AX.Application.Exception;
 
 namespace Release2ERP.Tests
 {
-    /// <summary>J2a/J2c: the menu item PF_IntegrationImportRun run without batch against the PIM stand-in.</summary>
+    /// <summary>The menu item PF_IntegrationImportRun run without batch against the PIM stand-in.</summary>
     public class ImportTests : PimTest
     {
         static System.Exception Import(string id)
@@ -241,7 +241,7 @@ namespace Release2ERP.Tests
         }
     }
 
-    /// <summary>J2a against a PIM whose data holds no product.</summary>
+    /// <summary>The import against a PIM whose data holds no product.</summary>
     public class ImportEmptyResponseTests : PimTest
     {
         static readonly string EmptyData = WriteEmptyData();
@@ -278,7 +278,7 @@ namespace Release2ERP.Tests
         }
     }
 
-    /// <summary>J2a against a PIM that expects another password than the connection sends.</summary>
+    /// <summary>The import against a PIM that expects another password than the connection sends.</summary>
     public class ImportWrongPasswordTests : PimTest
     {
         public ImportWrongPasswordTests() : base(null, "other") { }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Release2ERP.Tests
 {
-    /// <summary>J6 (log cleanup menu item) and J7 (log data entity).</summary>
+    /// <summary>The log cleanup menu item and the log data entity.</summary>
     public class LogTests : SessionTest
     {
         static PF_IntegrationLog Log(string integrationId, string text, int daysOld)

@@ -7,7 +7,7 @@ using Exception = Dynamics.AX.Application.Exception;
 
 namespace Release2ERP.Tests
 {
-    /// <summary>J2d-J2g: company distribution, foreign keys, record post mappings and images, through the menu item
+    /// <summary>Company distribution, foreign keys, record post mappings and images, through the menu item
     /// PF_IntegrationImportRun against the PIM stand-in serving this class's data file and its images.</summary>
     public class MappingTests : PimTest
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Release2ERP.Tests
 {
-    /// <summary>J4/J5: the integration setup exported to and imported from a JSON file, as the host runs the menu items.</summary>
+    /// <summary>The integration setup exported to and imported from a JSON file, as the host runs the menu items.</summary>
     public class SetupTests : SessionTest
     {
         readonly string folder = Path.Combine(Path.GetTempPath(), "setuptests-" + System.Guid.NewGuid().ToString("N"));

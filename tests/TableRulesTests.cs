@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Release2ERP.Tests
 {
-    /// <summary>J9: the tables' own rules and APIs, on the stand-in's database.</summary>
+    /// <summary>The tables' own rules and APIs, on the stand-in's database.</summary>
     public class TableRulesTests : SessionTest
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Release2ERP.Tests
 {
-    /// <summary>J1: ServiceWrapper.ExecuteQuery against the PIM stand-in on a free loopback port.</summary>
+    /// <summary>ServiceWrapper.ExecuteQuery against the PIM stand-in on a free loopback port.</summary>
     public class WebServiceTests : IDisposable
     {
         private static readonly string DataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "products.xml");
