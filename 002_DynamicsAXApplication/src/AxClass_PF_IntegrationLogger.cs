@@ -834,21 +834,21 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethodAttribute,
         DebuggerHidden]        
-        public virtual void logValuesFromLine([In] System.Int32 _infologLineBegin, [In] PF_LogLevel _logLevel, [In] System.String _value, [In] System.Int32 _tableId, [In] System.Int32 _fieldId, [In, DefaultParameterValue(true)] System.Boolean _setLogLevel, [In, DefaultParameterValue(true)] System.Boolean _setValue, [In, DefaultParameterValue(true)] System.Boolean _setTableId, [In, DefaultParameterValue(true)] System.Boolean _setFieldId)
+        public virtual void logValuesFromLine([In] System.Int32 _infologLineBegin, [In] PF_LogLevel _logLevel, [In] System.String _value, [In] System.Int32 _tableId, [In] System.Int32 _fieldId, [In, DefaultParameterValue(true)] System.Boolean logLevelOmitted, [In, DefaultParameterValue(true)] System.Boolean valueOmitted, [In, DefaultParameterValue(true)] System.Boolean tableIdOmitted, [In, DefaultParameterValue(true)] System.Boolean fieldIdOmitted)
         {
-            if (_setLogLevel)
+            if (logLevelOmitted)
             {
                 _logLevel = PF_LogLevel.Simple;
             }
-            if (_setValue)
+            if (valueOmitted)
             {
                 _value = "";
             }
-            if (_setTableId)
+            if (tableIdOmitted)
             {
                 _tableId = 0;
             }
-            if (_setFieldId)
+            if (fieldIdOmitted)
             {
                 _fieldId = 0;
             }
@@ -859,7 +859,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     __co_indices.Push(0);
-                    Dynamics.AX.Application.PF_IntegrationLogger.PF_IntegrationLoggerCoCHelper.nextLogValuesFromLine(this, _infologLineBegin, _logLevel, _value, _tableId, _fieldId, _setLogLevel, _setValue, _setTableId, _setFieldId);
+                    Dynamics.AX.Application.PF_IntegrationLogger.PF_IntegrationLoggerCoCHelper.nextLogValuesFromLine(this, _infologLineBegin, _logLevel, _value, _tableId, _fieldId, logLevelOmitted, valueOmitted, tableIdOmitted, fieldIdOmitted);
                 }
                 finally
                 {
@@ -873,7 +873,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                this.logValuesFromLine_Original(_infologLineBegin, _logLevel, _value, _tableId, _fieldId, _setLogLevel, _setValue, _setTableId, _setFieldId);
+                this.logValuesFromLine_Original(_infologLineBegin, _logLevel, _value, _tableId, _fieldId, logLevelOmitted, valueOmitted, tableIdOmitted, fieldIdOmitted);
             }
         }
 
@@ -903,7 +903,7 @@ namespace Dynamics.AX.Application
 
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]        
-        public void logValuesFromLine_Original([In] Int32 _infologLineBegin, [In] PF_LogLevel _logLevel, [In] String _value, [In] Int32 _tableId, [In] Int32 _fieldId, [In, DefaultParameterValue(true)] Boolean _setLogLevel, [In, DefaultParameterValue(true)] Boolean _setValue, [In, DefaultParameterValue(true)] Boolean _setTableId, [In, DefaultParameterValue(true)] Boolean _setFieldId)
+        public void logValuesFromLine_Original([In] Int32 _infologLineBegin, [In] PF_LogLevel _logLevel, [In] String _value, [In] Int32 _tableId, [In] Int32 _fieldId, [In, DefaultParameterValue(true)] Boolean logLevelOmitted, [In, DefaultParameterValue(true)] Boolean valueOmitted, [In, DefaultParameterValue(true)] Boolean tableIdOmitted, [In, DefaultParameterValue(true)] Boolean fieldIdOmitted)
         {
             System.Boolean __publisherScope = false;
             XppPrePostArgs __xppPrePostArgs = default(XppPrePostArgs);
@@ -937,13 +937,13 @@ namespace Dynamics.AX.Application
                     endIndex = Global.infologLine();
                     if (endIndex > _infologLineBegin)
                     {
-                        SysInfologEnumerator ii;
-                        ii = SysInfologEnumerator.newData(((Info)XppObjectBase.GetInfologVar()).copy(_infologLineBegin + 1, endIndex));
-                        while (ii.moveNext())
+                        SysInfologEnumerator infologEnumerator;
+                        infologEnumerator = SysInfologEnumerator.newData(((Info)XppObjectBase.GetInfologVar()).copy(_infologLineBegin + 1, endIndex));
+                        while (infologEnumerator.moveNext())
                         {
                             if (!this.loggedLines.In(_line))
                             {
-                                this.logValues(_tableId, _fieldId, ii.currentException(), _value, ii.currentMessage(), PF_LogLevel.Simple, this.currentIndex);
+                                this.logValues(_tableId, _fieldId, infologEnumerator.currentException(), _value, infologEnumerator.currentMessage(), PF_LogLevel.Simple, this.currentIndex);
                                 this.loggedLines.@add(_line);
                             }
                             _line++;
@@ -974,7 +974,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethodAttribute]        
-        public virtual void logValuesSimple([In] Exception _logType, [In] string _text, [In] PF_LogLevel _logLevel, [In] int _startIndex, [In, DefaultParameterValue(true)] bool _setIndex)
+        public virtual void logValuesSimple([In] Exception _logType, [In] string _text, [In] PF_LogLevel _logLevel, [In] int _startIndex, [In, DefaultParameterValue(true)] bool useDefault)
         {
             System.Boolean __publisherScope = false;
             XppPrePostArgs __xppPrePostArgs = default(XppPrePostArgs);
@@ -982,7 +982,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLogger.xpp", "Dynamics.AX.Application.PF_IntegrationLogger::logValuesSimple", 118U);
                 __publisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogger.logValuesSimple", 121, "Renraro");
-                if (_setIndex)
+                if (useDefault)
                 {
                     _startIndex = this.currentIndex;
                 }
@@ -1039,9 +1039,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethodAttribute,
         DebuggerHidden]        
-        public virtual void logValues([In] System.Int32 _tableId, [In] System.Int32 _fieldId, [In] Exception _logType, [In] System.String _value, [In] System.String _text, [In] PF_LogLevel _logLevel, [In] System.Int32 _startIndex, [In, DefaultParameterValue(true)] System.Boolean _setIndex)
+        public virtual void logValues([In] System.Int32 _tableId, [In] System.Int32 _fieldId, [In] Exception _logType, [In] System.String _value, [In] System.String _text, [In] PF_LogLevel _logLevel, [In] System.Int32 _startIndex, [In, DefaultParameterValue(true)] System.Boolean useDefault)
         {
-            if (_setIndex)
+            if (useDefault)
             {
                 _startIndex = this.currentIndex;
             }
@@ -1052,7 +1052,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     __co_indices.Push(0);
-                    Dynamics.AX.Application.PF_IntegrationLogger.PF_IntegrationLoggerCoCHelper.nextLogValues(this, _tableId, _fieldId, _logType, _value, _text, _logLevel, _startIndex, _setIndex);
+                    Dynamics.AX.Application.PF_IntegrationLogger.PF_IntegrationLoggerCoCHelper.nextLogValues(this, _tableId, _fieldId, _logType, _value, _text, _logLevel, _startIndex, useDefault);
                 }
                 finally
                 {
@@ -1066,7 +1066,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                this.logValues_Original(_tableId, _fieldId, _logType, _value, _text, _logLevel, _startIndex, _setIndex);
+                this.logValues_Original(_tableId, _fieldId, _logType, _value, _text, _logLevel, _startIndex, useDefault);
             }
         }
 
@@ -1086,7 +1086,7 @@ namespace Dynamics.AX.Application
 
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]        
-        public void logValues_Original([In] Int32 _tableId, [In] Int32 _fieldId, [In] Exception _logType, [In] String _value, [In] String _text, [In] PF_LogLevel _logLevel, [In] Int32 _startIndex, [In, DefaultParameterValue(true)] Boolean _setIndex)
+        public void logValues_Original([In] Int32 _tableId, [In] Int32 _fieldId, [In] Exception _logType, [In] String _value, [In] String _text, [In] PF_LogLevel _logLevel, [In] Int32 _startIndex, [In, DefaultParameterValue(true)] Boolean useDefault)
         {
             System.Boolean __publisherScope = false;
             XppPrePostArgs __xppPrePostArgs = default(XppPrePostArgs);

@@ -310,8 +310,8 @@ namespace Dynamics.AX.Application
                 }
                 
                 
-                bool flag = base.getFromDialog();
-                if (flag)
+                bool accepted = base.getFromDialog();
+                if (accepted)
                 {
                     // Fields are read only when the base dialog accepts. On false, the previous
                     // values stay.
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 
-                returnValue = flag;
+                returnValue = accepted;
 
                 if (PF_IntegrationImportRun.getFromDialogPostHandler != null)
                 {
@@ -443,16 +443,16 @@ namespace Dynamics.AX.Application
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.Diagnostics.DebuggerHidden()]
         
-        public virtual string  parmIntegrationId([global::System.Runtime.InteropServices.InAttribute()] string _integrationId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        public virtual string  parmIntegrationId([global::System.Runtime.InteropServices.InAttribute()] string _integrationId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
-            if (__dpv__)
+            if (useDefault)
             {
                 _integrationId = this.integrationId;
             }
 
             if (Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.parmIntegrationIdList.Count <= 0)
             {
-                return this.parmIntegrationIdCore(_integrationId, __dpv__);
+                return this.parmIntegrationIdCore(_integrationId, useDefault);
             }
 
             System.Collections.Generic.Stack<int> stack = null;
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getChainStack("parmIntegrationId");
                 stack.Push(0);
-                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextParmIntegrationId(this, _integrationId, __dpv__);
+                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextParmIntegrationId(this, _integrationId, useDefault);
             }
             finally
             {
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string  parmIntegrationIdCore([global::System.Runtime.InteropServices.InAttribute()] string _integrationId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        public string  parmIntegrationIdCore([global::System.Runtime.InteropServices.InAttribute()] string _integrationId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs eventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -549,16 +549,16 @@ namespace Dynamics.AX.Application
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.Diagnostics.DebuggerHidden()]
         
-        public virtual int  parmBatchSize([global::System.Runtime.InteropServices.InAttribute()] int _batchSize, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        public virtual int  parmBatchSize([global::System.Runtime.InteropServices.InAttribute()] int _batchSize, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
-            if (__dpv__)
+            if (useDefault)
             {
                 _batchSize = this.batchSize;
             }
 
             if (Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.parmBatchSizeList.Count <= 0)
             {
-                return this.parmBatchSizeCore(_batchSize, __dpv__);
+                return this.parmBatchSizeCore(_batchSize, useDefault);
             }
 
             System.Collections.Generic.Stack<int> stack = null;
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getChainStack("parmBatchSize");
                 stack.Push(0);
-                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextParmBatchSize(this, _batchSize, __dpv__);
+                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextParmBatchSize(this, _batchSize, useDefault);
             }
             finally
             {
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public int  parmBatchSizeCore([global::System.Runtime.InteropServices.InAttribute()] int _batchSize, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        public int  parmBatchSizeCore([global::System.Runtime.InteropServices.InAttribute()] int _batchSize, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs eventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -645,16 +645,16 @@ namespace Dynamics.AX.Application
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.Diagnostics.DebuggerHidden()]
         
-        public virtual Dynamics.AX.Application.PF_IntegrationBatchSizeType  parmBatchSizeType([global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.PF_IntegrationBatchSizeType _batchSizeType, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        public virtual Dynamics.AX.Application.PF_IntegrationBatchSizeType  parmBatchSizeType([global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.PF_IntegrationBatchSizeType _batchSizeType, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
-            if (__dpv__)
+            if (useDefault)
             {
                 _batchSizeType = this.batchSizeType;
             }
 
             if (Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.parmBatchSizeTypeDelegateList.Count <= 0)
             {
-                return this.parmBatchSizeTypeCore(_batchSizeType, __dpv__);
+                return this.parmBatchSizeTypeCore(_batchSizeType, useDefault);
             }
 
             System.Collections.Generic.Stack<int> stack = null;
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getChainStack("parmBatchSizeType");
                 stack.Push(0);
-                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextParmBatchSizeType(this, _batchSizeType, __dpv__);
+                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextParmBatchSizeType(this, _batchSizeType, useDefault);
             }
             finally
             {
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.PF_IntegrationBatchSizeType  parmBatchSizeTypeCore([global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.PF_IntegrationBatchSizeType _batchSizeType, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        public Dynamics.AX.Application.PF_IntegrationBatchSizeType  parmBatchSizeTypeCore([global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.PF_IntegrationBatchSizeType _batchSizeType, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs eventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -741,16 +741,16 @@ namespace Dynamics.AX.Application
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.Diagnostics.DebuggerHidden()]
         
-        public virtual global::Microsoft.Dynamics.Ax.Xpp.NoYes  parmUsePaging([global::System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.NoYes _usePaging, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        public virtual global::Microsoft.Dynamics.Ax.Xpp.NoYes  parmUsePaging([global::System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.NoYes _usePaging, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
-            if (__dpv__)
+            if (useDefault)
             {
                 _usePaging = this.usePaging;
             }
 
             if (Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.parmUsePagingList.Count <= 0)
             {
-                return this.parmUsePagingCore(_usePaging, __dpv__);
+                return this.parmUsePagingCore(_usePaging, useDefault);
             }
 
             System.Collections.Generic.Stack<int> stack = null;
@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getChainStack("parmUsePaging");
                 stack.Push(0);
-                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextParmUsePaging(this, _usePaging, __dpv__);
+                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextParmUsePaging(this, _usePaging, useDefault);
             }
             finally
             {
@@ -778,7 +778,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Microsoft.Dynamics.Ax.Xpp.NoYes  parmUsePagingCore([global::System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.NoYes _usePaging, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        public Microsoft.Dynamics.Ax.Xpp.NoYes  parmUsePagingCore([global::System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.NoYes _usePaging, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs eventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -860,7 +860,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.BatchJobHistory batchJobHistory = default(Dynamics.AX.Application.BatchJobHistory);
             Microsoft.Dynamics.Ax.Xpp.FieldList fieldList = default(Microsoft.Dynamics.Ax.Xpp.FieldList);
             Dynamics.AX.Application.BatchServerConfig batchServerConfig = default(Dynamics.AX.Application.BatchServerConfig);
-            Microsoft.Dynamics.Ax.Xpp.FieldList fieldList2 = default(Microsoft.Dynamics.Ax.Xpp.FieldList);
+            Microsoft.Dynamics.Ax.Xpp.FieldList orderFieldList = default(Microsoft.Dynamics.Ax.Xpp.FieldList);
             bool inPublisherScope = false;
             try
             {
@@ -925,9 +925,9 @@ namespace Dynamics.AX.Application
                     // Looks for the latest run of this same batch job with status 4, ordered by
                     // RecId, and reads only its start and end times.
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binaryNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(batchJobHistory3, Dynamics.AX.Application.BatchJobHistory.__k_Status_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(4), 18), 13), batchJobHistory);
-                    fieldList2 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    fieldList2.Add(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(batchJobHistory.__tablehandle(), "RecId"), 0);
-                    batchJobHistory.Order(fieldList2);
+                    orderFieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
+                    orderFieldList.Add(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(batchJobHistory.__tablehandle(), "RecId"), 0);
+                    batchJobHistory.Order(orderFieldList);
                     batchJobHistory.EndFind();
                     // A zero RecId means no earlier run was found, so no latest-run dates are
                     // added to the default values.
@@ -964,20 +964,20 @@ namespace Dynamics.AX.Application
                     // type. All other combinations let retrieveAndSplit decide the chunks.
                     if ((this.usePaging != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No ? global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.batchSize) : false) ? this.batchSizeType == Dynamics.AX.Application.ExtensibleEnumValues.PF_IntegrationBatchSizeType_Values.Manual : false)
                     {
-                        int num = 1;
+                        int startIndex = 1;
                         int recordCount = Dynamics.AX.Application.PF_IntegrationData.getRecordCount(this.parmIntegrationId(), this.defaultValues);
-                        string edtStringTruncated = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
+                        string batchXml = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                         list = new Microsoft.Dynamics.Ax.Xpp.List(Microsoft.Dynamics.Ax.Xpp.Types.String);
-                        while (num <= recordCount)
+                        while (startIndex <= recordCount)
                         {
-                            // Each call fetches batchSize records starting at num. For example,
+                            // Each call fetches batchSize records starting at startIndex. For example,
                             // with 120 records and a batch size of 50, the calls start at 1, 51
                             // and 101, giving three chunks.
-                            edtStringTruncated = (global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.PF_IntegrationData.retrieveBatch(this.parmIntegrationId(), num, this.batchSize, this.defaultValues), "XML"));
-                            list.addEnd(edtStringTruncated);
+                            batchXml = (global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.PF_IntegrationData.retrieveBatch(this.parmIntegrationId(), startIndex, this.batchSize, this.defaultValues), "XML"));
+                            list.addEnd(batchXml);
                             // If batchSize were zero this loop would never advance, but the
                             // condition above keeps zero out of this branch.
-                            num += this.batchSize;
+                            startIndex += this.batchSize;
                         }
                         
                     }
@@ -995,17 +995,17 @@ namespace Dynamics.AX.Application
                     if (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(list) ? global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(list.elements()) : false)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ListEnumerator listEnumerator = list.getEnumerator();
-                        int num2 = 0;
+                        int chunkIndex = 0;
                         while (listEnumerator.Movenext())
                         {
                             // The start index is 1-based and follows the chunk order. For example,
-                            // with a batch size of 50 the third chunk (num2 = 2) starts at record
+                            // with a batch size of 50 the third chunk (chunkIndex = 2) starts at record
                             // 101.
-                            Dynamics.AX.Application.PF_IntegrationImportTask task = this.createTask(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(listEnumerator.Current()), this.batchSize * num2 + 1);
+                            Dynamics.AX.Application.PF_IntegrationImportTask task = this.createTask(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(listEnumerator.Current()), this.batchSize * chunkIndex + 1);
                             // Each chunk becomes its own runtime task under the current batch job.
                             // The tasks only take effect once the header is saved below.
                             batchHeader.addRuntimeTask(task, this.parmCurrentBatch().RecId);
-                            num2++;
+                            chunkIndex++;
                         }
                         
                         batchHeader.save();
@@ -1095,8 +1095,8 @@ namespace Dynamics.AX.Application
                 
                 // Without a batch, the whole data set is fetched at once and imported by a single
                 // task run in this session. The XML is cut to the length of the XML type.
-                string edtStringTruncated = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.PF_IntegrationData.retrieve(this.parmIntegrationId(), this.defaultValues), "XML");
-                Runbase task = (this.createTask(edtStringTruncated));
+                string xml = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.PF_IntegrationData.retrieve(this.parmIntegrationId(), this.defaultValues), "XML");
+                Runbase task = (this.createTask(xml));
                 task.runOperation();
                 if (PF_IntegrationImportRun.runImportPostHandler != null)
                 {
@@ -1131,9 +1131,9 @@ namespace Dynamics.AX.Application
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.Diagnostics.DebuggerHidden()]
         
-        protected virtual Dynamics.AX.Application.PF_IntegrationImportTask  createTask([global::System.Runtime.InteropServices.InAttribute()] string _xml, [global::System.Runtime.InteropServices.InAttribute()] int _startIndex, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        protected virtual Dynamics.AX.Application.PF_IntegrationImportTask  createTask([global::System.Runtime.InteropServices.InAttribute()] string _xml, [global::System.Runtime.InteropServices.InAttribute()] int _startIndex, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
-            if (__dpv__)
+            if (useDefault)
             {
                 // When called without a start index, the task starts at 0, as in runImport.
                 _startIndex = 0;
@@ -1141,7 +1141,7 @@ namespace Dynamics.AX.Application
 
             if (Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.createTaskList.Count <= 0)
             {
-                return this.createTaskCore(_xml, _startIndex, __dpv__);
+                return this.createTaskCore(_xml, _startIndex, useDefault);
             }
 
             System.Collections.Generic.Stack<int> stack = null;
@@ -1149,7 +1149,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getChainStack("createTask");
                 stack.Push(0);
-                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextCreateTask(this, _xml, _startIndex, __dpv__);
+                return Dynamics.AX.Application.PF_IntegrationImportRun.PF_IntegrationImportRunCoCHelper.nextCreateTask(this, _xml, _startIndex, useDefault);
             }
             finally
             {
@@ -1176,7 +1176,7 @@ namespace Dynamics.AX.Application
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        protected Dynamics.AX.Application.PF_IntegrationImportTask  createTaskCore([global::System.Runtime.InteropServices.InAttribute()] string _xml, [global::System.Runtime.InteropServices.InAttribute()] int _startIndex, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __dpv__ )
+        protected Dynamics.AX.Application.PF_IntegrationImportTask  createTaskCore([global::System.Runtime.InteropServices.InAttribute()] string _xml, [global::System.Runtime.InteropServices.InAttribute()] int _startIndex, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault )
         {
             bool inPublisherScope = false;
             Dynamics.AX.Application.PF_IntegrationImportTask returnValue; 
@@ -1532,20 +1532,20 @@ namespace Dynamics.AX.Application
                 if (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(args) ? (args.dataset()) == Dynamics.AX.Application.PF_IntegrationTable.__k_PF_IntegrationTableId : false)
                 {
                     Microsoft.Dynamics.Ax.Xpp.Common _record = args.record();
-                    Dynamics.AX.Application.PF_IntegrationTable tmp;
+                    Dynamics.AX.Application.PF_IntegrationTable callerTable;
                     // A plain Common buffer is replaced with an empty null-cursor table, so the
                     // parm calls below read empty fields.
                     if (!((object)(_record.GetType())==typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                     {
-                        tmp = (Dynamics.AX.Application.PF_IntegrationTable)_record.GetMapTable();
+                        callerTable = (Dynamics.AX.Application.PF_IntegrationTable)_record.GetMapTable();
                     }
                     else
                     {
-                        tmp = new Dynamics.AX.Application.PF_IntegrationTable();
-                        tmp.SetNullCursor();
+                        callerTable = new Dynamics.AX.Application.PF_IntegrationTable();
+                        callerTable.SetNullCursor();
                     }
                     
-                    integrationTable = tmp;
+                    integrationTable = callerTable;
                     import.parmIntegrationId(integrationTable.IntegrationId);
                     import.parmBatchSize(integrationTable.BatchSize);
                     import.parmBatchSizeType(integrationTable.BatchSizeType);
@@ -1985,7 +1985,7 @@ namespace Dynamics.AX.Application
             
             
             [global::System.Diagnostics.DebuggerHidden()]
-            public static string nextParmIntegrationId(PF_IntegrationImportRun instance, string arg0, bool __dpv__ )
+            public static string nextParmIntegrationId(PF_IntegrationImportRun instance, string arg0, bool useDefault )
             {
                 System.Collections.Generic.Stack<int> chainStack = instance.getChainStack("parmIntegrationId");
                 System.Collections.Generic.Stack<int> stack = chainStack;
@@ -2018,12 +2018,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmIntegrationIdCore(arg0, __dpv__);
+                return instance.parmIntegrationIdCore(arg0, useDefault);
             }
             
             
             [global::System.Diagnostics.DebuggerHidden()]
-            public static int nextParmBatchSize(PF_IntegrationImportRun instance, int arg0, bool __dpv__ )
+            public static int nextParmBatchSize(PF_IntegrationImportRun instance, int arg0, bool useDefault )
             {
                 System.Collections.Generic.Stack<int> chainStack = instance.getChainStack("parmBatchSize");
                 System.Collections.Generic.Stack<int> stack = chainStack;
@@ -2056,12 +2056,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmBatchSizeCore(arg0, __dpv__);
+                return instance.parmBatchSizeCore(arg0, useDefault);
             }
             
             
             [global::System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.PF_IntegrationBatchSizeType nextParmBatchSizeType(PF_IntegrationImportRun instance, Dynamics.AX.Application.PF_IntegrationBatchSizeType arg0, bool __dpv__ )
+            public static Dynamics.AX.Application.PF_IntegrationBatchSizeType nextParmBatchSizeType(PF_IntegrationImportRun instance, Dynamics.AX.Application.PF_IntegrationBatchSizeType arg0, bool useDefault )
             {
                 System.Collections.Generic.Stack<int> chainStack = instance.getChainStack("parmBatchSizeType");
                 System.Collections.Generic.Stack<int> stack = chainStack;
@@ -2094,12 +2094,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmBatchSizeTypeCore(arg0, __dpv__);
+                return instance.parmBatchSizeTypeCore(arg0, useDefault);
             }
             
             
             [global::System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes nextParmUsePaging(PF_IntegrationImportRun instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool __dpv__ )
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes nextParmUsePaging(PF_IntegrationImportRun instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool useDefault )
             {
                 System.Collections.Generic.Stack<int> chainStack = instance.getChainStack("parmUsePaging");
                 System.Collections.Generic.Stack<int> stack = chainStack;
@@ -2132,7 +2132,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmUsePagingCore(arg0, __dpv__);
+                return instance.parmUsePagingCore(arg0, useDefault);
             }
             
             
@@ -2211,7 +2211,7 @@ namespace Dynamics.AX.Application
             
             
             [global::System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.PF_IntegrationImportTask nextCreateTask(PF_IntegrationImportRun instance, string arg0, int arg1, bool __dpv__ )
+            public static Dynamics.AX.Application.PF_IntegrationImportTask nextCreateTask(PF_IntegrationImportRun instance, string arg0, int arg1, bool useDefault )
             {
                 System.Collections.Generic.Stack<int> chainStack = instance.getChainStack("createTask");
                 System.Collections.Generic.Stack<int> stack = chainStack;
@@ -2245,7 +2245,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.createTaskCore(arg0, arg1, __dpv__);
+                return instance.createTaskCore(arg0, arg1, useDefault);
             }
             
             

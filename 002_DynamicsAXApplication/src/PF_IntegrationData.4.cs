@@ -9,8 +9,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         public virtual bool validate()
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
     }
 }

@@ -51,17 +51,17 @@ namespace Dynamics.AX.Application
         {
             if (PF_IntegrationData_WebServiceCoCHelper.retrieveXMLList.Count <= 0)
                 return this.retrieveXMLCore();
-            Stack<int> ks = null;
+            Stack<int> stack = null;
             try
             {
-                ks = this.getCallStack("retrieveXML");
-                ks.Push(0);
+                stack = this.getCallStack("retrieveXML");
+                stack.Push(0);
                 return PF_IntegrationData_WebServiceCoCHelper.nextRetrieveXML(this);
             }
             finally
             {
-                ks.Pop();
-                if (ks.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                     this.removeCallStack("retrieveXML");
             }
         }
@@ -74,8 +74,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationData_WebService.xpp", "Dynamics.AX.Application.PF_IntegrationData_WebService::retrieveXML", 10U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationData_WebService.retrieveXML", 121, "Renraro");
-                string str2 = this.retrieveFromQuery(this.integrationTable.QueryString);
-                result = str2;
+                result = this.retrieveFromQuery(this.integrationTable.QueryString);
             }
             finally
             {
@@ -93,17 +92,17 @@ namespace Dynamics.AX.Application
         {
             if (PF_IntegrationData_WebServiceCoCHelper.retrieveXMLBatchList.Count <= 0)
                 return this.retrieveXMLBatchCore(_startIndex, _batchSize);
-            Stack<int> ks = null;
+            Stack<int> stack = null;
             try
             {
-                ks = this.getCallStack("retrieveXMLBatch");
-                ks.Push(0);
+                stack = this.getCallStack("retrieveXMLBatch");
+                stack.Push(0);
                 return PF_IntegrationData_WebServiceCoCHelper.nextRetrieveXMLBatch(this, _startIndex, _batchSize);
             }
             finally
             {
-                ks.Pop();
-                if (ks.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                     this.removeCallStack("retrieveXMLBatch");
             }
         }
@@ -117,9 +116,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationData_WebService.xpp", "Dynamics.AX.Application.PF_IntegrationData_WebService::retrieveXMLBatch", 19U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationData_WebService.retrieveXMLBatch", 121, "Renraro");
                 PF_IntegrationQuery integrationQuery = PF_IntegrationQuery.construct(this.integrationTable.IntegrationId);
-                string edtStringTruncated = EdtHelper.GetEdtStringTruncated(this.retrieveFromQuery(integrationQuery.getBatchSizeQuery(_startIndex, _batchSize)), "XML");
-                string str2 = edtStringTruncated;
-                result = str2;
+                result = EdtHelper.GetEdtStringTruncated(this.retrieveFromQuery(integrationQuery.getBatchSizeQuery(_startIndex, _batchSize)), "XML");
             }
             finally
             {
@@ -134,17 +131,17 @@ namespace Dynamics.AX.Application
         {
             if (PF_IntegrationData_WebServiceCoCHelper.recordCountList.Count <= 0)
                 return this.recordCountCore();
-            Stack<int> ks = null;
+            Stack<int> stack = null;
             try
             {
-                ks = this.getCallStack("recordCount");
-                ks.Push(0);
+                stack = this.getCallStack("recordCount");
+                stack.Push(0);
                 return PF_IntegrationData_WebServiceCoCHelper.nextRecordCount(this);
             }
             finally
             {
-                ks.Pop();
-                if (ks.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                     this.removeCallStack("recordCount");
             }
         }
@@ -159,10 +156,10 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationData_WebService.recordCount", 121, "Renraro");
                 int totalCount = 0;
                 PF_IntegrationQuery integrationQuery = PF_IntegrationQuery.construct(this.integrationTable.IntegrationId);
-                string edtStringTruncated = EdtHelper.GetEdtStringTruncated(this.retrieveFromQuery(integrationQuery.getTotalCountQuery()), "XML");
-                if (!string.IsNullOrEmpty(edtStringTruncated))
+                string responseXml = EdtHelper.GetEdtStringTruncated(this.retrieveFromQuery(integrationQuery.getTotalCountQuery()), "XML");
+                if (!string.IsNullOrEmpty(responseXml))
                 {
-                    XmlDocument xmlDocument = XmlDocument.newXml(edtStringTruncated);
+                    XmlDocument xmlDocument = XmlDocument.newXml(responseXml);
                     XmlNode xmlNode = xmlDocument.selectSingleNode("//Data[@totalCount]");
                     if (xmlNode != null && xmlNode.attributes() != null)
                     {
@@ -189,17 +186,17 @@ namespace Dynamics.AX.Application
         {
             if (PF_IntegrationData_WebServiceCoCHelper.retrieveFromQueryList.Count <= 0)
                 return this.retrieveFromQueryCore(_query);
-            Stack<int> ks = null;
+            Stack<int> stack = null;
             try
             {
-                ks = this.getCallStack("retrieveFromQuery");
-                ks.Push(0);
+                stack = this.getCallStack("retrieveFromQuery");
+                stack.Push(0);
                 return PF_IntegrationData_WebServiceCoCHelper.nextRetrieveFromQuery(this, _query);
             }
             finally
             {
-                ks.Pop();
-                if (ks.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                     this.removeCallStack("retrieveFromQuery");
             }
         }
@@ -240,9 +237,9 @@ namespace Dynamics.AX.Application
         {
             if (this.callStacks == null)
                 this.callStacks = new Dictionary<string, Stack<int>>();
-            Stack<int> ks;
-            if (this.callStacks.TryGetValue(methodName, out ks))
-                return ks;
+            Stack<int> existing;
+            if (this.callStacks.TryGetValue(methodName, out existing))
+                return existing;
             Stack<int> stack = new Stack<int>();
             this.callStacks.Add(methodName, stack);
             return stack;
@@ -263,7 +260,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_IntegrationData_WebService), (object) this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_IntegrationData_WebService), this);
             }
         }
 

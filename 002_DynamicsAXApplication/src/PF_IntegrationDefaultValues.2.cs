@@ -46,13 +46,13 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addUtcDateValue", 121, "Renraro");
                 // Shifted from UTC into the user's preferred time zone before formatting, so
                 // placeholders show local time rather than stored UTC.
-                DateTime _value2 = CastHelper.utcdatetimeToSysDateTime(DateTimeUtil.applyTimeZoneOffset(_value, DateTimeUtil.getUserPreferredTimeZone()));
+                DateTime userDateTime = CastHelper.utcdatetimeToSysDateTime(DateTimeUtil.applyTimeZoneOffset(_value, DateTimeUtil.getUserPreferredTimeZone()));
                 // The invariant culture keeps the date text the same whatever the session locale,
                 // e.g. "03/15/2024 14:05:00".
                 System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.InvariantCulture;
                 // Goes through the overridable addValue, not addValueOrg, so addValue extensions
                 // also see date values.
-                this.addValue(_key, _value2.ToString(ci));
+                this.addValue(_key, userDateTime.ToString(ci));
             }
             finally
             {

@@ -140,12 +140,12 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationDefaultValues.addValue", 121, "Renraro");
                 // Each key is stored twice, bracket form and percent form, so "CurrentUser" yields
                 // "[CurrentUser]" and "%CurrentUser%" with the same value.
-                string _key2 = PredefinedFunctions.strfmt("%1%2%3", new object[] { "[", _key, "]" });
+                string bracketKey = PredefinedFunctions.strfmt("%1%2%3", new object[] { "[", _key, "]" });
                 // Map.insert replaces an existing key, so adding the same key again overwrites the
                 // earlier value.
-                this.valueMap.insert(_key2, _value);
-                string _key3 = PredefinedFunctions.strfmt("%1%2%1", new object[] { "%", _key });
-                this.valueMap.insert(_key3, _value);
+                this.valueMap.insert(bracketKey, _value);
+                string percentKey = PredefinedFunctions.strfmt("%1%2%1", new object[] { "%", _key });
+                this.valueMap.insert(percentKey, _value);
             }
             finally
             {

@@ -62,18 +62,18 @@ namespace Dynamics.AX.Application
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> __chainOfCommandRecursionCounters;
 
-		public delegate void DelegateEventHandlerDlg12(string _companyId, string _integrationId, long _batchJobRecId, int _tableId, int _fieldId, Exception _logType, string _value, string _text, int _startIndex, string _valueId, string _valueText);
-		public delegate void DelegateEventHandlerDlg13(string _companyId, string _integrationId, long _batchJobRecId, Exception _logType, string _text, string _value, int _startIndex, NoYes _summary);
-		public delegate string DelegateEventHandlerDlg14(PF_IntegrationLog _this);
-		public delegate string DelegateEventHandlerDlg15(PF_IntegrationLog _this);
-		public static XppPrePostDelegate ys;
-		public static XppPrePostDelegate yt;
-		public static XppPrePostDelegate yu;
-		public static XppPrePostDelegate yv;
-		public static XppPrePostDelegate yw;
-		public static XppPrePostDelegate yx;
-		public static XppPrePostDelegate yy;
-		public static XppPrePostDelegate yz;
+		public delegate void CreateEntryDelegate(string _companyId, string _integrationId, long _batchJobRecId, int _tableId, int _fieldId, Exception _logType, string _value, string _text, int _startIndex, string _valueId, string _valueText);
+		public delegate void CreateSimpleEntryDelegate(string _companyId, string _integrationId, long _batchJobRecId, Exception _logType, string _text, string _value, int _startIndex, NoYes _summary);
+		public delegate string TableNameDelegate(PF_IntegrationLog _this);
+		public delegate string FieldNameDelegate(PF_IntegrationLog _this);
+		public static XppPrePostDelegate createEntryPreHandler;
+		public static XppPrePostDelegate createEntryPostHandler;
+		public static XppPrePostDelegate createSimpleEntryPreHandler;
+		public static XppPrePostDelegate createSimpleEntryPostHandler;
+		public static XppPrePostDelegate tableNamePreHandler;
+		public static XppPrePostDelegate tableNamePostHandler;
+		public static XppPrePostDelegate fieldNamePreHandler;
+		public static XppPrePostDelegate fieldNamePostHandler;
 
 		public PF_IntegrationLog() : base(PF_IntegrationLog.__k_PF_IntegrationLogId)
 		{
@@ -375,12 +375,10 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::createEntry", 23U);
 				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.createEntry", 121, "Renraro");
-				bool flag2 = PF_IntegrationLog.ys != null || PF_IntegrationLog.yt != null;
-				if (flag2)
+				if (PF_IntegrationLog.createEntryPreHandler != null || PF_IntegrationLog.createEntryPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(null);
-					bool flag3 = PF_IntegrationLog.ys != null;
-					if (flag3)
+					if (PF_IntegrationLog.createEntryPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_companyId", EdtHelper.GetEdtStringTruncated(_companyId, "CompanyId"));
 						xppPrePostArgs.addArg("_integrationId", EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
@@ -393,7 +391,7 @@ namespace Dynamics.AX.Application
 						xppPrePostArgs.addArg("_startIndex", _startIndex);
 						xppPrePostArgs.addArg("_valueId", EdtHelper.GetEdtStringTruncated(_valueId, "PF_Value"));
 						xppPrePostArgs.addArg("_valueText", EdtHelper.GetEdtStringTruncated(_valueText, "PF_Value"));
-						PF_IntegrationLog.ys(xppPrePostArgs);
+						PF_IntegrationLog.createEntryPreHandler(xppPrePostArgs);
 						_companyId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_companyId"));
 						_integrationId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_integrationId"));
 						_batchJobRecId = CastHelper.ObjectToInt64(xppPrePostArgs.getArg("_batchJobRecId"));
@@ -414,8 +412,7 @@ namespace Dynamics.AX.Application
 				_text = EdtHelper.GetEdtStringTruncated(_text, "LogText");
 				_valueId = EdtHelper.GetEdtStringTruncated(_valueId, "PF_Value");
 				_valueText = EdtHelper.GetEdtStringTruncated(_valueText, "PF_Value");
-				bool flag4 = !string.IsNullOrEmpty(_value) || !string.IsNullOrEmpty(_text);
-				if (flag4)
+				if (!string.IsNullOrEmpty(_value) || !string.IsNullOrEmpty(_text))
 				{
 					pf_IntegrationLog.Clear();
 					pf_IntegrationLog.CompanyId = EdtHelper.GetEdtStringTruncated(_companyId, "SelectableDataArea");
@@ -431,8 +428,7 @@ namespace Dynamics.AX.Application
 					pf_IntegrationLog.ValueText = EdtHelper.GetEdtStringTruncated(_valueText, "PF_Value");
 					pf_IntegrationLog.Insert();
 				}
-				bool flag5 = PF_IntegrationLog.yt != null;
-				if (flag5)
+				if (PF_IntegrationLog.createEntryPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_companyId", _companyId);
 					xppPrePostArgs.setArg("_integrationId", _integrationId);
@@ -446,14 +442,13 @@ namespace Dynamics.AX.Application
 					xppPrePostArgs.setArg("_valueId", _valueId);
 					xppPrePostArgs.setArg("_valueText", _valueText);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					PF_IntegrationLog.yt(xppPrePostArgs);
+					PF_IntegrationLog.createEntryPostHandler(xppPrePostArgs);
 				}
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::createEntry", 23U);
-				bool flag6 = inPublisherScope;
-				if (flag6)
+				if (inPublisherScope)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLog.createEntry", 121, "Renraro");
 				}
@@ -536,12 +531,10 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::createSimpleEntry", 42U);
 				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.createSimpleEntry", 121, "Renraro");
-				bool flag2 = PF_IntegrationLog.yu != null || PF_IntegrationLog.yv != null;
-				if (flag2)
+				if (PF_IntegrationLog.createSimpleEntryPreHandler != null || PF_IntegrationLog.createSimpleEntryPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(null);
-					bool flag3 = PF_IntegrationLog.yu != null;
-					if (flag3)
+					if (PF_IntegrationLog.createSimpleEntryPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_companyId", EdtHelper.GetEdtStringTruncated(_companyId, "CompanyId"));
 						xppPrePostArgs.addArg("_integrationId", EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
@@ -551,7 +544,7 @@ namespace Dynamics.AX.Application
 						xppPrePostArgs.addArg("_value", EdtHelper.GetEdtStringTruncated(_value, "PF_Value"));
 						xppPrePostArgs.addArg("_startIndex", _startIndex);
 						xppPrePostArgs.addArg("_summary", _summary);
-						PF_IntegrationLog.yu(xppPrePostArgs);
+						PF_IntegrationLog.createSimpleEntryPreHandler(xppPrePostArgs);
 						_companyId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_companyId"));
 						_integrationId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_integrationId"));
 						_batchJobRecId = CastHelper.ObjectToInt64(xppPrePostArgs.getArg("_batchJobRecId"));
@@ -567,8 +560,7 @@ namespace Dynamics.AX.Application
 				_integrationId = EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
 				_text = EdtHelper.GetEdtStringTruncated(_text, "LogText");
 				_value = EdtHelper.GetEdtStringTruncated(_value, "PF_Value");
-				bool flag4 = !string.IsNullOrEmpty(_value) || !string.IsNullOrEmpty(_text);
-				if (flag4)
+				if (!string.IsNullOrEmpty(_value) || !string.IsNullOrEmpty(_text))
 				{
 					pf_IntegrationLog.Clear();
 					pf_IntegrationLog.CompanyId = EdtHelper.GetEdtStringTruncated(_companyId, "SelectableDataArea");
@@ -581,8 +573,7 @@ namespace Dynamics.AX.Application
 					pf_IntegrationLog.Summary = _summary;
 					pf_IntegrationLog.Insert();
 				}
-				bool flag5 = PF_IntegrationLog.yv != null;
-				if (flag5)
+				if (PF_IntegrationLog.createSimpleEntryPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_companyId", _companyId);
 					xppPrePostArgs.setArg("_integrationId", _integrationId);
@@ -593,14 +584,13 @@ namespace Dynamics.AX.Application
 					xppPrePostArgs.setArg("_startIndex", _startIndex);
 					xppPrePostArgs.setArg("_summary", _summary);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					PF_IntegrationLog.yv(xppPrePostArgs);
+					PF_IntegrationLog.createSimpleEntryPostHandler(xppPrePostArgs);
 				}
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::createSimpleEntry", 42U);
-				bool flag6 = inPublisherScope;
-				if (flag6)
+				if (inPublisherScope)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLog.createSimpleEntry", 121, "Renraro");
 				}
@@ -645,33 +635,29 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::tableName", 48U);
 				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.tableName", 121, "Renraro");
-				bool flag2 = PF_IntegrationLog.yw != null || PF_IntegrationLog.yx != null;
-				if (flag2)
+				if (PF_IntegrationLog.tableNamePreHandler != null || PF_IntegrationLog.tableNamePostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					bool flag3 = PF_IntegrationLog.yw != null;
-					if (flag3)
+					if (PF_IntegrationLog.tableNamePreHandler != null)
 					{
-						PF_IntegrationLog.yw(xppPrePostArgs);
+						PF_IntegrationLog.tableNamePreHandler(xppPrePostArgs);
 					}
 				}
 
 				result = PredefinedFunctions.Tableid2name(this.IntegrationTableId);
 
-				bool flag4 = PF_IntegrationLog.yx != null;
-				if (flag4)
+				if (PF_IntegrationLog.tableNamePostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					PF_IntegrationLog.yx(xppPrePostArgs);
+					PF_IntegrationLog.tableNamePostHandler(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::tableName", 48U);
-				bool flag5 = inPublisherScope;
-				if (flag5)
+				if (inPublisherScope)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLog.tableName", 121, "Renraro");
 				}
@@ -717,33 +703,29 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::fieldName", 54U);
 				inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_IntegrationLog.fieldName", 121, "Renraro");
-				bool flag2 = PF_IntegrationLog.yy != null || PF_IntegrationLog.yz != null;
-				if (flag2)
+				if (PF_IntegrationLog.fieldNamePreHandler != null || PF_IntegrationLog.fieldNamePostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					bool flag3 = PF_IntegrationLog.yy != null;
-					if (flag3)
+					if (PF_IntegrationLog.fieldNamePreHandler != null)
 					{
-						PF_IntegrationLog.yy(xppPrePostArgs);
+						PF_IntegrationLog.fieldNamePreHandler(xppPrePostArgs);
 					}
 				}
 
 				result = PredefinedFunctions.Fieldid2name(this.IntegrationTableId, this.IntegrationFieldId, 0);
 
-				bool flag4 = PF_IntegrationLog.yz != null;
-				if (flag4)
+				if (PF_IntegrationLog.fieldNamePostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					PF_IntegrationLog.yz(xppPrePostArgs);
+					PF_IntegrationLog.fieldNamePostHandler(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationLog.xpp", "Dynamics.AX.Application.PF_IntegrationLog::fieldName", 54U);
-				bool flag5 = inPublisherScope;
-				if (flag5)
+				if (inPublisherScope)
 				{
 					ManagedSessionState.LeavePublisherScope("table:PF_IntegrationLog.fieldName", 121, "Renraro");
 				}
@@ -786,15 +768,15 @@ namespace Dynamics.AX.Application
 
 		public class PF_IntegrationLogCoCHelper
 		{
-			public static List<PF_IntegrationLog.DelegateEventHandlerDlg12> createEntryList = new List<PF_IntegrationLog.DelegateEventHandlerDlg12>(4);
+			public static List<PF_IntegrationLog.CreateEntryDelegate> createEntryList = new List<PF_IntegrationLog.CreateEntryDelegate>(4);
 
-			public static List<PF_IntegrationLog.DelegateEventHandlerDlg13> createSimpleEntryList = new List<PF_IntegrationLog.DelegateEventHandlerDlg13>(4);
+			public static List<PF_IntegrationLog.CreateSimpleEntryDelegate> createSimpleEntryList = new List<PF_IntegrationLog.CreateSimpleEntryDelegate>(4);
 
-			public static List<PF_IntegrationLog.DelegateEventHandlerDlg14> tableNameList = new List<PF_IntegrationLog.DelegateEventHandlerDlg14>(4);
+			public static List<PF_IntegrationLog.TableNameDelegate> tableNameList = new List<PF_IntegrationLog.TableNameDelegate>(4);
 
 			public static List<Type> tableNameTypeList = new List<Type>(4);
 
-			public static List<PF_IntegrationLog.DelegateEventHandlerDlg15> fieldNameList = new List<PF_IntegrationLog.DelegateEventHandlerDlg15>(4);
+			public static List<PF_IntegrationLog.FieldNameDelegate> fieldNameList = new List<PF_IntegrationLog.FieldNameDelegate>(4);
 
 			public static List<Type> fieldNameTypeList = new List<Type>(4);
 
@@ -803,14 +785,12 @@ namespace Dynamics.AX.Application
 			{
 				Stack<int> stack = PF_IntegrationLog.__chainOfCommandRecursionCounter();
 				Stack<int> stack2 = stack;
-				bool flag = stack != null && PF_IntegrationLog.PF_IntegrationLogCoCHelper.createEntryList != null && stack2.Count != 0;
-				if (flag)
+				if (stack != null && PF_IntegrationLog.PF_IntegrationLogCoCHelper.createEntryList != null && stack2.Count != 0)
 				{
 					int num = stack2.Peek();
-					bool flag2 = num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.createEntryList.Count;
-					if (flag2)
+					if (num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.createEntryList.Count)
 					{
-						PF_IntegrationLog.DelegateEventHandlerDlg12 delegateEventHandlerDlg = PF_IntegrationLog.PF_IntegrationLogCoCHelper.createEntryList[num];
+						PF_IntegrationLog.CreateEntryDelegate next = PF_IntegrationLog.PF_IntegrationLogCoCHelper.createEntryList[num];
 						string _companyId2 = _companyId;
 						string _integrationId2 = _integrationId;
 						long _batchJobRecId2 = _batchJobRecId;
@@ -825,7 +805,7 @@ namespace Dynamics.AX.Application
 						Stack<int> stack3 = stack2;
 						stack3.Pop();
 						stack3.Push(num + 1);
-						delegateEventHandlerDlg(_companyId2, _integrationId2, _batchJobRecId2, _tableId2, _fieldId2, _logType2, _value2, _text2, _startIndex2, _valueId2, _valueText2);
+						next(_companyId2, _integrationId2, _batchJobRecId2, _tableId2, _fieldId2, _logType2, _value2, _text2, _startIndex2, _valueId2, _valueText2);
 						return;
 					}
 				}
@@ -837,14 +817,12 @@ namespace Dynamics.AX.Application
 			{
 				Stack<int> stack = PF_IntegrationLog.__chainOfCommandRecursionCounter2();
 				Stack<int> stack2 = stack;
-				bool flag = stack != null && PF_IntegrationLog.PF_IntegrationLogCoCHelper.createSimpleEntryList != null && stack2.Count != 0;
-				if (flag)
+				if (stack != null && PF_IntegrationLog.PF_IntegrationLogCoCHelper.createSimpleEntryList != null && stack2.Count != 0)
 				{
 					int num = stack2.Peek();
-					bool flag2 = num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.createSimpleEntryList.Count;
-					if (flag2)
+					if (num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.createSimpleEntryList.Count)
 					{
-						PF_IntegrationLog.DelegateEventHandlerDlg13 delegateEventHandlerDlg = PF_IntegrationLog.PF_IntegrationLogCoCHelper.createSimpleEntryList[num];
+						PF_IntegrationLog.CreateSimpleEntryDelegate next = PF_IntegrationLog.PF_IntegrationLogCoCHelper.createSimpleEntryList[num];
 						string _companyId2 = _companyId;
 						string _integrationId2 = _integrationId;
 						long _batchJobRecId2 = _batchJobRecId;
@@ -856,7 +834,7 @@ namespace Dynamics.AX.Application
 						Stack<int> stack3 = stack2;
 						stack3.Pop();
 						stack3.Push(num + 1);
-						delegateEventHandlerDlg(_companyId2, _integrationId2, _batchJobRecId2, _logType2, _text2, _value2, _startIndex2, _summary2);
+						next(_companyId2, _integrationId2, _batchJobRecId2, _logType2, _text2, _value2, _startIndex2, _summary2);
 						return;
 					}
 				}
@@ -868,35 +846,31 @@ namespace Dynamics.AX.Application
 			{
 				Stack<int> stack = _this._chainOfCommandRecursionCounter("tableName");
 				Stack<int> stack2 = stack;
-				bool flag = stack != null && PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList != null && stack2.Count != 0;
-				if (flag)
+				if (stack != null && PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList != null && stack2.Count != 0)
 				{
 					int num = stack2.Peek();
-					bool flag2 = num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList.Count;
-					if (flag2)
+					if (num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList.Count)
 					{
 						while (num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameTypeList.Count)
 						{
-							bool flag3 = _this.GetType().Equals(PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameTypeList[num]) || _this.GetType().IsSubclassOf(PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameTypeList[num]);
-							if (flag3)
+							if (_this.GetType().Equals(PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameTypeList[num]) || _this.GetType().IsSubclassOf(PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameTypeList[num]))
 							{
 								break;
 							}
 							num++;
 						}
-						bool flag4 = num >= PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList.Count;
-						if (flag4)
+						if (num >= PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList.Count)
 						{
 							stack2.Pop();
 							stack2.Push(num);
 						}
 						else
 						{
-							PF_IntegrationLog.DelegateEventHandlerDlg14 delegateEventHandlerDlg = PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList[num];
+							PF_IntegrationLog.TableNameDelegate next = PF_IntegrationLog.PF_IntegrationLogCoCHelper.tableNameList[num];
 							PF_IntegrationLog _this2 = _this;
 							stack2.Pop();
 							stack2.Push(num + 1);
-							return delegateEventHandlerDlg(_this2);
+							return next(_this2);
 						}
 					}
 				}
@@ -908,35 +882,31 @@ namespace Dynamics.AX.Application
 			{
 				Stack<int> stack = _this._chainOfCommandRecursionCounter("fieldName");
 				Stack<int> stack2 = stack;
-				bool flag = stack != null && PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList != null && stack2.Count != 0;
-				if (flag)
+				if (stack != null && PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList != null && stack2.Count != 0)
 				{
 					int num = stack2.Peek();
-					bool flag2 = num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList.Count;
-					if (flag2)
+					if (num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList.Count)
 					{
 						while (num < PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameTypeList.Count)
 						{
-							bool flag3 = _this.GetType().Equals(PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameTypeList[num]) || _this.GetType().IsSubclassOf(PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameTypeList[num]);
-							if (flag3)
+							if (_this.GetType().Equals(PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameTypeList[num]) || _this.GetType().IsSubclassOf(PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameTypeList[num]))
 							{
 								break;
 							}
 							num++;
 						}
-						bool flag4 = num >= PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList.Count;
-						if (flag4)
+						if (num >= PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList.Count)
 						{
 							stack2.Pop();
 							stack2.Push(num);
 						}
 						else
 						{
-							PF_IntegrationLog.DelegateEventHandlerDlg15 delegateEventHandlerDlg = PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList[num];
+							PF_IntegrationLog.FieldNameDelegate next = PF_IntegrationLog.PF_IntegrationLogCoCHelper.fieldNameList[num];
 							PF_IntegrationLog _this2 = _this;
 							stack2.Pop();
 							stack2.Push(num + 1);
-							return delegateEventHandlerDlg(_this2);
+							return next(_this2);
 						}
 					}
 				}

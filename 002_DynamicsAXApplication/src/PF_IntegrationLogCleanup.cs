@@ -63,20 +63,20 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual string parmIntegrationId([In] string _integrationId, [In] [DefaultParameterValue(true)] bool callnext_parmIntegrationId)
+        public virtual string parmIntegrationId([In] string _integrationId, [In] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (callnext_parmIntegrationId)
+            if (useDefault)
                 _integrationId = this.integrationId;
 
             if (PF_IntegrationLogCleanup.PF_IntegrationLogCleanupCoCHelper.parmIntegrationIdList.Count <= 0)
-                return this.__parmIntegrationId(_integrationId, callnext_parmIntegrationId);
+                return this.__parmIntegrationId(_integrationId, useDefault);
 
             Stack<int> ___pre_post_call_chain_entry_counter = (Stack<int>) null;
             try
             {
                 ___pre_post_call_chain_entry_counter = this.__get_pre_post_call_chain_entry_counter("parmIntegrationId");
                 ___pre_post_call_chain_entry_counter.Push(0);
-                return PF_IntegrationLogCleanup.PF_IntegrationLogCleanupCoCHelper.__parmIntegrationId(this, _integrationId, callnext_parmIntegrationId);
+                return PF_IntegrationLogCleanup.PF_IntegrationLogCleanupCoCHelper.__parmIntegrationId(this, _integrationId, useDefault);
             }
             finally
             {
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string __parmIntegrationId([In] string _integrationId, [In] [DefaultParameterValue(true)] bool callnext_parmIntegrationId)
+        public string __parmIntegrationId([In] string _integrationId, [In] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
             bool inPublisherScope = false;
@@ -105,26 +105,26 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::parmIntegrationId", 22U /*0x16*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.parmIntegrationId", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_parmIntegrationId != null || PF_IntegrationLogCleanup.onmod_parmIntegrationId != null)
+                if (PF_IntegrationLogCleanup.parmIntegrationIdPreHandler != null || PF_IntegrationLogCleanup.parmIntegrationIdPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) this);
-                    if (PF_IntegrationLogCleanup.onpre_parmIntegrationId != null)
+                    args_pre = new XppPrePostArgs(this);
+                    if (PF_IntegrationLogCleanup.parmIntegrationIdPreHandler != null)
                     {
-                        args_pre.addArg("_integrationId", (object) EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
-                        PF_IntegrationLogCleanup.onpre_parmIntegrationId(args_pre);
-                        _integrationId = CastHelper.ObjectToString((object) args_pre.getArg("_integrationId"));
+                        args_pre.addArg("_integrationId", EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
+                        PF_IntegrationLogCleanup.parmIntegrationIdPreHandler(args_pre);
+                        _integrationId = CastHelper.ObjectToString(args_pre.getArg("_integrationId"));
                     }
                 }
                 _integrationId = EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
                 this.integrationId = EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
                 string returnValue = this.integrationId;
-                if (PF_IntegrationLogCleanup.onmod_parmIntegrationId != null)
+                if (PF_IntegrationLogCleanup.parmIntegrationIdPostHandler != null)
                 {
-                    args_pre.setArg("_integrationId", (object) _integrationId);
+                    args_pre.setArg("_integrationId", _integrationId);
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args_pre.setReturnValue((object) returnValue);
-                    PF_IntegrationLogCleanup.onmod_parmIntegrationId(args_pre);
-                    returnValue = CastHelper.ObjectToString((object) args_pre.getReturnValue());
+                    args_pre.setReturnValue(returnValue);
+                    PF_IntegrationLogCleanup.parmIntegrationIdPostHandler(args_pre);
+                    returnValue = CastHelper.ObjectToString(args_pre.getReturnValue());
                 }
 
                 return returnValue;
@@ -213,22 +213,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::dialog", 40U /*0x28*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.dialog", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_dialog != null || PF_IntegrationLogCleanup.onmod_dialog != null)
+                if (PF_IntegrationLogCleanup.dialogPreHandler != null || PF_IntegrationLogCleanup.dialogPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) this);
-                    if (PF_IntegrationLogCleanup.onpre_dialog != null)
-                        PF_IntegrationLogCleanup.onpre_dialog(args_pre);
+                    args_pre = new XppPrePostArgs(this);
+                    if (PF_IntegrationLogCleanup.dialogPreHandler != null)
+                        PF_IntegrationLogCleanup.dialogPreHandler(args_pre);
                 }
                 DialogRunbase dialog = (DialogRunbase) base.dialog();
                 dialog.addGroup(LabelHelper.GetLabel("PER", "IntegrationLogCleanupGroupCaption"));
-                this.dialogIntegrationId = dialog.addFieldValue("PF_IntegrationId", (object) this.integrationId);
-                this.dialogNumberOfDays = dialog.addFieldValue("Days", (object) this.numberOfDays, LabelHelper.GetLabel("SYS", "@SYS25776"), LabelHelper.GetLabel("SYS", "@SYS323389"));
+                this.dialogIntegrationId = dialog.addFieldValue("PF_IntegrationId", this.integrationId);
+                this.dialogNumberOfDays = dialog.addFieldValue("Days", this.numberOfDays, LabelHelper.GetLabel("SYS", "@SYS25776"), LabelHelper.GetLabel("SYS", "@SYS323389"));
                 returnValue = (XppObjectBase) dialog;
-                if (PF_IntegrationLogCleanup.onmod_dialog != null)
+                if (PF_IntegrationLogCleanup.dialogPostHandler != null)
                 {
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args_pre.setReturnValue((object) returnValue);
-                    PF_IntegrationLogCleanup.onmod_dialog(args_pre);
+                    args_pre.setReturnValue(returnValue);
+                    PF_IntegrationLogCleanup.dialogPostHandler(args_pre);
                     returnValue = (XppObjectBase) args_pre.getReturnValue();
                 }
 
@@ -278,25 +278,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::getFromDialog", 53U /*0x35*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.getFromDialog", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_getFromDialog != null || PF_IntegrationLogCleanup.onmod_getFromDialog != null)
+                if (PF_IntegrationLogCleanup.getFromDialogPreHandler != null || PF_IntegrationLogCleanup.getFromDialogPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) this);
-                    if (PF_IntegrationLogCleanup.onpre_getFromDialog != null)
-                        PF_IntegrationLogCleanup.onpre_getFromDialog(args_pre);
+                    args_pre = new XppPrePostArgs(this);
+                    if (PF_IntegrationLogCleanup.getFromDialogPreHandler != null)
+                        PF_IntegrationLogCleanup.getFromDialogPreHandler(args_pre);
                 }
-                bool flag = base.getFromDialog();
-                if (flag)
+                bool accepted = base.getFromDialog();
+                if (accepted)
                 {
                     this.integrationId = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(this.dialogIntegrationId.value()), "PF_IntegrationId");
                     this.numberOfDays = CastHelper.ObjectToInt(this.dialogNumberOfDays.value());
                 }
 
-                returnValue = flag;
-                if (PF_IntegrationLogCleanup.onmod_getFromDialog != null)
+                returnValue = accepted;
+                if (PF_IntegrationLogCleanup.getFromDialogPostHandler != null)
                 {
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args_pre.setReturnValue((object) returnValue);
-                    PF_IntegrationLogCleanup.onmod_getFromDialog(args_pre);
+                    args_pre.setReturnValue(returnValue);
+                    PF_IntegrationLogCleanup.getFromDialogPostHandler(args_pre);
                     returnValue = CastHelper.ToBoolean(args_pre.getReturnValue());
                 }
 
@@ -347,25 +347,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::pack", 58U /*0x3A*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.pack", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_pack != null || PF_IntegrationLogCleanup.onmod_pack != null)
+                if (PF_IntegrationLogCleanup.packPreHandler != null || PF_IntegrationLogCleanup.packPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) this);
-                    if (PF_IntegrationLogCleanup.onpre_pack != null)
-                        PF_IntegrationLogCleanup.onpre_pack(args_pre);
+                    args_pre = new XppPrePostArgs(this);
+                    if (PF_IntegrationLogCleanup.packPreHandler != null)
+                        PF_IntegrationLogCleanup.packPreHandler(args_pre);
                 }
-                int num1 = 2;
+                int currentVersion = 2;
                 int numberOfDays = this.numberOfDays;
                 string integrationId = this.integrationId;
                 object[] packedClass = new object[3];
-                PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) integrationId), 2, packedClass);
-                PredefinedFunctions.AddToContainer((object) numberOfDays, 1, packedClass);
-                PredefinedFunctions.AddToContainer((object) num1, 0, packedClass);
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(integrationId), 2, packedClass);
+                PredefinedFunctions.AddToContainer(numberOfDays, 1, packedClass);
+                PredefinedFunctions.AddToContainer(currentVersion, 0, packedClass);
                 returnValue = packedClass;
-                if (PF_IntegrationLogCleanup.onmod_pack != null)
+                if (PF_IntegrationLogCleanup.packPostHandler != null)
                 {
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args_pre.setReturnValue((object) returnValue);
-                    PF_IntegrationLogCleanup.onmod_pack(args_pre);
+                    args_pre.setReturnValue(returnValue);
+                    PF_IntegrationLogCleanup.packPostHandler(args_pre);
                     returnValue = CastHelper.ObjectToContainer(args_pre.getReturnValue());
                 }
 
@@ -415,11 +415,11 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::run", 70U /*0x46*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.run", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_run != null || PF_IntegrationLogCleanup.onmod_run != null)
+                if (PF_IntegrationLogCleanup.runPreHandler != null || PF_IntegrationLogCleanup.runPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) this);
-                    if (PF_IntegrationLogCleanup.onpre_run != null)
-                        PF_IntegrationLogCleanup.onpre_run(args_pre);
+                    args_pre = new XppPrePostArgs(this);
+                    if (PF_IntegrationLogCleanup.runPreHandler != null)
+                        PF_IntegrationLogCleanup.runPreHandler(args_pre);
                 }
                 PF_IntegrationLog integrationLog = new PF_IntegrationLog();
                 PredefinedFunctions.ttsbegin();
@@ -430,10 +430,10 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(where, integrationLog);
                 integrationLog.DeleteAll();
                 PredefinedFunctions.ttscommit();
-                if (PF_IntegrationLogCleanup.onmod_run != null)
+                if (PF_IntegrationLogCleanup.runPostHandler != null)
                 {
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    PF_IntegrationLogCleanup.onmod_run(args_pre);
+                    PF_IntegrationLogCleanup.runPostHandler(args_pre);
                 }
             }
             finally
@@ -482,35 +482,34 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::unpack", 152U /*0x98*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.unpack", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_unpack != null || PF_IntegrationLogCleanup.onmod_unpack != null)
+                if (PF_IntegrationLogCleanup.unpackPreHandler != null || PF_IntegrationLogCleanup.unpackPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) this);
-                    if (PF_IntegrationLogCleanup.onpre_unpack != null)
+                    args_pre = new XppPrePostArgs(this);
+                    if (PF_IntegrationLogCleanup.unpackPreHandler != null)
                     {
-                        args_pre.addArg("packedClass", (object) packedClass);
-                        PF_IntegrationLogCleanup.onpre_unpack(args_pre);
+                        args_pre.addArg("packedClass", packedClass);
+                        PF_IntegrationLogCleanup.unpackPreHandler(args_pre);
                         packedClass = CastHelper.ObjectToContainer(args_pre.getArg("packedClass"));
                     }
                 }
                 int version = Runbase.getVersion(packedClass);
                 if (version == 2)
                 {
-                    object[] objArray = packedClass;
-                    version = CastHelper.ObjectToInt(PredefinedFunctions.qpeek((object) objArray, 1));
-                    this.numberOfDays = CastHelper.ObjectToInt(PredefinedFunctions.qpeek((object) objArray, 2));
-                    this.integrationId = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek((object) objArray, 3)), "PF_IntegrationId");
+                    version = CastHelper.ObjectToInt(PredefinedFunctions.qpeek(packedClass, 1));
+                    this.numberOfDays = CastHelper.ObjectToInt(PredefinedFunctions.qpeek(packedClass, 2));
+                    this.integrationId = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(packedClass, 3)), "PF_IntegrationId");
                     returnValue = true;
                 }
                 else
                 {
                     returnValue = false;
                 }
-                if (PF_IntegrationLogCleanup.onmod_unpack != null)
+                if (PF_IntegrationLogCleanup.unpackPostHandler != null)
                 {
-                    args_pre.setArg("packedClass", (object) packedClass);
+                    args_pre.setArg("packedClass", packedClass);
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args_pre.setReturnValue((object) returnValue);
-                    PF_IntegrationLogCleanup.onmod_unpack(args_pre);
+                    args_pre.setReturnValue(returnValue);
+                    PF_IntegrationLogCleanup.unpackPostHandler(args_pre);
                     returnValue = CastHelper.ToBoolean(args_pre.getReturnValue());
                 }
 
@@ -527,20 +526,20 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override bool validate([In] XppObjectBase _calledFrom, [In] [DefaultParameterValue(true)] bool callnext_validate)
+        public override bool validate([In] XppObjectBase _calledFrom, [In] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (callnext_validate)
+            if (useDefault)
                 _calledFrom = (XppObjectBase) null;
 
             if (PF_IntegrationLogCleanup.PF_IntegrationLogCleanupCoCHelper.validateList.Count <= 0)
-                return this.__validate(_calledFrom, callnext_validate);
+                return this.__validate(_calledFrom, useDefault);
 
             Stack<int> ___pre_post_call_chain_entry_counter = (Stack<int>) null;
             try
             {
                 ___pre_post_call_chain_entry_counter = this.__get_pre_post_call_chain_entry_counter("validate");
                 ___pre_post_call_chain_entry_counter.Push(0);
-                return PF_IntegrationLogCleanup.PF_IntegrationLogCleanupCoCHelper.__validate(this, _calledFrom, callnext_validate);
+                return PF_IntegrationLogCleanup.PF_IntegrationLogCleanupCoCHelper.__validate(this, _calledFrom, useDefault);
             }
             finally
             {
@@ -561,7 +560,7 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public bool __validate([In] XppObjectBase _calledFrom, [In] [DefaultParameterValue(true)] bool callnext_validate)
+        public bool __validate([In] XppObjectBase _calledFrom, [In] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args_pre = (XppPrePostArgs) null;
             bool inPublisherScope = false;
@@ -570,26 +569,26 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::validate", 164U /*0xA4*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.validate", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_validate != null || PF_IntegrationLogCleanup.onmod_validate != null)
+                if (PF_IntegrationLogCleanup.validatePreHandler != null || PF_IntegrationLogCleanup.validatePostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) this);
-                    if (PF_IntegrationLogCleanup.onpre_validate != null)
+                    args_pre = new XppPrePostArgs(this);
+                    if (PF_IntegrationLogCleanup.validatePreHandler != null)
                     {
-                        args_pre.addArg("_calledFrom", (object) _calledFrom);
-                        PF_IntegrationLogCleanup.onpre_validate(args_pre);
+                        args_pre.addArg("_calledFrom", _calledFrom);
+                        PF_IntegrationLogCleanup.validatePreHandler(args_pre);
                         _calledFrom = (XppObjectBase) args_pre.getArg("_calledFrom");
                     }
                 }
-                bool flag = base.validate(_calledFrom, false);
-                if (flag && this.numberOfDays < 0)
-                    flag = Global.checkFailed(LabelHelper.GetLabel("PER", "IntegrationLogCleanupSpecifyNumberOfDays"));
-                returnValue = flag;
-                if (PF_IntegrationLogCleanup.onmod_validate != null)
+                bool isValid = base.validate(_calledFrom, false);
+                if (isValid && this.numberOfDays < 0)
+                    isValid = Global.checkFailed(LabelHelper.GetLabel("PER", "IntegrationLogCleanupSpecifyNumberOfDays"));
+                returnValue = isValid;
+                if (PF_IntegrationLogCleanup.validatePostHandler != null)
                 {
-                    args_pre.setArg("_calledFrom", (object) _calledFrom);
+                    args_pre.setArg("_calledFrom", _calledFrom);
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args_pre.setReturnValue((object) returnValue);
-                    PF_IntegrationLogCleanup.onmod_validate(args_pre);
+                    args_pre.setReturnValue(returnValue);
+                    PF_IntegrationLogCleanup.validatePostHandler(args_pre);
                     returnValue = CastHelper.ToBoolean(args_pre.getReturnValue());
                 }
 
@@ -639,18 +638,18 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::construct", 169U /*0xA9*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.construct", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_construct != null || PF_IntegrationLogCleanup.onmod_construct != null)
+                if (PF_IntegrationLogCleanup.constructPreHandler != null || PF_IntegrationLogCleanup.constructPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) null);
-                    if (PF_IntegrationLogCleanup.onpre_construct != null)
-                        PF_IntegrationLogCleanup.onpre_construct(args_pre);
+                    args_pre = new XppPrePostArgs(null);
+                    if (PF_IntegrationLogCleanup.constructPreHandler != null)
+                        PF_IntegrationLogCleanup.constructPreHandler(args_pre);
                 }
                 returnValue = new PF_IntegrationLogCleanup();
-                if (PF_IntegrationLogCleanup.onmod_construct != null)
+                if (PF_IntegrationLogCleanup.constructPostHandler != null)
                 {
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args_pre.setReturnValue((object) returnValue);
-                    PF_IntegrationLogCleanup.onmod_construct(args_pre);
+                    args_pre.setReturnValue(returnValue);
+                    PF_IntegrationLogCleanup.constructPostHandler(args_pre);
                     returnValue = (PF_IntegrationLogCleanup) args_pre.getReturnValue();
                 }
 
@@ -700,18 +699,18 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::description", 174U /*0xAE*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.description", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_description != null || PF_IntegrationLogCleanup.onmod_description != null)
+                if (PF_IntegrationLogCleanup.descriptionPreHandler != null || PF_IntegrationLogCleanup.descriptionPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) null);
-                    if (PF_IntegrationLogCleanup.onpre_description != null)
-                        PF_IntegrationLogCleanup.onpre_description(args_pre);
+                    args_pre = new XppPrePostArgs(null);
+                    if (PF_IntegrationLogCleanup.descriptionPreHandler != null)
+                        PF_IntegrationLogCleanup.descriptionPreHandler(args_pre);
                 }
                 returnValue = LabelHelper.GetLabel("PER", "IntegrationLogCleanup");
-                if (PF_IntegrationLogCleanup.onmod_description != null)
+                if (PF_IntegrationLogCleanup.descriptionPostHandler != null)
                 {
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args_pre.setReturnValue((object) returnValue);
-                    PF_IntegrationLogCleanup.onmod_description(args_pre);
+                    args_pre.setReturnValue(returnValue);
+                    PF_IntegrationLogCleanup.descriptionPostHandler(args_pre);
                     returnValue = CastHelper.ObjectToString(args_pre.getReturnValue());
                 }
 
@@ -764,13 +763,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationLogCleanup.xpp", "Dynamics.AX.Application.PF_IntegrationLogCleanup::main", 192U /*0xC0*/);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogCleanup.main", 121, "Renraro");
-                if (PF_IntegrationLogCleanup.onpre_main != null || PF_IntegrationLogCleanup.onmod_main != null)
+                if (PF_IntegrationLogCleanup.mainPreHandler != null || PF_IntegrationLogCleanup.mainPostHandler != null)
                 {
-                    args_pre = new XppPrePostArgs((object) null);
-                    if (PF_IntegrationLogCleanup.onpre_main != null)
+                    args_pre = new XppPrePostArgs(null);
+                    if (PF_IntegrationLogCleanup.mainPreHandler != null)
                     {
-                        args_pre.addArg("_args", (object) _args);
-                        PF_IntegrationLogCleanup.onpre_main(args_pre);
+                        args_pre.addArg("_args", _args);
+                        PF_IntegrationLogCleanup.mainPreHandler(args_pre);
                         _args = (Args) args_pre.getArg("_args");
                     }
                 }
@@ -788,17 +787,16 @@ namespace Dynamics.AX.Application
                         fromTable = new PF_IntegrationLog();
                         fromTable.SetNullCursor();
                     }
-                    PF_IntegrationLog pfIntegrationLog = fromTable;
-                    integrationLogCleanup.parmIntegrationId(pfIntegrationLog.IntegrationId, false);
+                    integrationLogCleanup.parmIntegrationId(fromTable.IntegrationId, false);
                     integrationLogCleanup.saveLast();
                 }
                 if (integrationLogCleanup.prompt())
                     integrationLogCleanup.runOperation();
-                if (PF_IntegrationLogCleanup.onmod_main != null)
+                if (PF_IntegrationLogCleanup.mainPostHandler != null)
                 {
-                    args_pre.setArg("_args", (object) _args);
+                    args_pre.setArg("_args", _args);
                     args_pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    PF_IntegrationLogCleanup.onmod_main(args_pre);
+                    PF_IntegrationLogCleanup.mainPostHandler(args_pre);
                 }
             }
             finally
@@ -811,26 +809,26 @@ namespace Dynamics.AX.Application
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __pre_post_call_chain_entry_counter_Dictionary;
-        public static XppPrePostDelegate onpre_parmIntegrationId;
-        public static XppPrePostDelegate onmod_parmIntegrationId;
-        public static XppPrePostDelegate onpre_dialog;
-        public static XppPrePostDelegate onmod_dialog;
-        public static XppPrePostDelegate onpre_getFromDialog;
-        public static XppPrePostDelegate onmod_getFromDialog;
-        public static XppPrePostDelegate onpre_pack;
-        public static XppPrePostDelegate onmod_pack;
-        public static XppPrePostDelegate onpre_run;
-        public static XppPrePostDelegate onmod_run;
-        public static XppPrePostDelegate onpre_unpack;
-        public static XppPrePostDelegate onmod_unpack;
-        public static XppPrePostDelegate onpre_validate;
-        public static XppPrePostDelegate onmod_validate;
-        public static XppPrePostDelegate onpre_construct;
-        public static XppPrePostDelegate onmod_construct;
-        public static XppPrePostDelegate onpre_description;
-        public static XppPrePostDelegate onmod_description;
-        public static XppPrePostDelegate onpre_main;
-        public static XppPrePostDelegate onmod_main;
+        public static XppPrePostDelegate parmIntegrationIdPreHandler;
+        public static XppPrePostDelegate parmIntegrationIdPostHandler;
+        public static XppPrePostDelegate dialogPreHandler;
+        public static XppPrePostDelegate dialogPostHandler;
+        public static XppPrePostDelegate getFromDialogPreHandler;
+        public static XppPrePostDelegate getFromDialogPostHandler;
+        public static XppPrePostDelegate packPreHandler;
+        public static XppPrePostDelegate packPostHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
+        public static XppPrePostDelegate unpackPreHandler;
+        public static XppPrePostDelegate unpackPostHandler;
+        public static XppPrePostDelegate validatePreHandler;
+        public static XppPrePostDelegate validatePostHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
+        public static XppPrePostDelegate descriptionPreHandler;
+        public static XppPrePostDelegate descriptionPostHandler;
+        public static XppPrePostDelegate mainPreHandler;
+        public static XppPrePostDelegate mainPostHandler;
 
         private Stack<int> __get_pre_post_call_chain_entry_counter(string methodName)
         {
@@ -858,7 +856,7 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static void __set_construct_pre_post_call_chain_entry_counter(Stack<int> counter)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof (PF_IntegrationLogCleanup).TypeHandle.Value.ToInt64(), 1), (object) counter);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof (PF_IntegrationLogCleanup).TypeHandle.Value.ToInt64(), 1), counter);
         }
 
         [SpecialName]
@@ -870,7 +868,7 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static void __set_description_pre_post_call_chain_entry_counter(Stack<int> counter)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof (PF_IntegrationLogCleanup).TypeHandle.Value.ToInt64(), 2), (object) counter);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof (PF_IntegrationLogCleanup).TypeHandle.Value.ToInt64(), 2), counter);
         }
 
         [SpecialName]
@@ -882,7 +880,7 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static void __set_main_pre_post_call_chain_entry_counter(Stack<int> counter)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof (PF_IntegrationLogCleanup).TypeHandle.Value.ToInt64(), 3), (object) counter);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof (PF_IntegrationLogCleanup).TypeHandle.Value.ToInt64(), 3), counter);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -890,7 +888,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof (PF_IntegrationLogCleanup), (object) this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof (PF_IntegrationLogCleanup), this);
             }
         }
         
@@ -924,7 +922,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<PF_IntegrationLogCleanup.descriptionDelegate> descriptionList = new System.Collections.Generic.List<descriptionDelegate>(4);
             public static System.Collections.Generic.List<PF_IntegrationLogCleanup.mainDelegate> mainList = new System.Collections.Generic.List<mainDelegate>(4);
             [DebuggerHidden]
-            public static string __parmIntegrationId( PF_IntegrationLogCleanup instance, string arg0, bool callnext_arg1)
+            public static string __parmIntegrationId( PF_IntegrationLogCleanup instance, string arg0, bool useDefault)
             {
                 Stack<int> push = instance.__get_pre_post_call_chain_entry_counter("parmIntegrationId");
                 Stack<int> stack = push;
@@ -951,7 +949,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.__parmIntegrationId(arg0, callnext_arg1);
+                return instance.__parmIntegrationId(arg0, useDefault);
             }
             [DebuggerHidden]
             public static bool __canRunInNewSession( PF_IntegrationLogCleanup instance)
@@ -1135,7 +1133,7 @@ namespace Dynamics.AX.Application
                 return instance.__unpack(arg0);
             }
             [DebuggerHidden]
-            public static bool __validate( PF_IntegrationLogCleanup instance, XppObjectBase arg0, bool callnext_arg1)
+            public static bool __validate( PF_IntegrationLogCleanup instance, XppObjectBase arg0, bool useDefault)
             {
                 Stack<int> push = instance.__get_pre_post_call_chain_entry_counter("validate");
                 Stack<int> stack = push;
@@ -1162,7 +1160,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.__validate(arg0, callnext_arg1);
+                return instance.__validate(arg0, useDefault);
             }
             [DebuggerHidden]
             public static  PF_IntegrationLogCleanup __construct(PF_IntegrationLogCleanup instance)

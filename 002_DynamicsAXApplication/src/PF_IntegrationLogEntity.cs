@@ -678,14 +678,14 @@ namespace Dynamics.AX.Application
 
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute( )]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(PF_IntegrationLogEntity _pF_IntegrationLogEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue( true )] bool __isCurrent)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(PF_IntegrationLogEntity _pF_IntegrationLogEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue( true )] bool useDefault)
             {
                 bool entered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenraroRelease2D365/bin/GeneratedXppSource/DataEntityView_PF_IntegrationLogEntity+__Persister__.xpp", @"Dynamics.AX.Application.PF_IntegrationLogEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 212U);
                     entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 121, @"Renraro");
-                    if (__isCurrent)
+                    if (useDefault)
                     {
                         disabledConfigKey = null;
                     }
@@ -1041,9 +1041,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object debuggerDisplayValue = debuggedObject.GetDebuggerDisplay(@"LogType");
-                    Exception? enumBuffer2 = debuggerDisplayValue != null ? (Exception?) (Exception) (int) debuggerDisplayValue :
+                    return debuggerDisplayValue != null ? (Exception?) (Exception) (int) debuggerDisplayValue :
                         ((Exception?) null);
-                    return enumBuffer2;
                 }
                 set
                 {
@@ -1116,9 +1115,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object debuggerDisplayValue = debuggedObject.GetDebuggerDisplay(@"Summary");
-                    Microsoft.Dynamics.Ax.Xpp.NoYes? enumBuffer2 = debuggerDisplayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes?) (Microsoft.Dynamics.Ax.Xpp.NoYes) (int) debuggerDisplayValue :
+                    return debuggerDisplayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes?) (Microsoft.Dynamics.Ax.Xpp.NoYes) (int) debuggerDisplayValue :
                         ((Microsoft.Dynamics.Ax.Xpp.NoYes?) null);
-                    return enumBuffer2;
                 }
                 set
                 {

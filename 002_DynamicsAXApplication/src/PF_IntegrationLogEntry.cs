@@ -146,33 +146,33 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmIntegrationIdImpl([In] string _integrationId, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmIntegrationId", 25u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmIntegrationId", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmIntegrationId", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmIntegrationIdPreHandler;
-                XppPrePostDelegate delegate3 = parmIntegrationIdPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmIntegrationIdPreHandler;
+                XppPrePostDelegate postHandler = parmIntegrationIdPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_integrationId", EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _integrationId = CastHelper.ObjectToString(args.getArg("_integrationId"));
                     }
                 }
                 _integrationId = EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
                 this.integrationId = EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
                 string str = this.integrationId;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_integrationId", _integrationId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return str;
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmIntegrationId", 25u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmIntegrationId", 121, "Renraro");
                 }
@@ -231,33 +231,33 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmCompanyIdImpl([In] string _companyId, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmCompanyId", 31u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmCompanyId", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmCompanyId", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmCompanyIdPreHandler;
-                XppPrePostDelegate delegate3 = parmCompanyIdPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmCompanyIdPreHandler;
+                XppPrePostDelegate postHandler = parmCompanyIdPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_companyId", EdtHelper.GetEdtStringTruncated(_companyId, "SelectableDataArea"));
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _companyId = CastHelper.ObjectToString(args.getArg("_companyId"));
                     }
                 }
                 _companyId = EdtHelper.GetEdtStringTruncated(_companyId, "SelectableDataArea");
                 this.companyId = EdtHelper.GetEdtStringTruncated(_companyId, "SelectableDataArea");
                 string str = this.companyId;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_companyId", _companyId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return str;
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmCompanyId", 31u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmCompanyId", 121, "Renraro");
                 }
@@ -316,33 +316,33 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmValueImpl([In] string _value, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmValue", 37u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmValue", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmValue", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmValuePreHandler;
-                XppPrePostDelegate delegate3 = parmValuePostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmValuePreHandler;
+                XppPrePostDelegate postHandler = parmValuePostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_value", EdtHelper.GetEdtStringTruncated(_value, "PF_Value"));
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _value = CastHelper.ObjectToString(args.getArg("_value"));
                     }
                 }
                 _value = EdtHelper.GetEdtStringTruncated(_value, "PF_Value");
                 this.value = EdtHelper.GetEdtStringTruncated(_value, "PF_Value");
                 string str = this.value;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_value", _value);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return str;
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmValue", 37u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmValue", 121, "Renraro");
                 }
@@ -401,33 +401,33 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmTextImpl([In] string _text, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmText", 43u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmText", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmText", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmTextPreHandler;
-                XppPrePostDelegate delegate3 = parmTextPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmTextPreHandler;
+                XppPrePostDelegate postHandler = parmTextPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_text", EdtHelper.GetEdtStringTruncated(_text, "LogText"));
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _text = CastHelper.ObjectToString(args.getArg("_text"));
                     }
                 }
                 _text = EdtHelper.GetEdtStringTruncated(_text, "LogText");
                 this.text = EdtHelper.GetEdtStringTruncated(_text, "LogText");
                 string str = this.text;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_text", _text);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return str;
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmText", 43u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmText", 121, "Renraro");
                 }
@@ -486,32 +486,32 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public Exception parmLogTypeImpl([In] Exception _logType, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmLogType", 49u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmLogType", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmLogType", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmLogTypePreHandler;
-                XppPrePostDelegate delegate3 = parmLogTypePostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmLogTypePreHandler;
+                XppPrePostDelegate postHandler = parmLogTypePostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_logType", _logType);
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _logType = (Exception) CastHelper.ObjectToInt(args.getArg("_logType"));
                     }
                 }
                 this.logType = _logType;
                 Exception exception = this.logType;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_logType", _logType);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(exception);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     exception = (Exception) CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return exception;
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmLogType", 49u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmLogType", 121, "Renraro");
                 }
@@ -570,32 +570,32 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmIntegrationTableIdImpl([In] int _integrationTableId, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmIntegrationTableId", 55u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmIntegrationTableId", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmIntegrationTableId", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmIntegrationTableIdPreHandler;
-                XppPrePostDelegate delegate3 = parmIntegrationTableIdPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmIntegrationTableIdPreHandler;
+                XppPrePostDelegate postHandler = parmIntegrationTableIdPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_integrationTableId", _integrationTableId);
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _integrationTableId = CastHelper.ObjectToInt(args.getArg("_integrationTableId"));
                     }
                 }
                 this.integrationTableId = _integrationTableId;
                 int num = this.integrationTableId;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_integrationTableId", _integrationTableId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     num = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return num;
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmIntegrationTableId", 55u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmIntegrationTableId", 121, "Renraro");
                 }
@@ -654,32 +654,32 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public int parmIntegrationFieldIdImpl([In] int _integrationFieldId, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmIntegrationFieldId", 61u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmIntegrationFieldId", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmIntegrationFieldId", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmIntegrationFieldIdPreHandler;
-                XppPrePostDelegate delegate3 = parmIntegrationFieldIdPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmIntegrationFieldIdPreHandler;
+                XppPrePostDelegate postHandler = parmIntegrationFieldIdPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_integrationFieldId", _integrationFieldId);
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _integrationFieldId = CastHelper.ObjectToInt(args.getArg("_integrationFieldId"));
                     }
                 }
                 this.integrationFieldId = _integrationFieldId;
                 int num = this.integrationFieldId;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_integrationFieldId", _integrationFieldId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     num = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return num;
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmIntegrationFieldId", 61u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmIntegrationFieldId", 121, "Renraro");
                 }
@@ -738,32 +738,32 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmStartIndexImpl([In] int _startIndex, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmStartIndex", 67u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmStartIndex", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmStartIndex", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmStartIndexPreHandler;
-                XppPrePostDelegate delegate3 = parmStartIndexPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmStartIndexPreHandler;
+                XppPrePostDelegate postHandler = parmStartIndexPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_startIndex", _startIndex);
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _startIndex = CastHelper.ObjectToInt(args.getArg("_startIndex"));
                     }
                 }
                 this.startIndex = _startIndex;
                 int num = this.startIndex;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_startIndex", _startIndex);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     num = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return num;
@@ -771,7 +771,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmStartIndex", 67u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmStartIndex", 121, "Renraro");
                 }
@@ -822,32 +822,32 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public long parmBatchJobIdImpl([In] long _batchJobId, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmBatchJobId", 73u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmBatchJobId", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmBatchJobId", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmBatchJobIdPreHandler;
-                XppPrePostDelegate delegate3 = parmBatchJobIdPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmBatchJobIdPreHandler;
+                XppPrePostDelegate postHandler = parmBatchJobIdPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_batchJobId", _batchJobId);
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _batchJobId = CastHelper.ObjectToInt64(args.getArg("_batchJobId"));
                     }
                 }
                 this.batchJobId = _batchJobId;
                 long num = this.batchJobId;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_batchJobId", _batchJobId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     num = CastHelper.ObjectToInt64(args.getReturnValue());
                 }
                 return num;
@@ -855,7 +855,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmBatchJobId", 73u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmBatchJobId", 121, "Renraro");
                 }
@@ -906,32 +906,32 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public NoYes parmSummaryImpl([In] NoYes _summary, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmSummary", 79u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmSummary", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmSummary", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmSummaryPreHandler;
-                XppPrePostDelegate delegate3 = parmSummaryPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmSummaryPreHandler;
+                XppPrePostDelegate postHandler = parmSummaryPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_summary", _summary);
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _summary = (NoYes) CastHelper.ObjectToInt(args.getArg("_summary"));
                     }
                 }
                 this.summary = _summary;
                 NoYes yes = this.summary;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_summary", _summary);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(yes);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     yes = (NoYes) CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return yes;
@@ -939,7 +939,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmSummary", 79u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmSummary", 121, "Renraro");
                 }
@@ -990,33 +990,33 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string parmValueIdImpl([In] string _valueId, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmValueId", 85u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmValueId", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmValueId", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmValueIdPreHandler;
-                XppPrePostDelegate delegate3 = parmValueIdPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmValueIdPreHandler;
+                XppPrePostDelegate postHandler = parmValueIdPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_valueId", EdtHelper.GetEdtStringTruncated(_valueId, "PF_Value"));
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _valueId = CastHelper.ObjectToString(args.getArg("_valueId"));
                     }
                 }
                 _valueId = EdtHelper.GetEdtStringTruncated(_valueId, "PF_Value");
                 this.valueId = EdtHelper.GetEdtStringTruncated(_valueId, "PF_Value");
                 string str = this.valueId;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_valueId", _valueId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return str;
@@ -1024,7 +1024,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmValueId", 85u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmValueId", 121, "Renraro");
                 }
@@ -1075,33 +1075,33 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmValueTextImpl([In] string _valueText, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmValueText", 91u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmValueText", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.parmValueText", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = parmValueTextPreHandler;
-                XppPrePostDelegate delegate3 = parmValueTextPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = parmValueTextPreHandler;
+                XppPrePostDelegate postHandler = parmValueTextPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_valueText", EdtHelper.GetEdtStringTruncated(_valueText, "PF_Value"));
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _valueText = CastHelper.ObjectToString(args.getArg("_valueText"));
                     }
                 }
                 _valueText = EdtHelper.GetEdtStringTruncated(_valueText, "PF_Value");
                 this.valueText = EdtHelper.GetEdtStringTruncated(_valueText, "PF_Value");
                 string str = this.valueText;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_valueText", _valueText);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return str;
@@ -1109,7 +1109,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::parmValueText", 91u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.parmValueText", 121, "Renraro");
                 }
@@ -1119,17 +1119,17 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::new", 96u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.new", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.new", 121, "Renraro");
                 this.companyId = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.curext(), "SelectableDataArea");
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::new", 96u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.new", 121, "Renraro");
                 }
@@ -1165,18 +1165,18 @@ namespace Dynamics.AX.Application
         public static PF_IntegrationLogEntry createImpl([In] string _integrationId, [In] long _batchJobRecId, [In] int _tableId, [In] int _fieldId, [In] Exception _logType, [In] string _value, [In] string _text, [In] int _startIndex, [In] string _valueId, [In] string _valueText)
         {
             PF_IntegrationLogEntry entry;
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::create", 123u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.create", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.create", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = createPreHandler;
-                XppPrePostDelegate delegate3 = createPostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = createPreHandler;
+                XppPrePostDelegate postHandler = createPostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_integrationId", EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
                         args.addArg("_batchJobRecId", _batchJobRecId);
@@ -1188,7 +1188,7 @@ namespace Dynamics.AX.Application
                         args.addArg("_startIndex", _startIndex);
                         args.addArg("_valueId", EdtHelper.GetEdtStringTruncated(_valueId, "PF_Value"));
                         args.addArg("_valueText", EdtHelper.GetEdtStringTruncated(_valueText, "PF_Value"));
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _integrationId = CastHelper.ObjectToString(args.getArg("_integrationId"));
                         _batchJobRecId = CastHelper.ObjectToInt64(args.getArg("_batchJobRecId"));
                         _tableId = CastHelper.ObjectToInt(args.getArg("_tableId"));
@@ -1218,7 +1218,7 @@ namespace Dynamics.AX.Application
                 entry2.parmValueId(_valueId);
                 entry2.parmValueText(_valueText);
                 PF_IntegrationLogEntry entry3 = entry2;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_integrationId", _integrationId);
                     args.setArg("_batchJobRecId", _batchJobRecId);
@@ -1232,7 +1232,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_valueText", _valueText);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(entry3);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     entry3 = (PF_IntegrationLogEntry) args.getReturnValue();
                 }
                 entry = entry3;
@@ -1240,7 +1240,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::create", 123u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.create", 121, "Renraro");
                 }
@@ -1249,17 +1249,17 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static PF_IntegrationLogEntry createSimple([In] string _integrationId, [In] long _batchJobRecId, [In] Exception _logType, [In] string _text, [In] string _value, [In] int _startIndex, [In] NoYes _summary, [In, DefaultParameterValue(true)] bool USEDEFAULT_1, [In, DefaultParameterValue(true)] bool USEDEFAULT_2, [In, DefaultParameterValue(true)] bool USEDEFAULT_3)
+        public static PF_IntegrationLogEntry createSimple([In] string _integrationId, [In] long _batchJobRecId, [In] Exception _logType, [In] string _text, [In] string _value, [In] int _startIndex, [In] NoYes _summary, [In, DefaultParameterValue(true)] bool useDefaultValue, [In, DefaultParameterValue(true)] bool useDefaultStartIndex, [In, DefaultParameterValue(true)] bool useDefaultSummary)
         {
-            if (USEDEFAULT_1)
+            if (useDefaultValue)
             {
                 _value = "";
             }
-            if (USEDEFAULT_2)
+            if (useDefaultStartIndex)
             {
                 _startIndex = 0;
             }
-            if (USEDEFAULT_3)
+            if (useDefaultSummary)
             {
                 _summary = NoYes.No;
             }
@@ -1272,7 +1272,7 @@ namespace Dynamics.AX.Application
                         setCreateSimpleStack(new Stack<int>());
                     }
                     getCreateSimpleStack().Push(0);
-                    return PF_IntegrationLogEntryCoCHelper.nextCreateSimple(null, _integrationId, _batchJobRecId, _logType, _text, _value, _startIndex, _summary, USEDEFAULT_1, USEDEFAULT_2, USEDEFAULT_3);
+                    return PF_IntegrationLogEntryCoCHelper.nextCreateSimple(null, _integrationId, _batchJobRecId, _logType, _text, _value, _startIndex, _summary, useDefaultValue, useDefaultStartIndex, useDefaultSummary);
                 }
                 finally
                 {
@@ -1283,7 +1283,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return createSimpleImpl(_integrationId, _batchJobRecId, _logType, _text, _value, _startIndex, _summary, USEDEFAULT_1, USEDEFAULT_2, USEDEFAULT_3);
+            return createSimpleImpl(_integrationId, _batchJobRecId, _logType, _text, _value, _startIndex, _summary, useDefaultValue, useDefaultStartIndex, useDefaultSummary);
         }
 
         [DebuggerHidden]
@@ -1317,21 +1317,21 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static PF_IntegrationLogEntry createSimpleImpl([In] string _integrationId, [In] long _batchJobRecId, [In] Exception _logType, [In] string _text, [In] string _value, [In] int _startIndex, [In] NoYes _summary, [In, DefaultParameterValue(true)] bool USEDEFAULT_1, [In, DefaultParameterValue(true)] bool USEDEFAULT_2, [In, DefaultParameterValue(true)] bool USEDEFAULT_3)
+        public static PF_IntegrationLogEntry createSimpleImpl([In] string _integrationId, [In] long _batchJobRecId, [In] Exception _logType, [In] string _text, [In] string _value, [In] int _startIndex, [In] NoYes _summary, [In, DefaultParameterValue(true)] bool useDefaultValue, [In, DefaultParameterValue(true)] bool useDefaultStartIndex, [In, DefaultParameterValue(true)] bool useDefaultSummary)
         {
             PF_IntegrationLogEntry entry;
-            bool flag = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::createSimple", 144u);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.createSimple", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLogEntry.createSimple", 121, "Renraro");
                 XppPrePostArgs args = null;
-                XppPrePostDelegate delegate2 = createSimplePreHandler;
-                XppPrePostDelegate delegate3 = createSimplePostHandler;
-                if ((delegate2 != null) || (delegate3 != null))
+                XppPrePostDelegate preHandler = createSimplePreHandler;
+                XppPrePostDelegate postHandler = createSimplePostHandler;
+                if ((preHandler != null) || (postHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (delegate2 != null)
+                    if (preHandler != null)
                     {
                         args.addArg("_integrationId", EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
                         args.addArg("_batchJobRecId", _batchJobRecId);
@@ -1340,7 +1340,7 @@ namespace Dynamics.AX.Application
                         args.addArg("_value", EdtHelper.GetEdtStringTruncated(_value, "PF_Value"));
                         args.addArg("_startIndex", _startIndex);
                         args.addArg("_summary", _summary);
-                        delegate2.Invoke(args);
+                        preHandler.Invoke(args);
                         _integrationId = CastHelper.ObjectToString(args.getArg("_integrationId"));
                         _batchJobRecId = CastHelper.ObjectToInt64(args.getArg("_batchJobRecId"));
                         _logType = (Exception) CastHelper.ObjectToInt(args.getArg("_logType"));
@@ -1362,7 +1362,7 @@ namespace Dynamics.AX.Application
                 entry2.parmStartIndex(_startIndex);
                 entry2.parmSummary(_summary);
                 PF_IntegrationLogEntry entry3 = entry2;
-                if (delegate3 != null)
+                if (postHandler != null)
                 {
                     args.setArg("_integrationId", _integrationId);
                     args.setArg("_batchJobRecId", _batchJobRecId);
@@ -1373,7 +1373,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_summary", _summary);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(entry3);
-                    delegate3.Invoke(args);
+                    postHandler.Invoke(args);
                     entry3 = (PF_IntegrationLogEntry) args.getReturnValue();
                 }
                 entry = entry3;
@@ -1381,7 +1381,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationLogEntry.xpp", "Dynamics.AX.Application.PF_IntegrationLogEntry::createSimple", 144u);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationLogEntry.createSimple", 121, "Renraro");
                 }
@@ -1855,7 +1855,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static PF_IntegrationLogEntry nextCreateSimple(PF_IntegrationLogEntry instance, string arg0, long arg1, Exception arg2, string arg3, string arg4, int arg5, NoYes arg6, bool USEDEFAULT_1, bool USEDEFAULT_2, bool USEDEFAULT_3)
+            public static PF_IntegrationLogEntry nextCreateSimple(PF_IntegrationLogEntry instance, string arg0, long arg1, Exception arg2, string arg3, string arg4, int arg5, NoYes arg6, bool useDefaultValue, bool useDefaultStartIndex, bool useDefaultSummary)
             {
                 Stack<int> stack = PF_IntegrationLogEntry.getCreateSimpleStack();
                 if ((stack != null) && (createSimpleList != null) && (stack.Count != 0))
@@ -1869,7 +1869,7 @@ namespace Dynamics.AX.Application
                         return next(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
                     }
                 }
-                return PF_IntegrationLogEntry.createSimpleImpl(arg0, arg1, arg2, arg3, arg4, arg5, arg6, USEDEFAULT_1, USEDEFAULT_2, USEDEFAULT_3);
+                return PF_IntegrationLogEntry.createSimpleImpl(arg0, arg1, arg2, arg3, arg4, arg5, arg6, useDefaultValue, useDefaultStartIndex, useDefaultSummary);
             }
         }
     }

@@ -514,10 +514,10 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> stack1 = default(Stack<int>);
-                if (chainStacks.TryGetValue(mName, out stack1))
+                Stack<int> existing = default(Stack<int>);
+                if (chainStacks.TryGetValue(mName, out existing))
                 {
-                    return stack1;
+                    return existing;
                 }
             }
             Stack<int> stack = new Stack<int>();
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
 
         public static void setConstructChainStack(Stack<int> value)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(PF_IntegrationQuery).TypeHandle.Value, 1), ((object)(value)));
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(PF_IntegrationQuery).TypeHandle.Value, 1), value);
         }
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions

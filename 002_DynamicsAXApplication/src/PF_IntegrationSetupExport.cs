@@ -265,19 +265,19 @@ namespace Dynamics.AX.Application
         public static void mainCore([In] Args args)
         {
             bool inPublisherScope = false;
-            XppPrePostArgs args2 = null;
+            XppPrePostArgs prePostArgs = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/SyriDor\AxClass_PF_IntegrationSetupExport.xpp", @"Dynamics.AX.Application.PF_IntegrationSetupExport::main", 0x38);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationSetupExport.main", 0x79, @"Renraro");
                 if ((mainPreHandler != null) || (mainPostHandler != null))
                 {
-                    args2 = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (mainPreHandler != null)
                     {
-                        args2.addArg("args", args);
-                        mainPreHandler(args2);
-                        args = (Args) args2.getArg("args");
+                        prePostArgs.addArg("args", args);
+                        mainPreHandler(prePostArgs);
+                        args = (Args) prePostArgs.getArg("args");
                     }
                 }
                 if ((TrueFalseHelper.TrueFalse(args) && (args.dataset() == PF_IntegrationLine.__k_PF_IntegrationLineId)))
@@ -301,9 +301,9 @@ namespace Dynamics.AX.Application
                 }
                 if (mainPostHandler != null)
                 {
-                    args2.setArg("args", args);
-                    args2.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    mainPostHandler(args2);
+                    prePostArgs.setArg("args", args);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    mainPostHandler(prePostArgs);
                 }
             }
             finally
