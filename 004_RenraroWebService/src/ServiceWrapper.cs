@@ -61,7 +61,7 @@ namespace Renraro.WebService
 			var result = base.GetWebRequest(uri);
 			result.Headers.Add("user", user);
 			// The password is sent as the Base64 text of its SHA-256 hash, not as entered.
-			result.Headers.Add("pwd", Encrypt(password));
+			result.Headers.Add("pwd", Hash(password));
 
 			if (result is HttpWebRequest)
 			{
@@ -71,7 +71,7 @@ namespace Renraro.WebService
 			return result;
 		}
 
-		private static string Encrypt(string str)
+		private static string Hash(string str)
 		{
 			// Null or empty input is returned unchanged, so a blank password is sent without
 			// hashing.
