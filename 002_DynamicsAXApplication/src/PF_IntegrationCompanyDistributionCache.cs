@@ -106,12 +106,11 @@ namespace Dynamics.AX.Application
                     }
                     if (set.elements() > 0)
                     {
-                        Map map = this.companyDistributionMap;
-                        if (map == null)
+                        if (this.companyDistributionMap == null)
                         {
                             throw new NullReferenceException();
                         }
-                        Map_Extension.add(map, pf_CompanyDistributionTable.DistributionId, set);
+                        Map_Extension.add(this.companyDistributionMap, pf_CompanyDistributionTable.DistributionId, set);
                     }
                 }
             }
@@ -166,13 +165,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::getCompanies", 46u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.getCompanies", 121, "Renraro");
-                if (ClassPreDelegatePF_IntegrationCompanyDistributionCachegetCompanies != null || ClassPostDelegatePF_IntegrationCompanyDistributionCachegetCompanies != null)
+                if (getCompaniesPreHandler != null || getCompaniesPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ClassPreDelegatePF_IntegrationCompanyDistributionCachegetCompanies != null)
+                    if (getCompaniesPreHandler != null)
                     {
                         args.addArg("_distributionId", EdtHelper.GetEdtStringTruncated(_distributionId, "PF_CompanyDistributionId"));
-                        ClassPreDelegatePF_IntegrationCompanyDistributionCachegetCompanies(args);
+                        getCompaniesPreHandler(args);
                         _distributionId = CastHelper.ObjectToString(args.getArg("_distributionId"));
                     }
                 }
@@ -187,12 +186,12 @@ namespace Dynamics.AX.Application
                     set.add(PredefinedFunctions.curext());
                 }
                 result = set;
-                if (ClassPostDelegatePF_IntegrationCompanyDistributionCachegetCompanies != null)
+                if (getCompaniesPostHandler != null)
                 {
                     args.setArg("_distributionId", _distributionId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    ClassPostDelegatePF_IntegrationCompanyDistributionCachegetCompanies(args);
+                    getCompaniesPostHandler(args);
                     result = (Set)args.getReturnValue();
                 }
             }
@@ -262,22 +261,21 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationCompanyDistributionCache.xpp", "Dynamics.AX.Application.PF_IntegrationCompanyDistributionCache::construct", 59u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCompanyDistributionCache.construct", 121, "Renraro");
-                if (ClassPreDelegatePF_IntegrationCompanyDistributionCacheconstruct != null || ClassPostDelegatePF_IntegrationCompanyDistributionCacheconstruct != null)
+                if (constructPreHandler != null || constructPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (ClassPreDelegatePF_IntegrationCompanyDistributionCacheconstruct != null)
+                    if (constructPreHandler != null)
                     {
-                        ClassPreDelegatePF_IntegrationCompanyDistributionCacheconstruct(args);
+                        constructPreHandler(args);
                     }
                 }
-                PF_IntegrationCompanyDistributionCache pF_IntegrationCompanyDistributionCache = new PF_IntegrationCompanyDistributionCache();
-                pF_IntegrationCompanyDistributionCache.populate();
-                result = pF_IntegrationCompanyDistributionCache;
-                if (ClassPostDelegatePF_IntegrationCompanyDistributionCacheconstruct != null)
+                result = new PF_IntegrationCompanyDistributionCache();
+                result.populate();
+                if (constructPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    ClassPostDelegatePF_IntegrationCompanyDistributionCacheconstruct(args);
+                    constructPostHandler(args);
                     result = (PF_IntegrationCompanyDistributionCache)args.getReturnValue();
                 }
             }
@@ -337,25 +335,25 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static XppPrePostDelegate ClassPreDelegatePF_IntegrationCompanyDistributionCachegetCompanies;
+        public static XppPrePostDelegate getCompaniesPreHandler;
 
-        public static XppPrePostDelegate ClassPostDelegatePF_IntegrationCompanyDistributionCachegetCompanies;
+        public static XppPrePostDelegate getCompaniesPostHandler;
 
-        public static XppPrePostDelegate ClassPreDelegatePF_IntegrationCompanyDistributionCacheconstruct;
+        public static XppPrePostDelegate constructPreHandler;
 
-        public static XppPrePostDelegate ClassPostDelegatePF_IntegrationCompanyDistributionCacheconstruct;
+        public static XppPrePostDelegate constructPostHandler;
 
         public class PF_IntegrationCompanyDistributionCacheCoCHelper
         {
-            public static System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.Delegate0> populateList = new System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.Delegate0>(4);
+            public static System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.PopulateDelegate> populateList = new System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.PopulateDelegate>(4);
 
             public static System.Collections.Generic.List<Type> populateTypeList = new System.Collections.Generic.List<Type>(4);
 
-            public static System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.Delegate1> getCompaniesList = new System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.Delegate1>(4);
+            public static System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.GetCompaniesDelegate> getCompaniesList = new System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.GetCompaniesDelegate>(4);
 
             public static System.Collections.Generic.List<Type> getCompaniesTypeList = new System.Collections.Generic.List<Type>(4);
 
-            public static System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.Delegate2> constructList = new System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.Delegate2>(4);
+            public static System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.ConstructDelegate> constructList = new System.Collections.Generic.List<PF_IntegrationCompanyDistributionCache.ConstructDelegate>(4);
 
             [DebuggerHidden]
             public static void callPopulate(PF_IntegrationCompanyDistributionCache instance)
@@ -373,7 +371,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < populateList.Count)
                         {
-                            PF_IntegrationCompanyDistributionCache.Delegate0 handler = populateList[index];
+                            PF_IntegrationCompanyDistributionCache.PopulateDelegate handler = populateList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             handler(instance);
@@ -402,7 +400,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < getCompaniesList.Count)
                         {
-                            PF_IntegrationCompanyDistributionCache.Delegate1 handler = getCompaniesList[index];
+                            PF_IntegrationCompanyDistributionCache.GetCompaniesDelegate handler = getCompaniesList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler(instance, arg0);
@@ -423,7 +421,7 @@ namespace Dynamics.AX.Application
                     int index = stack.Peek();
                     if (index < constructList.Count)
                     {
-                        PF_IntegrationCompanyDistributionCache.Delegate2 handler = constructList[index];
+                        PF_IntegrationCompanyDistributionCache.ConstructDelegate handler = constructList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler();
@@ -433,10 +431,10 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate PF_IntegrationCompanyDistributionCache Delegate2();
+        public delegate PF_IntegrationCompanyDistributionCache ConstructDelegate();
 
-        public delegate Set Delegate1(PF_IntegrationCompanyDistributionCache _instance, string _distributionId);
+        public delegate Set GetCompaniesDelegate(PF_IntegrationCompanyDistributionCache _instance, string _distributionId);
 
-        public delegate void Delegate0(PF_IntegrationCompanyDistributionCache _instance);
+        public delegate void PopulateDelegate(PF_IntegrationCompanyDistributionCache _instance);
     }
 }

@@ -95,30 +95,25 @@ namespace Dynamics.AX.Application
         table.Search(table.__tablehandle());
         while (table.NextRec())
         {
-          Map map1 = new Map(Types.String, Types.String);
+          Map valueMap = new Map(Types.String, Types.String);
           _PF_ConversionLine.Search(_PF_ConversionLine.__tablehandle());
           FieldList _FieldList = new FieldList();
           _FieldList.Add(PF_ConversionLine.__k_ERPValue_ID, 0);
           _FieldList.Add(PF_ConversionLine.__k_RenraroValue_ID, 0);
           _PF_ConversionLine.AggregationList(_FieldList);
-          PF_ConversionLine pfConversionLine = _PF_ConversionLine;
-          int num = 18;
-          int baseField = PF_ConversionLine.__k_ConversionId_ID;
-          exprNode _Container = (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) pfConversionLine, baseField), (exprNode) new valueNode(table.ConversionId), num);
-          PredefinedFunctions.Where(_Container, (Common) _PF_ConversionLine);
+          exprNode conversionIdNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_PF_ConversionLine, PF_ConversionLine.__k_ConversionId_ID), new valueNode(table.ConversionId), 18);
+          PredefinedFunctions.Where(conversionIdNode, _PF_ConversionLine);
           while (_PF_ConversionLine.NextRec())
           {
-            Map map2 = map1;
-            if (map1 == null)
+            if (valueMap == null)
               throw new NullReferenceException();
-            Map_Extension.add(map2, (object) _PF_ConversionLine.RenraroValue, (object) _PF_ConversionLine.ERPValue);
+            Map_Extension.add(valueMap, _PF_ConversionLine.RenraroValue, _PF_ConversionLine.ERPValue);
           }
-          if (TrueFalseHelper.TrueFalse(map1.elements()))
+          if (TrueFalseHelper.TrueFalse(valueMap.elements()))
           {
-            Map map2 = this.conversions;
-            if (map2 == null)
+            if (this.conversions == null)
               throw new NullReferenceException();
-            Map_Extension.add(map2, (object) table.ConversionId, (object) map1);
+            Map_Extension.add(this.conversions, table.ConversionId, valueMap);
           }
         }
       }
@@ -158,41 +153,41 @@ namespace Dynamics.AX.Application
     {
       XppPrePostArgs xppPrePostArgs = (XppPrePostArgs) null;
       bool inPublisherScope = false;
-      string str;
+      string returnValue;
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationConversionCache.xpp", "Dynamics.AX.Application.PF_IntegrationConversionCache::getConversionValue", 45U);
         inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.getConversionValue", 121, "Renraro");
         if (PF_IntegrationConversionCache.getConversionValuePreHandler != null || PF_IntegrationConversionCache.getConversionValuePostHandler != null)
         {
-          xppPrePostArgs = new XppPrePostArgs((object) this);
+          xppPrePostArgs = new XppPrePostArgs(this);
           if (PF_IntegrationConversionCache.getConversionValuePreHandler != null)
           {
-            xppPrePostArgs.addArg(nameof (_conversionId), (object) EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId"));
-            xppPrePostArgs.addArg(nameof (_renraroValue), (object) EdtHelper.GetEdtStringTruncated(_renraroValue, "PF_Value"));
+            xppPrePostArgs.addArg(nameof (_conversionId), EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId"));
+            xppPrePostArgs.addArg(nameof (_renraroValue), EdtHelper.GetEdtStringTruncated(_renraroValue, "PF_Value"));
             PF_IntegrationConversionCache.getConversionValuePreHandler.Invoke(xppPrePostArgs);
             _conversionId = CastHelper.ObjectToString(xppPrePostArgs.getArg(nameof (_conversionId)));
             _renraroValue = CastHelper.ObjectToString(xppPrePostArgs.getArg(nameof (_renraroValue)));
           }
         }
-        string edtStringTruncated = EdtHelper.GetEdtStringTruncated(_renraroValue, "PF_Value");
+        string convertedValue = EdtHelper.GetEdtStringTruncated(_renraroValue, "PF_Value");
         _conversionId = EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId");
         _renraroValue = EdtHelper.GetEdtStringTruncated(_renraroValue, "PF_Value");
-        if (this.conversions.exists((object) _conversionId))
+        if (this.conversions.exists(_conversionId))
         {
-          Map _Map = (Map) this.conversions.lookup((object) _conversionId);
-          if (_Map.exists((object) _renraroValue))
-            edtStringTruncated = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(_Map.lookup((object) _renraroValue)), "PF_Value");
+          Map _Map = (Map) this.conversions.lookup(_conversionId);
+          if (_Map.exists(_renraroValue))
+            convertedValue = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(_Map.lookup(_renraroValue)), "PF_Value");
         }
-        str = edtStringTruncated;
+        returnValue = convertedValue;
         if (PF_IntegrationConversionCache.getConversionValuePostHandler != null)
         {
-          xppPrePostArgs.setArg(nameof (_conversionId), (object) _conversionId);
-          xppPrePostArgs.setArg(nameof (_renraroValue), (object) _renraroValue);
+          xppPrePostArgs.setArg(nameof (_conversionId), _conversionId);
+          xppPrePostArgs.setArg(nameof (_renraroValue), _renraroValue);
           xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-          xppPrePostArgs.setReturnValue((object) str);
+          xppPrePostArgs.setReturnValue(returnValue);
           PF_IntegrationConversionCache.getConversionValuePostHandler.Invoke(xppPrePostArgs);
-          str = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+          returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
         }
       }
       finally
@@ -201,7 +196,7 @@ namespace Dynamics.AX.Application
         if (inPublisherScope)
           ManagedSessionState.LeavePublisherScope("class:PF_IntegrationConversionCache.getConversionValue", 121, "Renraro");
       }
-      return str;
+      return returnValue;
     }
 
     [GeneratedCode("xppc", "7.0.0.0")]
@@ -256,17 +251,16 @@ namespace Dynamics.AX.Application
         inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationConversionCache.construct", 121, "Renraro");
         if (PF_IntegrationConversionCache.constructPreHandler != null || PF_IntegrationConversionCache.constructPostHandler != null)
         {
-          xppPrePostArgs = new XppPrePostArgs((object) null);
+          xppPrePostArgs = new XppPrePostArgs(null);
           if (PF_IntegrationConversionCache.constructPreHandler != null)
             PF_IntegrationConversionCache.constructPreHandler.Invoke(xppPrePostArgs);
         }
-        PF_IntegrationConversionCache integrationConversionCache1 = new PF_IntegrationConversionCache();
-        integrationConversionCache1.populate();
-        integrationConversionCache = integrationConversionCache1;
+        integrationConversionCache = new PF_IntegrationConversionCache();
+        integrationConversionCache.populate();
         if (PF_IntegrationConversionCache.constructPostHandler != null)
         {
           xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-          xppPrePostArgs.setReturnValue((object) integrationConversionCache);
+          xppPrePostArgs.setReturnValue(integrationConversionCache);
           PF_IntegrationConversionCache.constructPostHandler.Invoke(xppPrePostArgs);
           integrationConversionCache = (PF_IntegrationConversionCache) xppPrePostArgs.getReturnValue();
         }
@@ -340,10 +334,9 @@ namespace Dynamics.AX.Application
             if (id < PF_IntegrationConversionCache.PF_IntegrationConversionCacheCoCHelper.populateList.Count)
             {
               PF_IntegrationConversionCache.PopulateDelegate localDelegate = PF_IntegrationConversionCache.PF_IntegrationConversionCacheCoCHelper.populateList[id];
-              PF_IntegrationConversionCache arg1 = instance;
               stack.Pop();
               stack.Push(id + 1);
-              localDelegate(arg1);
+              localDelegate(instance);
               return;
             }
             stack.Pop();
@@ -370,12 +363,9 @@ namespace Dynamics.AX.Application
             if (id < PF_IntegrationConversionCache.PF_IntegrationConversionCacheCoCHelper.getConversionValueList.Count)
             {
               PF_IntegrationConversionCache.GetConversionValueDelegate localDelegate = PF_IntegrationConversionCache.PF_IntegrationConversionCacheCoCHelper.getConversionValueList[id];
-              PF_IntegrationConversionCache arg1_1 = instance;
-              string arg2 = arg0;
-              string arg3 = arg1;
               stack.Pop();
               stack.Push(id + 1);
-              return localDelegate(arg1_1, arg2, arg3);
+              return localDelegate(instance, arg0, arg1);
             }
             stack.Pop();
             stack.Push(id);

@@ -14,17 +14,17 @@ namespace Dynamics.AX.Application
         
         private Map tableMappings;
         
-        public static XppPrePostDelegate aci;
+        public static XppPrePostDelegate getCustomKeysPreHandler;
         
-        public static XppPrePostDelegate acj;
+        public static XppPrePostDelegate getCustomKeysPostHandler;
         
-        public static XppPrePostDelegate ack;
+        public static XppPrePostDelegate hasTableMappingPreHandler;
         
-        public static XppPrePostDelegate acl;
+        public static XppPrePostDelegate hasTableMappingPostHandler;
         
-        public static XppPrePostDelegate acm;
+        public static XppPrePostDelegate constructPreHandler;
         
-        public static XppPrePostDelegate acn;
+        public static XppPrePostDelegate constructPostHandler;
         
         #region _Class Helper
 		
@@ -35,19 +35,19 @@ namespace Dynamics.AX.Application
 		public class PF_IntegrationCustomKeyCacheCoCHelper
 		{
 			
-			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.dy> populateList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.dy>(4);
+			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.PopulateDelegate> populateList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.PopulateDelegate>(4);
 		
 			public static System.Collections.Generic.List<System.Type> populateTypeList = new System.Collections.Generic.List<System.Type>(4);
 			
-			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.dz> getCustomKeysList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.dz>(4);
+			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.GetCustomKeysDelegate> getCustomKeysList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.GetCustomKeysDelegate>(4);
 		
 			public static System.Collections.Generic.List<System.Type> getCustomKeysTypeList = new System.Collections.Generic.List<System.Type>(4);
 			
-			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.ea> hasTableMappingList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.ea>(4);
+			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.HasTableMappingDelegate> hasTableMappingList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.HasTableMappingDelegate>(4);
 		
 			public static System.Collections.Generic.List<System.Type> hasTableMappingTypeList = new System.Collections.Generic.List<System.Type>(4);
 			
-			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.eb> constructList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.eb>(4);
+			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.ConstructDelegate> constructList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.ConstructDelegate>(4);
 			
 			[System.Diagnostics.DebuggerHidden]
 			public static void baf(PF_IntegrationCustomKeyCache instance)
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
         /// Represents the CoC delegate with the signature:
         /// <c>protected void populate()</c>
         /// </summary>
-        public delegate void dy(PF_IntegrationCustomKeyCache p0);
+        public delegate void PopulateDelegate(PF_IntegrationCustomKeyCache p0);
         [System.Diagnostics.DebuggerHidden]
         protected PF_IntegrationCustomKeyCache()
         {
@@ -334,21 +334,21 @@ namespace Dynamics.AX.Application
         
         public List acq(string _customKeyId)
         {
-            XppPrePostArgs              pp = null;
+            XppPrePostArgs              args = null;
             bool                        inPublisherScope = false;
             List                        retVal;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::getCustomKeys", 42U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.getCustomKeys", (ushort)121U, "Renraro");
-                if(aci != null || acj != null)
+                if(getCustomKeysPreHandler != null || getCustomKeysPostHandler != null)
                 {
-                    pp = new XppPrePostArgs(this);
-                    if(aci != null)
+                    args = new XppPrePostArgs(this);
+                    if(getCustomKeysPreHandler != null)
                     {
-                        pp.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
-                        aci(pp);
-                        _customKeyId = CastHelper.ObjectToString(pp.getArg("_customKeyId"));
+                        args.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
+                        getCustomKeysPreHandler(args);
+                        _customKeyId = CastHelper.ObjectToString(args.getArg("_customKeyId"));
                     }
                 }
                 List                        return_value_getCustomKeys = new List(Types.Integer);
@@ -358,13 +358,13 @@ namespace Dynamics.AX.Application
                     return_value_getCustomKeys = (List)customKeys.lookup(_customKeyId);
                 }
                 retVal = return_value_getCustomKeys;
-                if(acj != null)
+                if(getCustomKeysPostHandler != null)
                 {
-                    pp.setArg("_customKeyId", _customKeyId);
-                    pp.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pp.setReturnValue(retVal);
-                    acj(pp);
-                    retVal = (List)pp.getReturnValue();
+                    args.setArg("_customKeyId", _customKeyId);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(retVal);
+                    getCustomKeysPostHandler(args);
+                    retVal = (List)args.getReturnValue();
                 }
             }
             finally
@@ -406,23 +406,23 @@ namespace Dynamics.AX.Application
         
         public bool acr(string _customKeyId, int _tableId)
         {
-            XppPrePostArgs              pp = null;
+            XppPrePostArgs              args = null;
             bool                        inPublisherScope = false;
             bool                        retVal;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::hasTableMapping", 54U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.hasTableMapping", (ushort)121U, "Renraro");
-                if(ack != null || acl != null)
+                if(hasTableMappingPreHandler != null || hasTableMappingPostHandler != null)
                 {
-                    pp = new XppPrePostArgs(this);
-                    if(ack != null)
+                    args = new XppPrePostArgs(this);
+                    if(hasTableMappingPreHandler != null)
                     {
-                        pp.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
-                        pp.addArg("_tableId", _tableId);
-                        ack(pp);
-                        _customKeyId = CastHelper.ObjectToString(pp.getArg("_customKeyId"));
-                        _tableId = CastHelper.ObjectToInt(pp.getArg("_tableId"));
+                        args.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
+                        args.addArg("_tableId", _tableId);
+                        hasTableMappingPreHandler(args);
+                        _customKeyId = CastHelper.ObjectToString(args.getArg("_customKeyId"));
+                        _tableId = CastHelper.ObjectToInt(args.getArg("_tableId"));
                     }
                 }
                 bool                        return_value_hasTableMapping = false;
@@ -432,14 +432,14 @@ namespace Dynamics.AX.Application
                     return_value_hasTableMapping = EqualHelper.Equal(tableMappings.lookup(_customKeyId), _tableId);
                 }
                 retVal = return_value_hasTableMapping;
-                if(acl != null)
+                if(hasTableMappingPostHandler != null)
                 {
-                    pp.setArg("_customKeyId", _customKeyId);
-                    pp.setArg("_tableId", _tableId);
-                    pp.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pp.setReturnValue(retVal);
-                    acl(pp);
-                    retVal = CastHelper.ToBoolean(pp.getReturnValue());
+                    args.setArg("_customKeyId", _customKeyId);
+                    args.setArg("_tableId", _tableId);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(retVal);
+                    hasTableMappingPostHandler(args);
+                    retVal = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
             finally
@@ -505,30 +505,30 @@ namespace Dynamics.AX.Application
         
         public static PF_IntegrationCustomKeyCache acs()
         {
-            XppPrePostArgs              pp = null;
+            XppPrePostArgs              args = null;
             bool                        inPublisherScope = false;
             PF_IntegrationCustomKeyCache retVal;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationCustomKeyCache.xpp", @"Dynamics.AX.Application.PF_IntegrationCustomKeyCache::construct", 68U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationCustomKeyCache.construct", (ushort)121U, "Renraro");
-                if(acm != null || acn != null)
+                if(constructPreHandler != null || constructPostHandler != null)
                 {
-                    pp = new XppPrePostArgs(null);
-                    if(acm != null)
+                    args = new XppPrePostArgs(null);
+                    if(constructPreHandler != null)
                     {
-                        acm(pp);
+                        constructPreHandler(args);
                     }
                 }
                 PF_IntegrationCustomKeyCache        construct = new PF_IntegrationCustomKeyCache();
                 construct.populate();
                 retVal = construct;
-                if(acn != null)
+                if(constructPostHandler != null)
                 {
-                    pp.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pp.setReturnValue(retVal);
-                    acn(pp);
-                    retVal = (PF_IntegrationCustomKeyCache)pp.getReturnValue();
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(retVal);
+                    constructPostHandler(args);
+                    retVal = (PF_IntegrationCustomKeyCache)args.getReturnValue();
                 }
             }
             finally
@@ -589,18 +589,18 @@ namespace Dynamics.AX.Application
         /// Represents the CoC delegate with the signature:
         /// <c>public List getCustomKeys(string _customKeyId)</c>
         /// </summary>
-        public delegate Microsoft.Dynamics.Ax.Xpp.List dz(Dynamics.AX.Application.PF_IntegrationCustomKeyCache p0, System.String p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.List GetCustomKeysDelegate(Dynamics.AX.Application.PF_IntegrationCustomKeyCache p0, System.String p1);
 
         /// <summary>
         /// Represents the CoC delegate with the signature:
         /// <c>public bool hasTableMapping(string _customKeyId, int _tableId)</c>
         /// </summary>
-        public delegate bool ea(Dynamics.AX.Application.PF_IntegrationCustomKeyCache p0, System.String p1, int p2);
+        public delegate bool HasTableMappingDelegate(Dynamics.AX.Application.PF_IntegrationCustomKeyCache p0, System.String p1, int p2);
 
         /// <summary>
         /// Represents the CoC delegate with the signature:
         /// <c>public static PF_IntegrationCustomKeyCache construct()</c>
         /// </summary>
-        public delegate Dynamics.AX.Application.PF_IntegrationCustomKeyCache eb();
+        public delegate Dynamics.AX.Application.PF_IntegrationCustomKeyCache ConstructDelegate();
     }
 }

@@ -147,45 +147,45 @@ namespace Dynamics.AX.Application
                 }
 
                 SysDictTable sysDictTable = null;
-                int num = 0;
-                SysDictTable sysDictTable2 = null;
-                int num2 = 0;
-                int num3 = 0;
-                object obj = null;
+                int relatedTable = 0;
+                SysDictTable relatedDictTable = null;
+                int relatedField = 0;
+                int relatedIndexField = 0;
+                object foreignValue = null;
                 sysDictTable = SysDictTable.newTableId(parmTableId());
                 if (((DictTable)(object)sysDictTable).IsDataEntity())
                 {
-                    obj = _importValue;
+                    foreignValue = _importValue;
                 }
                 else
                 {
-                    num = relatedTableId();
-                    if (num == 0)
+                    relatedTable = relatedTableId();
+                    if (relatedTable == 0)
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "NoRelationFoundForFieldInTable"), new object[3]
                         {
                             PredefinedFunctions.Fieldid2name(parmTableId(), parmFieldId(), 0),
                             PredefinedFunctions.Tableid2name(parmTableId()),
                             _importValue
                         })));
-                    sysDictTable2 = SysDictTable.newTableId(num);
-                    num2 = relatedFieldId(num);
-                    if (num2 == 0)
+                    relatedDictTable = SysDictTable.newTableId(relatedTable);
+                    relatedField = relatedFieldId(relatedTable);
+                    if (relatedField == 0)
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "UnableToResolveForeignKeyRelation"), new object[3]
                         {
                             PredefinedFunctions.Fieldid2name(parmTableId(), parmFieldId(), 0),
                             PredefinedFunctions.Tableid2name(parmTableId()),
                             _importValue
                         })));
-                    num3 = relatedIndexId(num);
-                    if (num3 == 0)
+                    relatedIndexField = relatedIndexId(relatedTable);
+                    if (relatedIndexField == 0)
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "UnableToResolveUniqueIndexField"), new object[3]
                         {
                             PredefinedFunctions.Fieldid2name(parmTableId(), parmFieldId(), 0),
                             PredefinedFunctions.Tableid2name(parmTableId()),
                             _importValue
                         })));
-                    obj = lookupValue(_importValue, num, num2, num3);
-                    if (!TrueFalseHelper.TrueFalse(obj))
+                    foreignValue = lookupValue(_importValue, relatedTable, relatedField, relatedIndexField);
+                    if (!TrueFalseHelper.TrueFalse(foreignValue))
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("PER", "UnableToResolveValueForField"), new object[3]
                         {
                             PredefinedFunctions.Fieldid2name(parmTableId(), parmFieldId(), 0),
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                         })));
                 }
 
-                result = obj;
+                result = foreignValue;
                 if (postForeignKeyValue != null)
                 {
                     xppPrePostArgs.setArg("_importValue", _importValue);
@@ -247,8 +247,8 @@ namespace Dynamics.AX.Application
                 Query query = (Query)new Query().VerifyKernelClass();
                 QueryRun queryRun = null;
                 QueryBuildDataSource queryBuildDataSource = null;
-                Common common = new Common();
-                object result2 = null;
+                Common record = new Common();
+                object value = null;
                 queryBuildDataSource = query.addDataSource(_relatedTableId);
                 queryBuildDataSource.firstOnly(true);
                 queryBuildDataSource.addSelectionField(_relatedFieldId);
@@ -256,18 +256,18 @@ namespace Dynamics.AX.Application
                 queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, (XppObjectBase)query));
                 if (queryRun.next())
                 {
-                    Common common2 = queryRun.get(_relatedTableId);
-                    if (common2 == null)
+                    Common foundRecord = queryRun.get(_relatedTableId);
+                    if (foundRecord == null)
                     {
-                        common2 = new Common();
-                        common2.SetNullCursor();
+                        foundRecord = new Common();
+                        foundRecord.SetNullCursor();
                     }
 
-                    common = common2;
-                    result2 = common.LoadField(_relatedFieldId);
+                    record = foundRecord;
+                    value = record.LoadField(_relatedFieldId);
                 }
 
-                result = result2;
+                result = value;
             }
             finally
             {
@@ -583,8 +583,8 @@ namespace Dynamics.AX.Application
                 Set set = null;
                 SetEnumerator setEnumerator = null;
                 DictRelation dictRelation = null;
-                int num = 0;
-                int num2 = 0;
+                int externFieldId = 0;
+                int line = 0;
                 SysDictField sysDictField = null;
                 set = sysDictTable.relations();
                 setEnumerator = set.getEnumerator();
@@ -595,26 +595,26 @@ namespace Dynamics.AX.Application
                     {
                         if (dictRelation.lines() == 1)
                         {
-                            num = dictRelation.lineExternTableValue(1);
+                            externFieldId = dictRelation.lineExternTableValue(1);
                             continue;
                         }
 
-                        num2 = 1;
-                        while (num2 <= dictRelation.lines())
+                        line = 1;
+                        while (line <= dictRelation.lines())
                         {
-                            sysDictField = (SysDictField)SysDictField.findFieldById(parmTableId(), dictRelation.lineTableValue(num2));
+                            sysDictField = (SysDictField)SysDictField.findFieldById(parmTableId(), dictRelation.lineTableValue(line));
                             if (((DictField)(object)sysDictField).typeId() == PredefinedFunctions.Typename2id("RefRecId"))
                             {
-                                num = dictRelation.lineExternTableValue(num2);
+                                externFieldId = dictRelation.lineExternTableValue(line);
                                 break;
                             }
 
-                            num2++;
+                            line++;
                         }
                     }
                 }
 
-                result = num;
+                result = externFieldId;
             }
             finally
             {
@@ -659,22 +659,22 @@ namespace Dynamics.AX.Application
                 SysDictTable sysDictTable = SysDictTable.newTableId(_relatedTableId);
                 DictIndex dictIndex = (DictIndex)new DictIndex(_relatedTableId, ((DictTable)(object)sysDictTable).Primaryindex()).VerifyKernelClass();
                 SysDictField sysDictField = null;
-                int num = 0;
+                int indexFieldId = 0;
                 if (dictIndex.numberOfFields() == 1)
                 {
                     sysDictField = (SysDictField)new SysDictField(_relatedTableId, dictIndex.field(1)).VerifyKernelClass();
                     if (!sysDictField.isDerivedFrom(PredefinedFunctions.Typename2id("RecId")))
-                        num = dictIndex.field(1);
+                        indexFieldId = dictIndex.field(1);
                 }
 
-                if (num == 0)
+                if (indexFieldId == 0)
                 {
                     dictIndex = (DictIndex)new DictIndex(_relatedTableId, ((DictTable)(object)sysDictTable).Replacementkey()).VerifyKernelClass();
                     if (dictIndex.numberOfFields() == 1)
-                        num = dictIndex.field(1);
+                        indexFieldId = dictIndex.field(1);
                 }
 
-                result = num;
+                result = indexFieldId;
             }
             finally
             {
@@ -849,8 +849,7 @@ namespace Dynamics.AX.Application
                 }
 
                 PF_IntegrationForeignKey pF_IntegrationForeignKey = null;
-                int num = _tableId;
-                if (EqualHelper.Equal(num, DocuRef.__k_DocuRefId))
+                if (EqualHelper.Equal(_tableId, DocuRef.__k_DocuRefId))
                 {
                     pF_IntegrationForeignKey = PF_IntegrationForeignKey_DocuRef.construct();
                 }
@@ -1317,13 +1316,13 @@ namespace Dynamics.AX.Application
                 Stack<int> stack2 = stack;
                 if (stack != null && constructList != null && stack2.Count != 0)
                 {
-                    int count;
-                    if ((count = stack2.Peek()) < constructList.Count)
+                    int index;
+                    if ((index = stack2.Peek()) < constructList.Count)
                     {
-                        __PF_IntegrationForeignKeyCreator obj = constructList[count];
+                        __PF_IntegrationForeignKeyCreator obj = constructList[index];
                         Stack<int> stack3 = stack2;
                         stack3.Pop();
-                        stack3.Push(count + 1);
+                        stack3.Push(index + 1);
                         return obj();
                     }
                 }
@@ -1338,17 +1337,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack2 = stack;
                 if (stack != null && resolveForeignKeyValueList != null && stack2.Count != 0)
                 {
-                    int count;
-                    if ((count = stack2.Peek()) < resolveForeignKeyValueList.Count)
+                    int index;
+                    if ((index = stack2.Peek()) < resolveForeignKeyValueList.Count)
                     {
-                        resolveForeignKeyValue_Delegate resolveForeignKeyValue_Delegate = resolveForeignKeyValueList[count];
+                        resolveForeignKeyValue_Delegate resolveForeignKeyValue_Delegate = resolveForeignKeyValueList[index];
                         int arg4 = arg0;
                         int arg5 = arg1;
                         object arg6 = arg2;
                         Common arg7 = arg3;
                         Stack<int> stack3 = stack2;
                         stack3.Pop();
-                        stack3.Push(count + 1);
+                        stack3.Push(index + 1);
                         return resolveForeignKeyValue_Delegate(arg4, arg5, arg6, arg7);
                     }
                 }

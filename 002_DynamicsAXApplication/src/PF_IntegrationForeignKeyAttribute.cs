@@ -95,9 +95,9 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHiddenAttribute()]
-        public virtual System.String parmTableName([In] System.String _tableName, [In][DefaultParameterValue(true)] bool optionalParmLastValue)
+        public virtual System.String parmTableName([In] System.String _tableName, [In][DefaultParameterValue(true)] bool useDefault)
         {
-            if (optionalParmLastValue)
+            if (useDefault)
             {
                 _tableName = this.tableName;
             }
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                 {
                     parmTableNamewithDepth = this.__xppGetCallCountStack("parmTableName");
                     parmTableNamewithDepth.Push(0);
-                    return PF_IntegrationForeignKeyAttribute.PF_IntegrationForeignKeyAttributeCoCHelper.parmTableName(this, _tableName, optionalParmLastValue);
+                    return PF_IntegrationForeignKeyAttribute.PF_IntegrationForeignKeyAttributeCoCHelper.parmTableName(this, _tableName, useDefault);
                 }
                 finally
                 {
@@ -121,11 +121,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.parmTableNameImpl(_tableName, optionalParmLastValue);
+            return this.parmTableNameImpl(_tableName, useDefault);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public System.String parmTableNameImpl([In] System.String _tableName, [In][DefaultParameterValue(true)] bool optionalParmLastValue)
+        public System.String parmTableNameImpl([In] System.String _tableName, [In][DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool inPublisherScope = false;
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> parmTableNameTypeList = new System.Collections.Generic.List<System.Type>(4);
             
             [DebuggerHiddenAttribute()]
-            public static System.String parmTableName(PF_IntegrationForeignKeyAttribute instance, System.String arg0, bool optionalParmLastValue)
+            public static System.String parmTableName(PF_IntegrationForeignKeyAttribute instance, System.String arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> calledWithCoC = instance.__xppGetCallCountStack("parmTableName");
                 System.Collections.Generic.Stack<int> calledWithCoCStack = calledWithCoC;
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmTableNameImpl(arg0, optionalParmLastValue);
+                return instance.parmTableNameImpl(arg0, useDefault);
             }
         }
         public delegate string parmTableNameHandler(PF_IntegrationForeignKeyAttribute p0, string p1);

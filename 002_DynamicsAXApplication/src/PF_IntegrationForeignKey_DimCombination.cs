@@ -72,21 +72,19 @@ namespace Dynamics.AX.Application
         protected int relatedFieldIdImpl([In] int _relatedTableId)
         {
             bool inPublisherScope = false;
-            int num;
+            int result;
 
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedFieldId", 18);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedFieldId", 0x79, "Renraro");
-                int num2 = 0;
                 if (_relatedTableId == EcoResProduct.__k_EcoResProductId)
                 {
-                    num2 = 0xfffe;
+                    result = 0xfffe;
                 }
                 else
                 {
-                    num2 = base.relatedFieldId(_relatedTableId);
+                    result = base.relatedFieldId(_relatedTableId);
                 }
-                num = num2;
             }
             finally
             {
@@ -96,7 +94,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedFieldId", 0x79, "Renraro");
                 }
             }
-            return num;
+            return result;
         }
 
         [DebuggerHidden]
@@ -120,22 +118,19 @@ namespace Dynamics.AX.Application
         protected int relatedIndexIdImpl([In] int _relatedTableId)
         {
             bool inPublisherScope = false;
-            int num;
+            int result;
 
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedIndexId", 35);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedIndexId", 0x79, "Renraro");
-                int num2 = 0;
-                int num3 = _relatedTableId;
-                if (EqualHelper.Equal(num3, EcoResProduct.__k_EcoResProductId))
+                if (EqualHelper.Equal(_relatedTableId, EcoResProduct.__k_EcoResProductId))
                 {
-                    num2 = EcoResProduct.__k_DisplayProductNumber_ID;
+                    result = EcoResProduct.__k_DisplayProductNumber_ID;
                 }
                 else
                 {
-                    num2 = base.relatedIndexId(_relatedTableId);
+                    result = base.relatedIndexId(_relatedTableId);
                 }
-                num = num2;
             }
             finally
             {
@@ -145,7 +140,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedIndexId", 0x79, "Renraro");
                 }
             }
-            return num;
+            return result;
         }
 
         [DebuggerHidden]
@@ -169,21 +164,19 @@ namespace Dynamics.AX.Application
         protected int relatedTableIdImpl()
         {
             bool inPublisherScope = false;
-            int num;
+            int result;
 
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationForeignKey_DimCombination.xpp", "Dynamics.AX.Application.PF_IntegrationForeignKey_DimCombination::relatedTableId", 51);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedTableId", 0x79, "Renraro");
-                int num2 = 0;
                 if (this.fieldId == InventDimCombination.__k_DistinctProductVariant_ID)
                 {
-                    num2 = EcoResProduct.__k_EcoResProductId;
+                    result = EcoResProduct.__k_EcoResProductId;
                 }
                 else
                 {
-                    num2 = base.relatedTableId();
+                    result = base.relatedTableId();
                 }
-                num = num2;
             }
             finally
             {
@@ -193,7 +186,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:PF_IntegrationForeignKey_DimCombination.relatedTableId", 0x79, "Renraro");
                 }
             }
-            return num;
+            return result;
         }
 
         private Stack<int> getCoCHelperStack(string methodName) {

@@ -90,16 +90,15 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedFieldId", 24U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedFieldId", 121, @"Renraro");
                 int _return = 0;
-                int arg0 = _relatedTableId;
-                if (EqualHelper.Equal(arg0, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
+                if (EqualHelper.Equal(_relatedTableId, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
                 {
                     _return = 65534;
                 }
-                else if (EqualHelper.Equal(arg0, EcoResProduct.__k_EcoResProductId))
+                else if (EqualHelper.Equal(_relatedTableId, EcoResProduct.__k_EcoResProductId))
                 {
                     _return = 65534;
                 }
-                else if (EqualHelper.Equal(arg0, EcoResColor.__k_EcoResColorId))
+                else if (EqualHelper.Equal(_relatedTableId, EcoResColor.__k_EcoResColorId))
                 {
                     _return = 65534;
                 }
@@ -157,16 +156,15 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedIndexId", 47U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedIndexId", 121, @"Renraro");
                 int _return = 0;
-                int arg0 = _relatedTableId;
-                if (EqualHelper.Equal(arg0, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
+                if (EqualHelper.Equal(_relatedTableId, EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId))
                 {
                     _return = EcoResProductDimensionAttribute.__k_DimensionTableId_ID;
                 }
-                else if (EqualHelper.Equal(arg0, EcoResProduct.__k_EcoResProductId))
+                else if (EqualHelper.Equal(_relatedTableId, EcoResProduct.__k_EcoResProductId))
                 {
                     _return = EcoResProduct.__k_DisplayProductNumber_ID;
                 }
-                else if (EqualHelper.Equal(arg0, EcoResColor.__k_EcoResColorId))
+                else if (EqualHelper.Equal(_relatedTableId, EcoResColor.__k_EcoResColorId))
                 {
                     _return = EcoResColor.__k_Name_ID;
                 }
@@ -224,16 +222,16 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationForeignKey_ProdVariantCol.xpp", @"Dynamics.AX.Application.PF_IntegrationForeignKey_ProdVariantCol::relatedTableId", 68U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationForeignKey_ProdVariantCol.relatedTableId", 121, @"Renraro");
                 int _return = 0;
-                int arg0 = this.fieldId;
-                if (EqualHelper.Equal(arg0, EcoResProductVariantDimensionValue.__k_ProductDimensionAttribute_ID))
+                int foreignFieldId = this.fieldId;
+                if (EqualHelper.Equal(foreignFieldId, EcoResProductVariantDimensionValue.__k_ProductDimensionAttribute_ID))
                 {
                     _return = EcoResProductDimensionAttribute.__k_EcoResProductDimensionAttributeId;
                 }
-                else if (EqualHelper.Equal(arg0, EcoResProductVariantDimensionValue.__k_DistinctProductVariant_ID))
+                else if (EqualHelper.Equal(foreignFieldId, EcoResProductVariantDimensionValue.__k_DistinctProductVariant_ID))
                 {
                     _return = EcoResProduct.__k_EcoResProductId;
                 }
-                else if (EqualHelper.Equal(arg0, EcoResProductVariantColor.__k_Color_ID))
+                else if (EqualHelper.Equal(foreignFieldId, EcoResProductVariantColor.__k_Color_ID))
                 {
                     _return = EcoResColor.__k_EcoResColorId;
                 }

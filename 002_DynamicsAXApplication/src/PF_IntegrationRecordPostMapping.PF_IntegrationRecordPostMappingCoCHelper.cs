@@ -37,74 +37,74 @@ namespace Dynamics.AX.Application
             public static List<HasSetupForTableDelegate> hasSetupForTableList = new List<HasSetupForTableDelegate>(4);
 
             [DebuggerHidden]
-            public static Common callParmRecord(PF_IntegrationRecordPostMapping instance, Common arg0, bool arg1)
+            public static Common callParmRecord(PF_IntegrationRecordPostMapping instance, Common arg0, bool useDefault)
             {
                 Stack<int> callStack = instance.__GetCallStack("parmRecord");
                 // Only runs when the wrapper has already pushed a slot, so Count is zero only if
                 // called directly. In that case it goes straight to the body.
                 if (callStack != null && parmRecordList != null && callStack.Count != 0)
                 {
-                    int num = callStack.Peek();
-                    // Once the chain is exhausted (num >= Count), every further call reaches the
+                    int index = callStack.Peek();
+                    // Once the chain is exhausted (index >= Count), every further call reaches the
                     // body.
-                    if (num < parmRecordList.Count)
+                    if (index < parmRecordList.Count)
                     {
                         // Skips chain entries registered for an unrelated type. An entry applies
                         // when the instance's type equals or derives from the registered type.
-                        // Example: with entries 0..2 and a match only at 2, num moves 0→2.
-                        while (num < parmRecordTypeList.Count
-                            && !(instance.GetType().Equals(parmRecordTypeList[num]) || instance.GetType().IsSubclassOf(parmRecordTypeList[num])))
+                        // Example: with entries 0..2 and a match only at 2, index moves 0→2.
+                        while (index < parmRecordTypeList.Count
+                            && !(instance.GetType().Equals(parmRecordTypeList[index]) || instance.GetType().IsSubclassOf(parmRecordTypeList[index])))
                         {
-                            num++;
+                            index++;
                         }
-                        if (num < parmRecordList.Count)
+                        if (index < parmRecordList.Count)
                         {
-                            ParmRecordDelegate next = parmRecordList[num];
+                            ParmRecordDelegate next = parmRecordList[index];
                             callStack.Pop();
                             // Stores the index after the chosen entry, so the next call from that
-                            // entry's next() resumes past it. With num=1, the stored slot becomes
+                            // entry's next() resumes past it. With index=1, the stored slot becomes
                             // 2.
-                            callStack.Push(num + 1);
+                            callStack.Push(index + 1);
                             return next(instance, arg0);
                         }
                         // No matching entry remains, so the stored slot moves to the end index. A
                         // repeated call then falls through to the body without rescanning.
                         callStack.Pop();
-                        callStack.Push(num);
+                        callStack.Push(index);
                     }
                 }
-                return instance.parmRecordBody(arg0, arg1);
+                return instance.parmRecordBody(arg0, useDefault);
             }
 
             [DebuggerHidden]
-            public static bool callParmSkipDatabaseWrite(PF_IntegrationRecordPostMapping instance, bool arg0, bool arg1)
+            public static bool callParmSkipDatabaseWrite(PF_IntegrationRecordPostMapping instance, bool arg0, bool useDefault)
             {
                 Stack<int> callStack = instance.__GetCallStack("parmSkipDatabaseWrite");
                 if (callStack != null && parmSkipDatabaseWriteList != null && callStack.Count != 0)
                 {
-                    int num = callStack.Peek();
-                    if (num < parmSkipDatabaseWriteList.Count)
+                    int index = callStack.Peek();
+                    if (index < parmSkipDatabaseWriteList.Count)
                     {
                         // Same type filter as parmRecord. Entries in parmSkipDatabaseWriteList and
                         // parmSkipDatabaseWriteTypeList are matched by index, so the two lists
                         // must be added to in step.
-                        while (num < parmSkipDatabaseWriteTypeList.Count
-                            && !(instance.GetType().Equals(parmSkipDatabaseWriteTypeList[num]) || instance.GetType().IsSubclassOf(parmSkipDatabaseWriteTypeList[num])))
+                        while (index < parmSkipDatabaseWriteTypeList.Count
+                            && !(instance.GetType().Equals(parmSkipDatabaseWriteTypeList[index]) || instance.GetType().IsSubclassOf(parmSkipDatabaseWriteTypeList[index])))
                         {
-                            num++;
+                            index++;
                         }
-                        if (num < parmSkipDatabaseWriteList.Count)
+                        if (index < parmSkipDatabaseWriteList.Count)
                         {
-                            ParmSkipDatabaseWriteDelegate next = parmSkipDatabaseWriteList[num];
+                            ParmSkipDatabaseWriteDelegate next = parmSkipDatabaseWriteList[index];
                             callStack.Pop();
-                            callStack.Push(num + 1);
+                            callStack.Push(index + 1);
                             return next(instance, arg0);
                         }
                         callStack.Pop();
-                        callStack.Push(num);
+                        callStack.Push(index);
                     }
                 }
-                return instance.parmSkipDatabaseWriteBody(arg0, arg1);
+                return instance.parmSkipDatabaseWriteBody(arg0, useDefault);
             }
 
             [DebuggerHidden]
@@ -113,26 +113,26 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = instance.__GetCallStack("run");
                 if (callStack != null && runList != null && callStack.Count != 0)
                 {
-                    int num = callStack.Peek();
-                    if (num < runList.Count)
+                    int index = callStack.Peek();
+                    if (index < runList.Count)
                     {
                         // runList and runTypeList are paired by index. If runTypeList is shorter,
-                        // the loop stops there and the entry at num is used with no type check.
-                        while (num < runTypeList.Count
-                            && !(instance.GetType().Equals(runTypeList[num]) || instance.GetType().IsSubclassOf(runTypeList[num])))
+                        // the loop stops there and the entry at index is used with no type check.
+                        while (index < runTypeList.Count
+                            && !(instance.GetType().Equals(runTypeList[index]) || instance.GetType().IsSubclassOf(runTypeList[index])))
                         {
-                            num++;
+                            index++;
                         }
-                        if (num < runList.Count)
+                        if (index < runList.Count)
                         {
-                            RunDelegate next = runList[num];
+                            RunDelegate next = runList[index];
                             callStack.Pop();
-                            callStack.Push(num + 1);
+                            callStack.Push(index + 1);
                             next(instance);
                             return;
                         }
                         callStack.Pop();
-                        callStack.Push(num);
+                        callStack.Push(index);
                     }
                 }
                 instance.runBody();
@@ -146,14 +146,14 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = PF_IntegrationRecordPostMapping.__GetExecuteCallCountStack();
                 if (callStack != null && executeList != null && callStack.Count != 0)
                 {
-                    int num = callStack.Peek();
+                    int index = callStack.Peek();
                     // Static chains have no instance to match against, so entries run strictly in
                     // list order without a type filter.
-                    if (num < executeList.Count)
+                    if (index < executeList.Count)
                     {
-                        ExecuteDelegate next = executeList[num];
+                        ExecuteDelegate next = executeList[index];
                         callStack.Pop();
-                        callStack.Push(num + 1);
+                        callStack.Push(index + 1);
                         return next(arg0);
                     }
                 }
@@ -166,12 +166,12 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = PF_IntegrationRecordPostMapping.__GetGetObjectForTableIdCallCountStack();
                 if (callStack != null && getObjectForTableIdList != null && callStack.Count != 0)
                 {
-                    int num = callStack.Peek();
-                    if (num < getObjectForTableIdList.Count)
+                    int index = callStack.Peek();
+                    if (index < getObjectForTableIdList.Count)
                     {
-                        GetObjectForTableIdDelegate next = getObjectForTableIdList[num];
+                        GetObjectForTableIdDelegate next = getObjectForTableIdList[index];
                         callStack.Pop();
-                        callStack.Push(num + 1);
+                        callStack.Push(index + 1);
                         return next(arg0);
                     }
                 }
@@ -184,12 +184,12 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = PF_IntegrationRecordPostMapping.__GetHasSetupForTableCallCountStack();
                 if (callStack != null && hasSetupForTableList != null && callStack.Count != 0)
                 {
-                    int num = callStack.Peek();
-                    if (num < hasSetupForTableList.Count)
+                    int index = callStack.Peek();
+                    if (index < hasSetupForTableList.Count)
                     {
-                        HasSetupForTableDelegate next = hasSetupForTableList[num];
+                        HasSetupForTableDelegate next = hasSetupForTableList[index];
                         callStack.Pop();
-                        callStack.Push(num + 1);
+                        callStack.Push(index + 1);
                         return next(arg0);
                     }
                 }

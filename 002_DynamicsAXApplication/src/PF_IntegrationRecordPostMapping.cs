@@ -117,22 +117,22 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public virtual Common parmRecord([In] Common _record, [In][DefaultParameterValue(true)] bool _setParmRecord)
+        public virtual Common parmRecord([In] Common _record, [In][DefaultParameterValue(true)] bool useDefault)
         {
-            if (_setParmRecord)
+            if (useDefault)
             {
                 _record = this.record;
             }
             if (PF_IntegrationRecordPostMappingCoCHelper.parmRecordList.Count <= 0)
             {
-                return parmRecordBody(_record, _setParmRecord);
+                return parmRecordBody(_record, useDefault);
             }
             Stack<int> callStack = null;
             try
             {
                 callStack = __GetCallStack("parmRecord");
                 callStack.Push(0);
-                return PF_IntegrationRecordPostMappingCoCHelper.callParmRecord(this, _record, _setParmRecord);
+                return PF_IntegrationRecordPostMappingCoCHelper.callParmRecord(this, _record, useDefault);
             }
             finally
             {
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public Common parmRecordBody([In] Common _record, [In][DefaultParameterValue(true)] bool _setParmRecord)
+        public Common parmRecordBody([In] Common _record, [In][DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -224,22 +224,22 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public virtual bool parmSkipDatabaseWrite([In] bool _skipDatabaseWrite, [In][DefaultParameterValue(true)] bool _setParmSkipDatabaseWrite)
+        public virtual bool parmSkipDatabaseWrite([In] bool _skipDatabaseWrite, [In][DefaultParameterValue(true)] bool useDefault)
         {
-            if (_setParmSkipDatabaseWrite)
+            if (useDefault)
             {
                 _skipDatabaseWrite = skipDatabaseWrite;
             }
             if (PF_IntegrationRecordPostMappingCoCHelper.parmSkipDatabaseWriteList.Count <= 0)
             {
-                return parmSkipDatabaseWriteBody(_skipDatabaseWrite, _setParmSkipDatabaseWrite);
+                return parmSkipDatabaseWriteBody(_skipDatabaseWrite, useDefault);
             }
             Stack<int> callStack = null;
             try
             {
                 callStack = __GetCallStack("parmSkipDatabaseWrite");
                 callStack.Push(0);
-                return PF_IntegrationRecordPostMappingCoCHelper.callParmSkipDatabaseWrite(this, _skipDatabaseWrite, _setParmSkipDatabaseWrite);
+                return PF_IntegrationRecordPostMappingCoCHelper.callParmSkipDatabaseWrite(this, _skipDatabaseWrite, useDefault);
             }
             finally
             {
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool parmSkipDatabaseWriteBody([In] bool _skipDatabaseWrite, [In][DefaultParameterValue(true)] bool _setParmSkipDatabaseWrite)
+        public bool parmSkipDatabaseWriteBody([In] bool _skipDatabaseWrite, [In][DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -281,22 +281,20 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_skipDatabaseWrite", _skipDatabaseWrite);
                         parmSkipDatabaseWritePreHandler(args);
-                        bool arg = CastHelper.ToBoolean(args.getArg("_skipDatabaseWrite"));
-                        _skipDatabaseWrite = arg;
+                        _skipDatabaseWrite = CastHelper.ToBoolean(args.getArg("_skipDatabaseWrite"));
                     }
                 }
                 skipDatabaseWrite = _skipDatabaseWrite;
-                bool num = skipDatabaseWrite;
+                bool result = skipDatabaseWrite;
                 if (parmSkipDatabaseWritePostHandler != null)
                 {
                     args.setArg("_skipDatabaseWrite", _skipDatabaseWrite);
                     args.setCalledWhen(XppEventHandlerCalledWhen.POST);
-                    args.setReturnValue(num);
+                    args.setReturnValue(result);
                     parmSkipDatabaseWritePostHandler(args);
-                    bool toBoolean = CastHelper.ToBoolean(args.getReturnValue());
-                    num = toBoolean;
+                    result = CastHelper.ToBoolean(args.getReturnValue());
                 }
-                return num;
+                return result;
             }
             finally
             {
@@ -419,24 +417,22 @@ namespace Dynamics.AX.Application
                         _record = result;
                     }
                 }
-                PF_IntegrationRecordPostMapping pF_IntegrationRecordPostMapping = getObjectForTableId(_record.TableId);
-                if (!TrueFalseHelper.TrueFalse(pF_IntegrationRecordPostMapping))
+                PF_IntegrationRecordPostMapping postMapping = getObjectForTableId(_record.TableId);
+                if (!TrueFalseHelper.TrueFalse(postMapping))
                 {
-                    pF_IntegrationRecordPostMapping = new PF_IntegrationRecordPostMapping();
+                    postMapping = new PF_IntegrationRecordPostMapping();
                 }
-                pF_IntegrationRecordPostMapping.parmRecord(_record);
-                pF_IntegrationRecordPostMapping.run();
-                PF_IntegrationRecordPostMapping pF_IntegrationRecordPostMapping2 = pF_IntegrationRecordPostMapping;
+                postMapping.parmRecord(_record);
+                postMapping.run();
                 if (executePostHandler != null)
                 {
                     args.setArg("_record", _record);
                     args.setCalledWhen(XppEventHandlerCalledWhen.POST);
-                    args.setReturnValue(pF_IntegrationRecordPostMapping2);
+                    args.setReturnValue(postMapping);
                     executePostHandler(args);
-                    PF_IntegrationRecordPostMapping pF_IntegrationRecordPostMapping3 = (PF_IntegrationRecordPostMapping)args.getReturnValue();
-                    pF_IntegrationRecordPostMapping2 = pF_IntegrationRecordPostMapping3;
+                    postMapping = (PF_IntegrationRecordPostMapping)args.getReturnValue();
                 }
-                return pF_IntegrationRecordPostMapping2;
+                return postMapping;
             }
             finally
             {
@@ -489,21 +485,19 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_tableId", _tableId);
                         getObjectForTableIdPreHandler(args);
-                        int arg = CastHelper.ObjectToInt(args.getArg("_tableId"));
-                        _tableId = arg;
+                        _tableId = CastHelper.ObjectToInt(args.getArg("_tableId"));
                     }
                 }
-                PF_IntegrationRecordPostMapping pF_IntegrationRecordPostMapping = (PF_IntegrationRecordPostMapping)SysExtensionAppClassFactory.getClassFromSysAttribute("PF_IntegrationRecordPostMapping", new PF_IntegrationRecordPostMappingAttribute(PredefinedFunctions.Tableid2name(_tableId)));
+                PF_IntegrationRecordPostMapping postMapping = (PF_IntegrationRecordPostMapping)SysExtensionAppClassFactory.getClassFromSysAttribute("PF_IntegrationRecordPostMapping", new PF_IntegrationRecordPostMappingAttribute(PredefinedFunctions.Tableid2name(_tableId)));
                 if (getObjectForTableIdPostHandler != null)
                 {
                     args.setArg("_tableId", _tableId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.POST);
-                    args.setReturnValue(pF_IntegrationRecordPostMapping);
+                    args.setReturnValue(postMapping);
                     getObjectForTableIdPostHandler(args);
-                    PF_IntegrationRecordPostMapping pF_IntegrationRecordPostMapping2 = (PF_IntegrationRecordPostMapping)args.getReturnValue();
-                    pF_IntegrationRecordPostMapping = pF_IntegrationRecordPostMapping2;
+                    postMapping = (PF_IntegrationRecordPostMapping)args.getReturnValue();
                 }
-                return pF_IntegrationRecordPostMapping;
+                return postMapping;
             }
             finally
             {
@@ -556,22 +550,20 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_tableId", _tableId);
                         hasSetupForTablePreHandler(args);
-                        int arg = CastHelper.ObjectToInt(args.getArg("_tableId"));
-                        _tableId = arg;
+                        _tableId = CastHelper.ObjectToInt(args.getArg("_tableId"));
                     }
                 }
                 PF_IntegrationRecordPostMapping objectForTableId = getObjectForTableId(_tableId);
-                bool flag2 = PredefinedFunctions.classidget(objectForTableId, __k_PF_IntegrationRecordPostMappingId) != __k_PF_IntegrationRecordPostMappingId;
+                bool hasSetup = PredefinedFunctions.classidget(objectForTableId, __k_PF_IntegrationRecordPostMappingId) != __k_PF_IntegrationRecordPostMappingId;
                 if (hasSetupForTablePostHandler != null)
                 {
                     args.setArg("_tableId", _tableId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.POST);
-                    args.setReturnValue(flag2);
+                    args.setReturnValue(hasSetup);
                     hasSetupForTablePostHandler(args);
-                    bool toBoolean = CastHelper.ToBoolean(args.getReturnValue());
-                    flag2 = toBoolean;
+                    hasSetup = CastHelper.ToBoolean(args.getReturnValue());
                 }
-                return flag2;
+                return hasSetup;
             }
             finally
             {

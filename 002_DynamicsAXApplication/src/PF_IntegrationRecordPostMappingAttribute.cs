@@ -58,12 +58,12 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         public void @new([System.Runtime.InteropServices.In()] string _tableName)
         {
-            bool flag1 = false;
+            bool inPublisherScope = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMappingAttribute.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMappingAttribute::new", 10U);
-                flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMappingAttribute.new", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMappingAttribute.new", 121, "Renraro");
                 _tableName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_tableName, "TableName");
                 this.tableName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_tableName, "TableName");
                 base.newmethod();
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMappingAttribute.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMappingAttribute::new", 10U);
 
-                if (flag1)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMappingAttribute.new", 121, "Renraro");
                 }
@@ -94,16 +94,16 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual string parmTableName([System.Runtime.InteropServices.In()] string _tableName, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as)
+        public virtual string parmTableName([System.Runtime.InteropServices.In()] string _tableName, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
-            if (@as)
+            if (useDefault)
             {
                 _tableName = this.tableName;
             }
 
             if (PF_IntegrationRecordPostMappingAttribute.PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameList.Count <= 0)
             {
-                return this.parmTableNameBase(_tableName, @as);
+                return this.parmTableNameBase(_tableName, useDefault);
             }
             System.Collections.Generic.Stack<System.Int32> stack = default(System.Collections.Generic.Stack<System.Int32>);
 
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getChainStack("parmTableName");
                 stack.Push(0);
-                return PF_IntegrationRecordPostMappingAttributeCoCHelper.callNextParmTableName(this, _tableName, @as);
+                return PF_IntegrationRecordPostMappingAttributeCoCHelper.callNextParmTableName(this, _tableName, useDefault);
             }
             finally
             {
@@ -126,26 +126,26 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string parmTableNameBase([System.Runtime.InteropServices.In()] string _tableName, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as)
+        public string parmTableNameBase([System.Runtime.InteropServices.In()] string _tableName, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs id = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool flag1 = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool inPublisherScope = false;
             string returnValue;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMappingAttribute.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMappingAttribute::parmTableName", 17U);
-                flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMappingAttribute.parmTableName", 121, "Renraro");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMappingAttribute.parmTableName", 121, "Renraro");
 
                 if ((PF_IntegrationRecordPostMappingAttribute.parmTableNamePreHandler != null) || (PF_IntegrationRecordPostMappingAttribute.parmTableNamePostHandler != null))
                 {
-                    id = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (PF_IntegrationRecordPostMappingAttribute.parmTableNamePreHandler != null)
                     {
-                        id.addArg("_tableName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_tableName, "TableName"));
-                        PF_IntegrationRecordPostMappingAttribute.parmTableNamePreHandler(id);
-                        _tableName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(id.getArg("_tableName"));
+                        args.addArg("_tableName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_tableName, "TableName"));
+                        PF_IntegrationRecordPostMappingAttribute.parmTableNamePreHandler(args);
+                        _tableName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_tableName"));
                     }
                 }
 
@@ -155,18 +155,18 @@ namespace Dynamics.AX.Application
 
                 if (PF_IntegrationRecordPostMappingAttribute.parmTableNamePostHandler != null)
                 {
-                    id.setArg("_tableName", _tableName);
-                    id.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    id.setReturnValue(returnValue);
-                    PF_IntegrationRecordPostMappingAttribute.parmTableNamePostHandler(id);
-                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(id.getReturnValue());
+                    args.setArg("_tableName", _tableName);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(returnValue);
+                    PF_IntegrationRecordPostMappingAttribute.parmTableNamePostHandler(args);
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxClass_PF_IntegrationRecordPostMappingAttribute.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMappingAttribute::parmTableName", 17U);
 
-                if (flag1)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPostMappingAttribute.parmTableName", 121, "Renraro");
                 }
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_IntegrationRecordPostMappingAttribute), (object)this);
+                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_IntegrationRecordPostMappingAttribute), this);
             }
         }
 
@@ -211,21 +211,19 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> parmTableNameTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden()]
-            public static string callNextParmTableName(PF_IntegrationRecordPostMappingAttribute instance, System.String arg0, System.Boolean @as)
+            public static string callNextParmTableName(PF_IntegrationRecordPostMappingAttribute instance, System.String arg0, System.Boolean useDefault)
             {
                 System.Collections.Generic.Stack<System.Int32> stack = instance.getChainStack("parmTableName");
-                System.Collections.Generic.Stack<System.Int32> stack1 = stack;
 
-                if ((stack != null) && (PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameList != null) && (stack1.Count != 0))
+                if ((stack != null) && (PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameList != null) && (stack.Count != 0))
                 {
                     int index;
 
-                    if ((index = stack1.Peek()) < PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameList.Count)
+                    if ((index = stack.Peek()) < PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameList.Count)
                     {
                         while (index < PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameTypeList.Count)
                         {
-                            bool flag1 = instance.GetType().Equals(PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameTypeList[index]) || instance.GetType().IsSubclassOf(PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameTypeList[index]);
-                            if (flag1)
+                            if (instance.GetType().Equals(PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameTypeList[index]) || instance.GetType().IsSubclassOf(PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameTypeList[index]))
                             {
                                 break;
                             }
@@ -234,23 +232,20 @@ namespace Dynamics.AX.Application
 
                         if (index >= PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameList.Count)
                         {
-                            stack1.Pop();
-                            stack1.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
                             PF_IntegrationRecordPostMappingAttribute.ParmTableNameDelegate next = PF_IntegrationRecordPostMappingAttributeCoCHelper.parmTableNameList[index];
-                            PF_IntegrationRecordPostMappingAttribute arg0_1 = instance;
-                            string arg0_2 = arg0;
-                            System.Collections.Generic.Stack<System.Int32> stack2 = stack1;
-                            stack2.Pop();
-                            stack2.Push(index + 1);
-                            return next(arg0_1, arg0_2);
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return next(instance, arg0);
                         }
                     }
                 }
 
-                return instance.parmTableNameBase(arg0, @as);
+                return instance.parmTableNameBase(arg0, useDefault);
             }
         }
 

@@ -132,13 +132,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationRecordPostMappingCache.xpp", @"Dynamics.AX.Application.PF_IntegrationRecordPostMappingCache::runPostMapping", 20);
                 renraroPublisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationRecordPostMappingCache.runPostMapping", 121, @"Renraro");
-                if (@___preRunPostMappingPrePostDelegate != null || @___preRunPostMappingPostDelegate != null)
+                if (runPostMappingPreHandler != null || runPostMappingPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (@___preRunPostMappingPrePostDelegate != null)
+                    if (runPostMappingPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_record", _record);
-                        ___preRunPostMappingPrePostDelegate(xppPrePostArgs);
+                        runPostMappingPreHandler(xppPrePostArgs);
                         object argRecord = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_record"));
                         if (argRecord != null)
                         {
@@ -159,12 +159,12 @@ namespace Dynamics.AX.Application
                     cachedObj.run();
                 }
                 ret = cachedObj;
-                if (@___preRunPostMappingPostDelegate != null)
+                if (runPostMappingPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_record", _record);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    @___preRunPostMappingPostDelegate(xppPrePostArgs);
+                    runPostMappingPostHandler(xppPrePostArgs);
                     ret = (PF_IntegrationRecordPostMapping)xppPrePostArgs.getReturnValue();
                 }
             }
@@ -211,20 +211,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationRecordPostMappingCache.xpp", @"Dynamics.AX.Application.PF_IntegrationRecordPostMappingCache::construct", 25);
                 renraroPublisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:PF_IntegrationRecordPostMappingCache.construct", 121, @"Renraro");
-                if (@___preConstructPrePostDelegate != null || @___preConstructPostDelegate != null)
+                if (constructPreHandler != null || constructPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (@___preConstructPrePostDelegate != null)
+                    if (constructPreHandler != null)
                     {
-                        @___preConstructPrePostDelegate(xppPrePostArgs);
+                        constructPreHandler(xppPrePostArgs);
                     }
                 }
                 ret = new PF_IntegrationRecordPostMappingCache();
-                if (@___preConstructPostDelegate != null)
+                if (constructPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    @___preConstructPostDelegate(xppPrePostArgs);
+                    constructPostHandler(xppPrePostArgs);
                     ret = (PF_IntegrationRecordPostMappingCache)xppPrePostArgs.getReturnValue();
                 }
             }
@@ -261,17 +261,17 @@ namespace Dynamics.AX.Application
             InvocationStacks.Remove(key);
         }
 
-        public delegate object NextcreateObjectDel(PF_IntegrationRecordPostMappingCache _instance, object _key1);
-        public delegate PF_IntegrationRecordPostMapping NextrunPostMappingDel(PF_IntegrationRecordPostMappingCache _instance, Common _record1);
-        public delegate PF_IntegrationRecordPostMappingCache NextconstructDel();
+        public delegate object CreateObjectDelegate(PF_IntegrationRecordPostMappingCache _instance, object _key1);
+        public delegate PF_IntegrationRecordPostMapping RunPostMappingDelegate(PF_IntegrationRecordPostMappingCache _instance, Common _record1);
+        public delegate PF_IntegrationRecordPostMappingCache ConstructDelegate();
 
         public class PF_IntegrationRecordPostMappingCacheCoCHelper
         {
-            public static List<NextcreateObjectDel> createObjectList = new List<NextcreateObjectDel>(4);
+            public static List<CreateObjectDelegate> createObjectList = new List<CreateObjectDelegate>(4);
             public static List<Type> createObjectTypeList = new List<Type>(4);
-            public static List<NextrunPostMappingDel> runPostMappingList = new List<NextrunPostMappingDel>(4);
+            public static List<RunPostMappingDelegate> runPostMappingList = new List<RunPostMappingDelegate>(4);
             public static List<Type> runPostMappingTypeList = new List<Type>(4);
-            public static List<NextconstructDel> constructList = new List<NextconstructDel>(4);
+            public static List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
 
             [DebuggerHidden()]
             public static object NextcreateObject(PF_IntegrationRecordPostMappingCache _instance, object _key1)
@@ -355,10 +355,10 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_IntegrationRecordPostMappingCache), this); } }
 
-        public static XppPrePostDelegate @___preRunPostMappingPrePostDelegate;
-        public static XppPrePostDelegate @___preRunPostMappingPostDelegate;
-        public static XppPrePostDelegate @___preConstructPrePostDelegate;
-        public static XppPrePostDelegate @___preConstructPostDelegate;
+        public static XppPrePostDelegate runPostMappingPreHandler;
+        public static XppPrePostDelegate runPostMappingPostHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> InvocationStacks;
 

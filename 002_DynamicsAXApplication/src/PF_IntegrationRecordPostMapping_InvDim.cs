@@ -10,8 +10,8 @@ namespace Dynamics.AX.Application
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_PF_IntegrationRecordPostMapping_InvDimId;
-        public static XppPrePostDelegate uw;
-        public static XppPrePostDelegate ux;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> nextChainDepthStacks;
 
@@ -83,12 +83,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationRecordPostMapping_InvDim.xpp", "Dynamics.AX.Application.PF_IntegrationRecordPostMapping_InvDim::run", 12);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPostMapping_InvDim.run", 121, "Renraro");
-                if (uw != null || ux != null)
+                if (runPreHandler != null || runPostHandler != null)
                 {
                     xppEHEventArgs = new XppPrePostArgs(this);
-                    if (uw != null)
+                    if (runPreHandler != null)
                     {
-                        uw(xppEHEventArgs);
+                        runPreHandler(xppEHEventArgs);
                     }
                 }
                 Common common = parmRecord();
@@ -102,14 +102,13 @@ namespace Dynamics.AX.Application
                     inventDim = new InventDim();
                     inventDim.SetNullCursor();
                 }
-                InventDim inventDim1 = inventDim;
-                inventDim1 = InventDim.findOrCreate(inventDim1);
-                parmRecord(inventDim1);
+                inventDim = InventDim.findOrCreate(inventDim);
+                parmRecord(inventDim);
                 parmSkipDatabaseWrite(true);
-                if (ux != null)
+                if (runPostHandler != null)
                 {
                     xppEHEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ux(xppEHEventArgs);
+                    runPostHandler(xppEHEventArgs);
                 }
             }
 
@@ -148,7 +147,7 @@ namespace Dynamics.AX.Application
 
         public class PF_IntegrationRecordPostMapping_InvDimCoCHelper
         {
-            public static System.Collections.Generic.List<t> runList = new System.Collections.Generic.List<t>(4);
+            public static System.Collections.Generic.List<RunDelegate> runList = new System.Collections.Generic.List<RunDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> runTypeList = new System.Collections.Generic.List<System.Type>(4);
             
@@ -158,31 +157,29 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> xppNextChainDepthStack;
                 if ((xppNextChainDepthStack = instance.getNextChainDepthStack("run")) != null && runList != null && xppNextChainDepthStack.Count != 0)
                 {
-                    int num2;
-                    if ((num2 = xppNextChainDepthStack.Peek()) < runList.Count)
+                    int index;
+                    if ((index = xppNextChainDepthStack.Peek()) < runList.Count)
                     {
-                        while (num2 < runTypeList.Count && !instance.GetType().Equals(runTypeList[num2]) && !instance.GetType().IsSubclassOf(runTypeList[num2]))
+                        while (index < runTypeList.Count && !instance.GetType().Equals(runTypeList[index]) && !instance.GetType().IsSubclassOf(runTypeList[index]))
                         {
-                            num2++;
+                            index++;
                         }
-                        if (num2 < runList.Count)
+                        if (index < runList.Count)
                         {
-                            t obj = runList[num2];
-                            PF_IntegrationRecordPostMapping_InvDim arg3 = instance;
-                            var chainDepthHelper3 = xppNextChainDepthStack;
-                            chainDepthHelper3.Pop();
-                            chainDepthHelper3.Push(num2 + 1);
-                            obj(arg3);
+                            RunDelegate next = runList[index];
+                            xppNextChainDepthStack.Pop();
+                            xppNextChainDepthStack.Push(index + 1);
+                            next(instance);
                             return;
                         }
                         xppNextChainDepthStack.Pop();
-                        xppNextChainDepthStack.Push(num2);
+                        xppNextChainDepthStack.Push(index);
                     }
                 }
                 instance.uz();
             }
         }
 
-        public delegate void t(PF_IntegrationRecordPostMapping_InvDim p0);
+        public delegate void RunDelegate(PF_IntegrationRecordPostMapping_InvDim p0);
     }
 }

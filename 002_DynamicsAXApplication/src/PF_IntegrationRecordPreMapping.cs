@@ -88,9 +88,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual Microsoft.Dynamics.Ax.Xpp.Common parmRecord([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool setting)
+        public virtual Microsoft.Dynamics.Ax.Xpp.Common parmRecord([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
-            if (setting)
+            if (useDefault)
                 _record = this.record;
 
             if (PF_IntegrationRecordPreMappingCoCHelper.parmRecordList.Count > 0)
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getChainStack("parmRecord");
                     stack.Push(0);
-                    return PF_IntegrationRecordPreMappingCoCHelper.parmRecordNext(this, _record, setting);
+                    return PF_IntegrationRecordPreMappingCoCHelper.parmRecordNext(this, _record, useDefault);
                 }
                 finally
                 {
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                         this.removeChainStack("parmRecord");
                 }
             }
-            return this.parmRecordCore(_record, setting);
+            return this.parmRecordCore(_record, useDefault);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public Microsoft.Dynamics.Ax.Xpp.Common parmRecordCore([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool setting)
+        public Microsoft.Dynamics.Ax.Xpp.Common parmRecordCore([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool inPublisherScope = false;
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.parmRecord", 121, "Renraro");
                 if (PF_IntegrationRecordPreMapping.parmRecordPreHandler != null || PF_IntegrationRecordPreMapping.parmRecordPostHandler != null)
                 {
-                    xppPrePostArgs = new XppPrePostArgs((object)this);
+                    xppPrePostArgs = new XppPrePostArgs(this);
                     if (PF_IntegrationRecordPreMapping.parmRecordPreHandler != null)
                     {
                         xppPrePostArgs.addArg(nameof (_record), _record);
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                 XppPrePostArgs xppPrePostArgs = null;
                 if (PF_IntegrationRecordPreMapping.runPreHandler != null || PF_IntegrationRecordPreMapping.runPostHandler != null)
                 {
-                    xppPrePostArgs = new XppPrePostArgs((object)this);
+                    xppPrePostArgs = new XppPrePostArgs(this);
                     if (PF_IntegrationRecordPreMapping.runPreHandler != null)
                         PF_IntegrationRecordPreMapping.runPreHandler(xppPrePostArgs);
                 }
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.execute", 121, "Renraro");
                 if (PF_IntegrationRecordPreMapping.executePreHandler != null || PF_IntegrationRecordPreMapping.executePostHandler != null)
                 {
-                    xppPrePostArgs = new XppPrePostArgs((object)null);
+                    xppPrePostArgs = new XppPrePostArgs(null);
                     if (PF_IntegrationRecordPreMapping.executePreHandler != null)
                     {
                         xppPrePostArgs.addArg(nameof (_record), _record);
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.getObjectForTableId", 121, "Renraro");
                 if (PF_IntegrationRecordPreMapping.getObjectForTableIdPreHandler != null || PF_IntegrationRecordPreMapping.getObjectForTableIdPostHandler != null)
                 {
-                    xppPrePostArgs = new XppPrePostArgs((object)null);
+                    xppPrePostArgs = new XppPrePostArgs(null);
                     if (PF_IntegrationRecordPreMapping.getObjectForTableIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg(nameof (_tableId), _tableId);
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                         _tableId = CastHelper.ObjectToInt(xppPrePostArgs.getArg(nameof (_tableId)));
                     }
                 }
-                PF_IntegrationRecordPreMapping _return = (PF_IntegrationRecordPreMapping)SysExtensionAppClassFactory.getClassFromSysAttribute("PF_IntegrationRecordPreMapping", (SysAttributeXpp)new PF_IntegrationRecordPreMappingAttribute(PredefinedFunctions.Tableid2name(_tableId)));
+                PF_IntegrationRecordPreMapping _return = (PF_IntegrationRecordPreMapping)SysExtensionAppClassFactory.getClassFromSysAttribute("PF_IntegrationRecordPreMapping", new PF_IntegrationRecordPreMappingAttribute(PredefinedFunctions.Tableid2name(_tableId)));
                 if (PF_IntegrationRecordPreMapping.getObjectForTableIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg(nameof (_tableId), _tableId);
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_IntegrationRecordPreMapping.hasSetupForTable", 121, "Renraro");
                 if (PF_IntegrationRecordPreMapping.hasSetupForTablePreHandler != null || PF_IntegrationRecordPreMapping.hasSetupForTablePostHandler != null)
                 {
-                    xppPrePostArgs = new XppPrePostArgs((object)null);
+                    xppPrePostArgs = new XppPrePostArgs(null);
                     if (PF_IntegrationRecordPreMapping.hasSetupForTablePreHandler != null)
                     {
                         xppPrePostArgs.addArg(nameof (_tableId), _tableId);
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<HasSetupForTableDelegate> hasSetupForTableList = new System.Collections.Generic.List<HasSetupForTableDelegate>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.Common parmRecordNext(PF_IntegrationRecordPreMapping instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, bool setting)
+            public static Microsoft.Dynamics.Ax.Xpp.Common parmRecordNext(PF_IntegrationRecordPreMapping instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getChainStack("parmRecord");
                 if (stack != null && parmRecordList != null && stack.Count != 0)
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmRecordCore(arg0, setting);
+                return instance.parmRecordCore(arg0, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -534,15 +534,12 @@ namespace Dynamics.AX.Application
                 if (stack != null)
                 {
                     int index;
-                    System.Collections.Generic.Stack<int> ints;
-                    if (executeList != null && (ints = stack).Count != 0 && (index = ints.Peek()) < executeList.Count)
+                    if (executeList != null && stack.Count != 0 && (index = stack.Peek()) < executeList.Count)
                     {
                         ExecuteDelegate next = executeList[index];
-                        Microsoft.Dynamics.Ax.Xpp.Common arg1 = arg0;
-                        System.Collections.Generic.Stack<int> stack1 = ints;
-                        stack1.Pop();
-                        stack1.Push(index + 1);
-                        return next(arg1);
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(arg0);
                     }
                 }
                 return PF_IntegrationRecordPreMapping.executeCore(arg0);
@@ -555,15 +552,12 @@ namespace Dynamics.AX.Application
                 if (stack != null)
                 {
                     int index;
-                    System.Collections.Generic.Stack<int> ints;
-                    if (getObjectForTableIdList != null && (ints = stack).Count != 0 && (index = ints.Peek()) < getObjectForTableIdList.Count)
+                    if (getObjectForTableIdList != null && stack.Count != 0 && (index = stack.Peek()) < getObjectForTableIdList.Count)
                     {
                         GetObjectForTableIdDelegate next = getObjectForTableIdList[index];
-                        int arg1 = arg0;
-                        System.Collections.Generic.Stack<int> stack1 = ints;
-                        stack1.Pop();
-                        stack1.Push(index + 1);
-                        return next(arg1);
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(arg0);
                     }
                 }
                 return PF_IntegrationRecordPreMapping.getObjectForTableIdCore(arg0);
@@ -576,15 +570,12 @@ namespace Dynamics.AX.Application
                 if (stack != null)
                 {
                     int index;
-                    System.Collections.Generic.Stack<int> ints;
-                    if (hasSetupForTableList != null && (ints = stack).Count != 0 && (index = ints.Peek()) < hasSetupForTableList.Count)
+                    if (hasSetupForTableList != null && stack.Count != 0 && (index = stack.Peek()) < hasSetupForTableList.Count)
                     {
                         HasSetupForTableDelegate next = hasSetupForTableList[index];
-                        int arg1 = arg0;
-                        System.Collections.Generic.Stack<int> stack1 = ints;
-                        stack1.Pop();
-                        stack1.Push(index + 1);
-                        return next(arg1);
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(arg0);
                     }
                 }
                 return PF_IntegrationRecordPreMapping.hasSetupForTableCore(arg0);

@@ -184,20 +184,19 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate string innerDelegate_Dynamics_AX_Application_PF_IntegrationRecordPreMappingAttribute__parmTableName(Dynamics.AX.Application.PF_IntegrationRecordPreMappingAttribute _this, string _tableName);
+        public delegate string ParmTableNameDelegate(Dynamics.AX.Application.PF_IntegrationRecordPreMappingAttribute _this, string _tableName);
         public class PF_IntegrationRecordPreMappingAttributeCoCHelper
         {
-            public static System.Collections.Generic.List<innerDelegate_Dynamics_AX_Application_PF_IntegrationRecordPreMappingAttribute__parmTableName> parmTableNameList = new System.Collections.Generic.List<innerDelegate_Dynamics_AX_Application_PF_IntegrationRecordPreMappingAttribute__parmTableName>(4);
+            public static System.Collections.Generic.List<ParmTableNameDelegate> parmTableNameList = new System.Collections.Generic.List<ParmTableNameDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmTableNameTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden()]
             public static string xppChainOf_PF_IntegrationRecordPreMappingAttribute_parmTableName(Dynamics.AX.Application.PF_IntegrationRecordPreMappingAttribute instance, string arg0, bool _useDefault)
             {
                 System.Collections.Generic.Stack<int> methodCallDepth__COC = instance.__IncDepthByName("parmTableName");
-                System.Collections.Generic.Stack<int> __currentCallDepth__COC = methodCallDepth__COC;
-                if (((methodCallDepth__COC != null) && (PF_IntegrationRecordPreMappingAttribute.PF_IntegrationRecordPreMappingAttributeCoCHelper.parmTableNameList != null)) && (__currentCallDepth__COC.Count > 0))
+                if (((methodCallDepth__COC != null) && (PF_IntegrationRecordPreMappingAttribute.PF_IntegrationRecordPreMappingAttributeCoCHelper.parmTableNameList != null)) && (methodCallDepth__COC.Count > 0))
                 {
-                    int nextFunctionIndex__COC = __currentCallDepth__COC.Peek();
+                    int nextFunctionIndex__COC = methodCallDepth__COC.Peek();
                     if (nextFunctionIndex__COC < PF_IntegrationRecordPreMappingAttribute.PF_IntegrationRecordPreMappingAttributeCoCHelper.parmTableNameList.Count)
                     {
                         for (
@@ -216,10 +215,9 @@ namespace Dynamics.AX.Application
                             methodCallDepth__COC.Push(nextFunctionIndex__COC);
                             return instance.xppOriginal_PF_IntegrationRecordPreMappingAttribute_parmTableName(arg0, _useDefault);
                         }
-                        Dynamics.AX.Application.PF_IntegrationRecordPreMappingAttribute.innerDelegate_Dynamics_AX_Application_PF_IntegrationRecordPreMappingAttribute__parmTableName nextCall__COC = Dynamics.AX.Application.PF_IntegrationRecordPreMappingAttribute.PF_IntegrationRecordPreMappingAttributeCoCHelper.parmTableNameList[nextFunctionIndex__COC];
-                        System.Collections.Generic.Stack<int> __inheritedCallDepth__COC = methodCallDepth__COC;
-                        __inheritedCallDepth__COC.Pop();
-                        __inheritedCallDepth__COC.Push((nextFunctionIndex__COC + 1));
+                        Dynamics.AX.Application.PF_IntegrationRecordPreMappingAttribute.ParmTableNameDelegate nextCall__COC = Dynamics.AX.Application.PF_IntegrationRecordPreMappingAttribute.PF_IntegrationRecordPreMappingAttributeCoCHelper.parmTableNameList[nextFunctionIndex__COC];
+                        methodCallDepth__COC.Pop();
+                        methodCallDepth__COC.Push((nextFunctionIndex__COC + 1));
                         return nextCall__COC(instance, arg0);
                     }
                 }

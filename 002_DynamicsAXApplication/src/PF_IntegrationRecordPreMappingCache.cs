@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
         protected object createObjectCore([In] object _key)
         {
             
-            bool _execPublisherScope_0 = false;
+            bool inPublisherScope = false;
             
             object retVal;
             try
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                         "Dynamics.AX.Application.PF_IntegrationRecordPreMappingCache::createObject"
                         ,
                         6u);
-                _execPublisherScope_0 = Microsoft
+                inPublisherScope = Microsoft
                         .Dynamics
                         .Ax
                         .Xpp
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                         ,
                         6u);
                 
-                if (_execPublisherScope_0)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMappingCache.createObject"
                             , 121, "Renraro");
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
             
-            bool _execPublisherScope_0 = false;
+            bool inPublisherScope = false;
             
             PF_IntegrationRecordPreMapping retVal;
             try
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                         "Dynamics.AX.Application.PF_IntegrationRecordPreMappingCache::runPreMapping"
                         ,
                         19u);
-                _execPublisherScope_0 = Microsoft
+                inPublisherScope = Microsoft
                         .Dynamics
                         .Ax
                         .Xpp
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                         ,
                         19u);
                 
-                if (_execPublisherScope_0)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMappingCache.runPreMapping"
                             , 121, "Renraro");
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
             
-            bool _execPublisherScope_0 = false;
+            bool inPublisherScope = false;
             
             PF_IntegrationRecordPreMappingCache retVal;
             try
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
                         , "Dynamics.AX.Application.PF_IntegrationRecordPreMappingCache::construct"
                         ,
                         24u);
-                _execPublisherScope_0 = Microsoft
+                inPublisherScope = Microsoft
                         .Dynamics
                         .Ax
                         .Xpp
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
                         ,
                         24u);
                 
-                if (_execPublisherScope_0)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:PF_IntegrationRecordPreMappingCache.construct"
                             , 121, "Renraro");

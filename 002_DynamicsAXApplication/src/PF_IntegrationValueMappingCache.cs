@@ -11,12 +11,12 @@ namespace Dynamics.AX.Application
     
         public Map cachedRecords;
 
-        static public XppPrePostDelegate                    addRecordPreHandlerList;
-        static public XppPrePostDelegate                    addRecordPostHandlerList;
-        static public XppPrePostDelegate                    getValuePreHandlerList;
-        static public XppPrePostDelegate                    getValuePostHandlerList;
-        static public XppPrePostDelegate                    constructPreHandlerList;
-        static public XppPrePostDelegate                    constructPostHandlerList;
+        static public XppPrePostDelegate                    addRecordPreHandler;
+        static public XppPrePostDelegate                    addRecordPostHandler;
+        static public XppPrePostDelegate                    getValuePreHandler;
+        static public XppPrePostDelegate                    getValuePostHandler;
+        static public XppPrePostDelegate                    constructPreHandler;
+        static public XppPrePostDelegate                    constructPostHandler;
 
         [System.Diagnostics.DebuggerBrowsableAttribute( System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> methodCallDepths;
@@ -67,17 +67,17 @@ namespace Dynamics.AX.Application
             #region Extensibility Handling
             if(PF_IntegrationValueMappingCache.PF_IntegrationValueMappingCacheCoCHelper.addRecordList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> bfh = null;
+                System.Collections.Generic.Stack<int> callDepthStack = null;
                 try
                 {
-                    bfh = getCallDepthStack("addRecord");
-                    bfh.Push(0);
+                    callDepthStack = getCallDepthStack("addRecord");
+                    callDepthStack.Push(0);
                     PF_IntegrationValueMappingCache.PF_IntegrationValueMappingCacheCoCHelper.nextAddRecord(this, _tableId, _sectionStep, _record);
                 }
                 finally
                 {
-                    bfh.Pop();
-                    if(bfh.Count <= 0)
+                    callDepthStack.Pop();
+                    if(callDepthStack.Count <= 0)
                     {
                         this.removeCallDepthStack("addRecord");
                     }
@@ -110,15 +110,15 @@ namespace Dynamics.AX.Application
             #endregion
             
             #region Extensibility Handling
-            if((PF_IntegrationValueMappingCache.addRecordPreHandlerList != null) || (PF_IntegrationValueMappingCache.addRecordPostHandlerList != null))
+            if((PF_IntegrationValueMappingCache.addRecordPreHandler != null) || (PF_IntegrationValueMappingCache.addRecordPostHandler != null))
             {
                 args = new XppPrePostArgs(this);
-                if(PF_IntegrationValueMappingCache.addRecordPreHandlerList != null)
+                if(PF_IntegrationValueMappingCache.addRecordPreHandler != null)
                 {
                     args.addArg(@"_tableId",_tableId);
                     args.addArg(@"_sectionStep",_sectionStep);
                     args.addArg(@"_record",_record);
-                    PF_IntegrationValueMappingCache.addRecordPreHandlerList(args);
+                    PF_IntegrationValueMappingCache.addRecordPreHandler(args);
                     
                     _tableId = CastHelper.ObjectToInt(args.getArg(@"_tableId"));
                     _sectionStep = CastHelper.ObjectToInt(args.getArg(@"_sectionStep"));
@@ -136,22 +136,22 @@ namespace Dynamics.AX.Application
 
             #region Auto-generated method
 
-            string key1 = this. key(_tableId, _sectionStep);
+            string cacheKey = this. key(_tableId, _sectionStep);
             
             #endregion        
-            if (! this.cachedRecords.exists(key1))
+            if (! this.cachedRecords.exists(cacheKey))
             {
-                this.cachedRecords.insert(key1, _record);
+                this.cachedRecords.insert(cacheKey, _record);
             }
             
             #region Extensibility Handling
-            if(PF_IntegrationValueMappingCache.addRecordPostHandlerList != null)
+            if(PF_IntegrationValueMappingCache.addRecordPostHandler != null)
             {
                 args.setArg(@"_tableId",_tableId);
                 args.setArg(@"_sectionStep",_sectionStep);
                 args.setArg(@"_record",_record);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                PF_IntegrationValueMappingCache.addRecordPostHandlerList(args);
+                PF_IntegrationValueMappingCache.addRecordPostHandler(args);
             }
             #endregion
             
@@ -182,17 +182,17 @@ namespace Dynamics.AX.Application
             #region Extensibility Handling
             if(PF_IntegrationValueMappingCache.PF_IntegrationValueMappingCacheCoCHelper.getValueList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> bfh = null;
+                System.Collections.Generic.Stack<int> callDepthStack = null;
                 try
                 {
-                    bfh = getCallDepthStack("getValue");
-                    bfh.Push(0);
+                    callDepthStack = getCallDepthStack("getValue");
+                    callDepthStack.Push(0);
                     return PF_IntegrationValueMappingCache.PF_IntegrationValueMappingCacheCoCHelper.nextGetValue(this, _tableId, _fieldId, _sectionStep);
                 }
                 finally
                 {
-                    bfh.Pop();
-                    if(bfh.Count <= 0)
+                    callDepthStack.Pop();
+                    if(callDepthStack.Count <= 0)
                     {
                         this.removeCallDepthStack("getValue");
                     }
@@ -225,15 +225,15 @@ namespace Dynamics.AX.Application
             #endregion
             
             #region Extensibility Handling
-            if((PF_IntegrationValueMappingCache.getValuePreHandlerList != null) || (PF_IntegrationValueMappingCache.getValuePostHandlerList != null))
+            if((PF_IntegrationValueMappingCache.getValuePreHandler != null) || (PF_IntegrationValueMappingCache.getValuePostHandler != null))
             {
                 args = new XppPrePostArgs(this);
-                if(PF_IntegrationValueMappingCache.getValuePreHandlerList != null)
+                if(PF_IntegrationValueMappingCache.getValuePreHandler != null)
                 {
                     args.addArg(@"_tableId",_tableId);
                     args.addArg(@"_fieldId",_fieldId);
                     args.addArg(@"_sectionStep",_sectionStep);
-                    PF_IntegrationValueMappingCache.getValuePreHandlerList(args);
+                    PF_IntegrationValueMappingCache.getValuePreHandler(args);
                     
                     _tableId = CastHelper.ObjectToInt(args.getArg(@"_tableId"));
                     _fieldId = CastHelper.ObjectToInt(args.getArg(@"_fieldId"));
@@ -248,13 +248,13 @@ namespace Dynamics.AX.Application
             
             object fieldValue = null;
 
-            string key1 = this. key(_tableId, _sectionStep);
+            string cacheKey = this. key(_tableId, _sectionStep);
             
             #endregion
             Common record = new Common();
-            if (this.cachedRecords.exists(key1))
+            if (this.cachedRecords.exists(cacheKey))
             {
-                record = CastHelper.ObjectToCommon(this.cachedRecords.lookup(key1));
+                record = CastHelper.ObjectToCommon(this.cachedRecords.lookup(cacheKey));
                 if (record == null)
                 {
                     record = new Common();
@@ -273,14 +273,14 @@ namespace Dynamics.AX.Application
             }
             
             #region Extensibility Handling
-            if(PF_IntegrationValueMappingCache.getValuePostHandlerList != null)
+            if(PF_IntegrationValueMappingCache.getValuePostHandler != null)
             {
                 args.setArg(@"_tableId",_tableId);
                 args.setArg(@"_fieldId",_fieldId);
                 args.setArg(@"_sectionStep",_sectionStep);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(fieldValue);
-                PF_IntegrationValueMappingCache.getValuePostHandlerList(args);
+                PF_IntegrationValueMappingCache.getValuePostHandler(args);
                 fieldValue = args.getReturnValue();
             }
             #endregion
@@ -312,17 +312,17 @@ namespace Dynamics.AX.Application
             #region Extensibility Handling
             if(PF_IntegrationValueMappingCache.PF_IntegrationValueMappingCacheCoCHelper.keyList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> bfh = null;
+                System.Collections.Generic.Stack<int> callDepthStack = null;
                 try
                 {
-                    bfh = getCallDepthStack("key");
-                    bfh.Push(0);
+                    callDepthStack = getCallDepthStack("key");
+                    callDepthStack.Push(0);
                     return PF_IntegrationValueMappingCache.PF_IntegrationValueMappingCacheCoCHelper.nextKey(this, _tableId, _sectionStep);
                 }
                 finally
                 {
-                    bfh.Pop();
-                    if(bfh.Count <= 0)
+                    callDepthStack.Pop();
+                    if(callDepthStack.Count <= 0)
                     {
                         this.removeCallDepthStack("key");
                     }
@@ -468,12 +468,12 @@ namespace Dynamics.AX.Application
             #endregion
             
             #region Extensibility Handling
-            if((PF_IntegrationValueMappingCache.constructPreHandlerList != null) || (PF_IntegrationValueMappingCache.constructPostHandlerList != null))
+            if((PF_IntegrationValueMappingCache.constructPreHandler != null) || (PF_IntegrationValueMappingCache.constructPostHandler != null))
             {
                 args = new XppPrePostArgs(null);
-                if(PF_IntegrationValueMappingCache.constructPreHandlerList != null)
+                if(PF_IntegrationValueMappingCache.constructPreHandler != null)
                 {
-                    PF_IntegrationValueMappingCache.constructPreHandlerList(args);
+                    PF_IntegrationValueMappingCache.constructPreHandler(args);
                     
                 }
             }
@@ -486,11 +486,11 @@ namespace Dynamics.AX.Application
             #endregion
             
             #region Extensibility Handling
-            if(PF_IntegrationValueMappingCache.constructPostHandlerList != null)
+            if(PF_IntegrationValueMappingCache.constructPostHandler != null)
             {
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(instance);
-                PF_IntegrationValueMappingCache.constructPostHandlerList(args);
+                PF_IntegrationValueMappingCache.constructPostHandler(args);
                 instance = (PF_IntegrationValueMappingCache) args.getReturnValue();
             }
             #endregion

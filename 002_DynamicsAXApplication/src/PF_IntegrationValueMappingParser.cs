@@ -601,8 +601,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                global::Dynamics.AX.Application.PF_IntegrationValueMappingParser ioPart = global::Dynamics.AX.Application.PF_IntegrationValueMappingParser.construct();
-                object[] partName = ContainerHelper.connull;
+                global::Dynamics.AX.Application.PF_IntegrationValueMappingParser parser = global::Dynamics.AX.Application.PF_IntegrationValueMappingParser.construct();
+                object[] parts = ContainerHelper.connull;
                 string tableName = PredefinedFunctions.GetNullString();
                 string fieldName = PredefinedFunctions.GetNullString();
                 var sectionStep = 0;
@@ -616,22 +616,18 @@ namespace Dynamics.AX.Application
                     // remove start characters
                     prepString = PredefinedFunctions.@remove(prepString, "@@");
                     // split into parts
-                    partName = global::Dynamics.AX.Application.Global.str2con(prepString, ".");
+                    parts = global::Dynamics.AX.Application.Global.str2con(prepString, ".");
 
-                    if (PredefinedFunctions.qlen(partName) == 3)
+                    if (PredefinedFunctions.qlen(parts) == 3)
                     {
-                        object[] callObject = partName;
-
-                        sectionStep = CastHelper.ObjectToInt(PredefinedFunctions.qpeek(callObject, 1));
-                        tableName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(callObject, 2)), "TableName");
-                        fieldName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(callObject, 3)), "FieldName");
+                        sectionStep = CastHelper.ObjectToInt(PredefinedFunctions.qpeek(parts, 1));
+                        tableName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(parts, 2)), "TableName");
+                        fieldName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(parts, 3)), "FieldName");
                     }
-                    else if (PredefinedFunctions.qlen(partName) == 2)
+                    else if (PredefinedFunctions.qlen(parts) == 2)
                     {
-                        object[] callObject = partName;
-
-                        tableName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(callObject, 1)), "TableName");
-                        fieldName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(callObject, 2)), "FieldName");
+                        tableName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(parts, 1)), "TableName");
+                        fieldName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(parts, 2)), "FieldName");
                     }
 
                     if (!string.IsNullOrEmpty(tableName) && !string.IsNullOrEmpty(fieldName))
@@ -641,7 +637,7 @@ namespace Dynamics.AX.Application
 
                         if (TrueFalseHelper.TrueFalse(tableId) && TrueFalseHelper.TrueFalse(fieldId))
                         {
-                            ioPart.setValues(
+                            parser.setValues(
                                 tableId,
                                 fieldId,
                                 sectionStep,
@@ -651,28 +647,28 @@ namespace Dynamics.AX.Application
                         {
                             if (tableId == 0)
                             {
-                                object[] callObject = new object[1];
-                                string @string = LabelHelper.GetLabel("SYS", "@SYS75683");
+                                object[] labelArgs = new object[1];
+                                string labelText = LabelHelper.GetLabel("SYS", "@SYS75683");
 
-                                callObject[0] = tableName;
+                                labelArgs[0] = tableName;
 
-                                throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(@string, callObject)));
+                                throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(labelText, labelArgs)));
                             }
                             else if (fieldId == 0)
                             {
-                                object[] callObject = new object[2];
-                                string @string = LabelHelper.GetLabel("SYS", "@SYS75684");
+                                object[] labelArgs = new object[2];
+                                string labelText = LabelHelper.GetLabel("SYS", "@SYS75684");
 
-                                callObject[0] = fieldName;
-                                callObject[1] = tableName;
+                                labelArgs[0] = fieldName;
+                                labelArgs[1] = tableName;
 
-                                throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(@string, callObject)));
+                                throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(labelText, labelArgs)));
                             }
                         }
                     }
                 }
 
-                Return = ioPart;
+                Return = parser;
 
                 if (parseStringPostHandler != null)
                 {

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Attributes
 
         public SysAttributeXpp GetXppAttribute()
         {
-            return (SysAttributeXpp)xppAttribute;
+            return xppAttribute;
         }
 
         /// <summary>
