@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 			public static System.Collections.Generic.List<PF_IntegrationCustomKeyCache.ConstructDelegate> constructList = new System.Collections.Generic.List<PF_IntegrationCustomKeyCache.ConstructDelegate>(4);
 			
 			[System.Diagnostics.DebuggerHidden]
-			public static void baf(PF_IntegrationCustomKeyCache instance)
+			public static void nextPopulate(PF_IntegrationCustomKeyCache instance)
 			{					
 				var top = instance.getMethodCallStack("populate");
 				if ((top != null) && (populateList != null) && top.Count > 0)
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
-			public static List bag(PF_IntegrationCustomKeyCache instance, System.String arg0)
+			public static List nextGetCustomKeys(PF_IntegrationCustomKeyCache instance, System.String arg0)
 			{					
 				var top = instance.getMethodCallStack("getCustomKeys");
 				if ((top != null) && (getCustomKeysList != null) && top.Count > 0)
@@ -121,11 +121,11 @@ namespace Dynamics.AX.Application
 				}
 		
 				// Execute base method if subscribers could not be found
-				return instance.acq(arg0);
+				return instance.getCustomKeysInternal(arg0);
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bah(PF_IntegrationCustomKeyCache instance, System.String arg0, int arg1)
+			public static bool nextHasTableMapping(PF_IntegrationCustomKeyCache instance, System.String arg0, int arg1)
 			{					
 				var top = instance.getMethodCallStack("hasTableMapping");
 				if ((top != null) && (hasTableMappingList != null) && top.Count > 0)
@@ -158,13 +158,13 @@ namespace Dynamics.AX.Application
 				}
 		
 				// Execute base method if subscribers could not be found
-				return instance.acr(arg0, arg1);
+				return instance.hasTableMappingInternal(arg0, arg1);
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
-			public static PF_IntegrationCustomKeyCache bai(PF_IntegrationCustomKeyCache instance)
+			public static PF_IntegrationCustomKeyCache nextConstruct(PF_IntegrationCustomKeyCache instance)
 			{					
-				var top = PF_IntegrationCustomKeyCache.acv();
+				var top = PF_IntegrationCustomKeyCache.getConstructStack();
 				if ((top != null) && (constructList != null) && top.Count > 0)
 				{
 					int i = top.Peek();
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
 				}
 		
 				// Execute base method if subscribers could not be found
-				return PF_IntegrationCustomKeyCache.acs();
+				return PF_IntegrationCustomKeyCache.constructInternal();
 			}		
 			
 		}
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                 try
                 {					
                     top.Push(0);
-                    PF_IntegrationCustomKeyCacheCoCHelper.baf(this);
+                    PF_IntegrationCustomKeyCacheCoCHelper.nextPopulate(this);
                 }
                 finally
                 {
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                 try
                 {					
                     top.Push(0);
-                    return PF_IntegrationCustomKeyCacheCoCHelper.bag(this, _customKeyId);
+                    return PF_IntegrationCustomKeyCacheCoCHelper.nextGetCustomKeys(this, _customKeyId);
                 }
                 finally
                 {
@@ -328,11 +328,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return acq(_customKeyId);
+                return getCustomKeysInternal(_customKeyId);
             }
         }
         
-        public List acq(string _customKeyId)
+        public List getCustomKeysInternal(string _customKeyId)
         {
             XppPrePostArgs              args = null;
             bool                        inPublisherScope = false;
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                 try
                 {					
                     top.Push(0);
-                    return PF_IntegrationCustomKeyCacheCoCHelper.bah(this, _customKeyId, _tableId);
+                    return PF_IntegrationCustomKeyCacheCoCHelper.nextHasTableMapping(this, _customKeyId, _tableId);
                 }
                 finally
                 {
@@ -400,11 +400,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return acr(_customKeyId, _tableId);
+                return hasTableMappingInternal(_customKeyId, _tableId);
             }
         }
         
-        public bool acr(string _customKeyId, int _tableId)
+        public bool hasTableMappingInternal(string _customKeyId, int _tableId)
         {
             XppPrePostArgs              args = null;
             bool                        inPublisherScope = false;
@@ -481,29 +481,29 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (acv() == null)
+                    if (getConstructStack() == null)
                     {
-                        acw(new System.Collections.Generic.Stack<int>());
+                        setConstructStack(new System.Collections.Generic.Stack<int>());
                     }
-                    acv().Push(0);
-                    return PF_IntegrationCustomKeyCacheCoCHelper.bai(null);
+                    getConstructStack().Push(0);
+                    return PF_IntegrationCustomKeyCacheCoCHelper.nextConstruct(null);
                 }
                 finally
                 {
-                    acv().Pop();
-                    if(acv().Count <= 0)
+                    getConstructStack().Pop();
+                    if(getConstructStack().Count <= 0)
                     {
-                        acw(null);
+                        setConstructStack(null);
                     }
                 }
             }
             else
             {
-                return acs();
+                return constructInternal();
             }
         }
         
-        public static PF_IntegrationCustomKeyCache acs()
+        public static PF_IntegrationCustomKeyCache constructInternal()
         {
             XppPrePostArgs              args = null;
             bool                        inPublisherScope = false;
@@ -565,13 +565,13 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> methodCallStacks;
         
-        public static System.Collections.Generic.Stack<int> acv()
+        public static System.Collections.Generic.Stack<int> getConstructStack()
         {
             
             return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(PF_IntegrationCustomKeyCache).TypeHandle.Value,1));
         }
         
-        public static void acw(System.Collections.Generic.Stack<int> value)
+        public static void setConstructStack(System.Collections.Generic.Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(PF_IntegrationCustomKeyCache).TypeHandle.Value,1),value);
         }

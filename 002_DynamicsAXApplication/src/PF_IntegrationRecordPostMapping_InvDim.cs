@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     xppNextChainDepthStack.Push(0);
-                    PF_IntegrationRecordPostMapping_InvDimCoCHelper.awd(this);
+                    PF_IntegrationRecordPostMapping_InvDimCoCHelper.nextRun(this);
                 }
                 finally
                 {
@@ -71,11 +71,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                uz();
+                runImpl();
             }
         }
 
-        public void uz()
+        public void runImpl()
         {
             var inPublisherScope = false;
             XppPrePostArgs xppEHEventArgs = default(XppPrePostArgs);
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> runTypeList = new System.Collections.Generic.List<System.Type>(4);
             
             [DebuggerHidden]
-            public static void awd(PF_IntegrationRecordPostMapping_InvDim instance)
+            public static void nextRun(PF_IntegrationRecordPostMapping_InvDim instance)
             {
                 System.Collections.Generic.Stack<int> xppNextChainDepthStack;
                 if ((xppNextChainDepthStack = instance.getNextChainDepthStack("run")) != null && runList != null && xppNextChainDepthStack.Count != 0)
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
                         xppNextChainDepthStack.Push(index);
                     }
                 }
-                instance.uz();
+                instance.runImpl();
             }
         }
 
