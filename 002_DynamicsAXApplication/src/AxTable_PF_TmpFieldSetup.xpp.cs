@@ -75,8 +75,8 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_IsPartOfUniqueIndex_ID;
 
-        public static XppPrePostDelegate _PrePostEventHandlers_initFromIntegrationLine;
-        public static XppPrePostDelegate _PostEventHandlers_initFromIntegrationLine;
+        public static XppPrePostDelegate initFromIntegrationLinePreHandler;
+        public static XppPrePostDelegate initFromIntegrationLinePostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> curExecutionHashKeyMap;
@@ -612,13 +612,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_TmpFieldSetup.xpp", "Dynamics.AX.Application.PF_TmpFieldSetup::initFromIntegrationLine", 18u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_TmpFieldSetup.initFromIntegrationLine", 121, "Renraro");
-                if (PF_TmpFieldSetup._PrePostEventHandlers_initFromIntegrationLine != null || PF_TmpFieldSetup._PostEventHandlers_initFromIntegrationLine != null)
+                if (PF_TmpFieldSetup.initFromIntegrationLinePreHandler != null || PF_TmpFieldSetup.initFromIntegrationLinePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (PF_TmpFieldSetup._PrePostEventHandlers_initFromIntegrationLine != null)
+                    if (PF_TmpFieldSetup.initFromIntegrationLinePreHandler != null)
                     {
                         prePostArgs.addArg("_line", _line);
-                        PF_TmpFieldSetup._PrePostEventHandlers_initFromIntegrationLine(prePostArgs);
+                        PF_TmpFieldSetup.initFromIntegrationLinePreHandler(prePostArgs);
                         // A pre-handler may replace the argument; anything that is not a record of
                         // this table type is swapped for an empty record with a null cursor, so
                         // the copy below never reads from a null reference.
@@ -656,13 +656,13 @@ namespace Dynamics.AX.Application
                 // The post-handler test is made here even though prePostArgs is created only when
                 // one of the two delegates is set; reaching this point with a post-handler
                 // therefore always finds the arguments already built.
-                if (PF_TmpFieldSetup._PostEventHandlers_initFromIntegrationLine != null)
+                if (PF_TmpFieldSetup.initFromIntegrationLinePostHandler != null)
                 {
                     // The argument is set again because a pre-handler may have replaced it;
                     // post-handlers then see the line that was really used.
                     prePostArgs.setArg("_line", _line);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    PF_TmpFieldSetup._PostEventHandlers_initFromIntegrationLine(prePostArgs);
+                    PF_TmpFieldSetup.initFromIntegrationLinePostHandler(prePostArgs);
                 }
             }
             finally
@@ -792,12 +792,10 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object   tmp;
-                    Types?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("BaseType");
                     // A null display value becomes an empty nullable; otherwise the stored integer
                     // is cast to the enum.
-                    tmp2 = (tmp != null ? (Types?) ((Types) ((int) tmp)) : new Types? ());
-                    return tmp2;
+                    return (tmp != null ? (Types?) ((Types) ((int) tmp)) : new Types? ());
                 }
                 set
                 {
@@ -882,10 +880,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object         tmp;
-                    PF_ImportType?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("ImportType");
-                    tmp2 = (tmp != null ? (PF_ImportType?) ((PF_ImportType) ((int) tmp)) : new PF_ImportType? ());
-                    return tmp2;
+                    return (tmp != null ? (PF_ImportType?) ((PF_ImportType) ((int) tmp)) : new PF_ImportType? ());
                 }
                 set
                 {
@@ -898,10 +894,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object     tmp;
-                    NoYes?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("IsRefRecId");
-                    tmp2 = (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
-                    return tmp2;
+                    return (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
                 }
                 set
                 {
@@ -914,10 +908,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object     tmp;
-                    NoYes?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("IsUserEnabled");
-                    tmp2 = (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
-                    return tmp2;
+                    return (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
                 }
                 set
                 {
@@ -990,10 +982,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object     tmp;
-                    NoYes?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("IsDefaultValuePattern");
-                    tmp2 = (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
-                    return tmp2;
+                    return (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
                 }
                 set
                 {
@@ -1006,10 +996,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object   tmp;
-                    Types?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("ValueMappingBaseType");
-                    tmp2 = (tmp != null ? (Types?) ((Types) ((int) tmp)) : new Types? ());
-                    return tmp2;
+                    return (tmp != null ? (Types?) ((Types) ((int) tmp)) : new Types? ());
                 }
                 set
                 {
@@ -1058,10 +1046,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object     tmp;
-                    NoYes?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("IsImage");
-                    tmp2 = (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
-                    return tmp2;
+                    return (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
                 }
                 set
                 {
@@ -1122,10 +1108,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object     tmp;
-                    NoYes?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("IsDataEntity");
-                    tmp2 = (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
-                    return tmp2;
+                    return (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
                 }
                 set
                 {
@@ -1138,10 +1122,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object     tmp;
-                    NoYes?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("ClearValueIfMissing");
-                    tmp2 = (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
-                    return tmp2;
+                    return (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
                 }
                 set
                 {
@@ -1154,10 +1136,8 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object     tmp;
-                    NoYes?  tmp2;
                     tmp = this.debuggedObject.GetDebuggerDisplay("IsPartOfUniqueIndex");
-                    tmp2 = (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
-                    return tmp2;
+                    return (tmp != null ? (NoYes?) ((NoYes) ((int) tmp)) : new NoYes? ());
                 }
                 set
                 {

@@ -37,17 +37,17 @@ namespace Dynamics.AX.Application
         [NonSerialized()]
         public static readonly int __k_ConversionIdx_Idx_ID;
         
-        public static XppPrePostDelegate PFConversionLine_Post_convert;
+        public static XppPrePostDelegate convertPreHandler;
         
-        public static XppPrePostDelegate PFConversionLine_Post_convert1;
+        public static XppPrePostDelegate convertPostHandler;
         
-        public static XppPrePostDelegate PFConversionLine_Post_exist;
+        public static XppPrePostDelegate existPreHandler;
         
-        public static XppPrePostDelegate PFConversionLine_Post_exist1;
+        public static XppPrePostDelegate existPostHandler;
         
-        public static XppPrePostDelegate PFConversionLine_Post_find;
+        public static XppPrePostDelegate findPreHandler;
         
-        public static XppPrePostDelegate PFConversionLine_Post_find1;
+        public static XppPrePostDelegate findPostHandler;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> copiedDataMappingStacks;
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             [CompilerGenerated()]
             set
             {
-                this.FieldSet(((object)(value)), __k_ConversionId_ID);
+                this.FieldSet(value, __k_ConversionId_ID);
             }
         }
         
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
             [CompilerGenerated()]
             set
             {
-                this.FieldSet(((object)(value)), __k_ERPValue_ID);
+                this.FieldSet(value, __k_ERPValue_ID);
             }
         }
         
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
             [CompilerGenerated()]
             set
             {
-                this.FieldSet(((object)(value)), __k_RenraroValue_ID);
+                this.FieldSet(value, __k_RenraroValue_ID);
             }
         }
         
@@ -244,16 +244,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::convert", 14);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.convert", 121, "Renraro");
-                if (((PF_ConversionLine.PFConversionLine_Post_convert != null) 
-                            || (PF_ConversionLine.PFConversionLine_Post_convert1 != null)))
+                if (((PF_ConversionLine.convertPreHandler != null) 
+                            || (PF_ConversionLine.convertPostHandler != null)))
                 {
                     args = new XppPrePostArgs(null);
-                    if ((PF_ConversionLine.PFConversionLine_Post_convert != null))
+                    if ((PF_ConversionLine.convertPreHandler != null))
                     {
                         args.addArg("_conversionId", EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId"));
                         args.addArg("_fromValue", EdtHelper.GetEdtStringTruncated(_fromValue, "PF_Value"));
                         args.addArg("_notFoundValue", EdtHelper.GetEdtStringTruncated(_notFoundValue, "PF_Value"));
-                        PF_ConversionLine.PFConversionLine_Post_convert(args);
+                        PF_ConversionLine.convertPreHandler(args);
                         _conversionId = CastHelper.ObjectToString(args.getArg("_conversionId"));
                         _fromValue = CastHelper.ObjectToString(args.getArg("_fromValue"));
                         _notFoundValue = CastHelper.ObjectToString(args.getArg("_notFoundValue"));
@@ -268,14 +268,14 @@ namespace Dynamics.AX.Application
                 {
                     notFoundValue = EdtHelper.GetEdtStringTruncated(line.ERPValue, "PF_Value");
                 }
-                if ((PF_ConversionLine.PFConversionLine_Post_convert1 != null))
+                if ((PF_ConversionLine.convertPostHandler != null))
                 {
                     args.setArg("_conversionId", _conversionId);
                     args.setArg("_fromValue", _fromValue);
                     args.setArg("_notFoundValue", _notFoundValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(notFoundValue);
-                    PF_ConversionLine.PFConversionLine_Post_convert1(args);
+                    PF_ConversionLine.convertPostHandler(args);
                     notFoundValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -325,15 +325,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::exist", 26);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.exist", 121, "Renraro");
-                if (((PF_ConversionLine.PFConversionLine_Post_exist != null) 
-                            || (PF_ConversionLine.PFConversionLine_Post_exist1 != null)))
+                if (((PF_ConversionLine.existPreHandler != null) 
+                            || (PF_ConversionLine.existPostHandler != null)))
                 {
                     args = new XppPrePostArgs(null);
-                    if ((PF_ConversionLine.PFConversionLine_Post_exist != null))
+                    if ((PF_ConversionLine.existPreHandler != null))
                     {
                         args.addArg("_conversionId", EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId"));
                         args.addArg("_renraroValue", EdtHelper.GetEdtStringTruncated(_renraroValue, "PF_Value"));
-                        PF_ConversionLine.PFConversionLine_Post_exist(args);
+                        PF_ConversionLine.existPreHandler(args);
                         _conversionId = CastHelper.ObjectToString(args.getArg("_conversionId"));
                         _renraroValue = CastHelper.ObjectToString(args.getArg("_renraroValue"));
                     }
@@ -358,13 +358,13 @@ namespace Dynamics.AX.Application
                 {
                     result = false;
                 }
-                if ((PF_ConversionLine.PFConversionLine_Post_exist1 != null))
+                if ((PF_ConversionLine.existPostHandler != null))
                 {
                     args.setArg("_conversionId", _conversionId);
                     args.setArg("_renraroValue", _renraroValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    PF_ConversionLine.PFConversionLine_Post_exist1(args);
+                    PF_ConversionLine.existPostHandler(args);
                     result = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -433,16 +433,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_ConversionLine.xpp", "Dynamics.AX.Application.PF_ConversionLine::find", 42);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_ConversionLine.find", 121, "Renraro");
-                if (((PF_ConversionLine.PFConversionLine_Post_find != null) 
-                            || (PF_ConversionLine.PFConversionLine_Post_find1 != null)))
+                if (((PF_ConversionLine.findPreHandler != null) 
+                            || (PF_ConversionLine.findPostHandler != null)))
                 {
                     args = new XppPrePostArgs(null);
-                    if ((PF_ConversionLine.PFConversionLine_Post_find != null))
+                    if ((PF_ConversionLine.findPreHandler != null))
                     {
                         args.addArg("_conversionId", EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId"));
                         args.addArg("_renraroValue", EdtHelper.GetEdtStringTruncated(_renraroValue, "PF_Value"));
                         args.addArg("_forUpdate", _forUpdate);
-                        PF_ConversionLine.PFConversionLine_Post_find(args);
+                        PF_ConversionLine.findPreHandler(args);
                         _conversionId = CastHelper.ObjectToString(args.getArg("_conversionId"));
                         _renraroValue = CastHelper.ObjectToString(args.getArg("_renraroValue"));
                         _forUpdate = CastHelper.ToBoolean(args.getArg("_forUpdate"));
@@ -461,14 +461,14 @@ namespace Dynamics.AX.Application
                     conversionLine.EndFind();
                 }
                 result = conversionLine;
-                if ((PF_ConversionLine.PFConversionLine_Post_find1 != null))
+                if ((PF_ConversionLine.findPostHandler != null))
                 {
                     args.setArg("_conversionId", _conversionId);
                     args.setArg("_renraroValue", _renraroValue);
                     args.setArg("_forUpdate", _forUpdate);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    PF_ConversionLine.PFConversionLine_Post_find1(args);
+                    PF_ConversionLine.findPostHandler(args);
                     object returnValue = CastHelper.ObjectToCommon(args.getReturnValue());
                     PF_ConversionLine map;
                     if (((returnValue != null) 
@@ -575,24 +575,18 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string convertNext(PF_ConversionLine instance, string arg0, string arg1, string arg2, bool __useDefault)
             {
-                Stack<int> s = PF_ConversionLine.GetcopiedStackForConvert();
-                Stack<int> s0 = s;
-                if (((s != null) 
+                Stack<int> stack = PF_ConversionLine.GetcopiedStackForConvert();
+                if (((stack != null) 
                             && ((PF_ConversionLine.PF_ConversionLineCoCHelper.convertList != null) 
-                            && (s0.Count != 0))))
+                            && (stack.Count != 0))))
                 {
-                    int i;
-                    if (((i = s0.Peek()) < PF_ConversionLine.PF_ConversionLineCoCHelper.convertList.Count))
+                    int index;
+                    if (((index = stack.Peek()) < PF_ConversionLine.PF_ConversionLineCoCHelper.convertList.Count))
                     {
-                        PF_ConversionLine.ConvertDelegate next = PF_ConversionLine.PF_ConversionLineCoCHelper.convertList[i];
-                        string p0 = arg0;
-                        string p1 = arg1;
-                        string p2 = arg2;
-                        Stack<int> s1 = s0;
-                        s1.Pop();
-                        s1.Push((i + 1));
-                        string retval = next(p0, p1, p2);
-                        return retval;
+                        PF_ConversionLine.ConvertDelegate next = PF_ConversionLine.PF_ConversionLineCoCHelper.convertList[index];
+                        stack.Pop();
+                        stack.Push((index + 1));
+                        return next(arg0, arg1, arg2);
                     }
                 }
                 return PF_ConversionLine.convertNoCoC(arg0, arg1, arg2, __useDefault);
@@ -601,23 +595,18 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static bool existNext(PF_ConversionLine instance, string arg0, string arg1)
             {
-                Stack<int> s = PF_ConversionLine.GetcopiedStackForExist();
-                Stack<int> s0 = s;
-                if (((s != null) 
+                Stack<int> stack = PF_ConversionLine.GetcopiedStackForExist();
+                if (((stack != null) 
                             && ((PF_ConversionLine.PF_ConversionLineCoCHelper.existList != null) 
-                            && (s0.Count != 0))))
+                            && (stack.Count != 0))))
                 {
-                    int i;
-                    if (((i = s0.Peek()) < PF_ConversionLine.PF_ConversionLineCoCHelper.existList.Count))
+                    int index;
+                    if (((index = stack.Peek()) < PF_ConversionLine.PF_ConversionLineCoCHelper.existList.Count))
                     {
-                        PF_ConversionLine.ExistDelegate next = PF_ConversionLine.PF_ConversionLineCoCHelper.existList[i];
-                        string p0 = arg0;
-                        string p1 = arg1;
-                        Stack<int> s1 = s0;
-                        s1.Pop();
-                        s1.Push((i + 1));
-                        bool retval = next(p0, p1);
-                        return retval;
+                        PF_ConversionLine.ExistDelegate next = PF_ConversionLine.PF_ConversionLineCoCHelper.existList[index];
+                        stack.Pop();
+                        stack.Push((index + 1));
+                        return next(arg0, arg1);
                     }
                 }
                 return PF_ConversionLine.existNoCoC(arg0, arg1);
@@ -626,24 +615,18 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static PF_ConversionLine findNext(PF_ConversionLine instance, string arg0, string arg1, bool arg2, bool __useDefault)
             {
-                Stack<int> s = PF_ConversionLine.GetcopiedStackForFind();
-                Stack<int> s0 = s;
-                if (((s != null) 
+                Stack<int> stack = PF_ConversionLine.GetcopiedStackForFind();
+                if (((stack != null) 
                             && ((PF_ConversionLine.PF_ConversionLineCoCHelper.findList != null) 
-                            && (s0.Count != 0))))
+                            && (stack.Count != 0))))
                 {
-                    int i;
-                    if (((i = s0.Peek()) < PF_ConversionLine.PF_ConversionLineCoCHelper.findList.Count))
+                    int index;
+                    if (((index = stack.Peek()) < PF_ConversionLine.PF_ConversionLineCoCHelper.findList.Count))
                     {
-                        PF_ConversionLine.FindDelegate next = PF_ConversionLine.PF_ConversionLineCoCHelper.findList[i];
-                        string p0 = arg0;
-                        string p1 = arg1;
-                        bool p2 = arg2;
-                        Stack<int> s1 = s0;
-                        s1.Pop();
-                        s1.Push((i + 1));
-                        PF_ConversionLine retval = next(p0, p1, p2);
-                        return retval;
+                        PF_ConversionLine.FindDelegate next = PF_ConversionLine.PF_ConversionLineCoCHelper.findList[index];
+                        stack.Pop();
+                        stack.Push((index + 1));
+                        return next(arg0, arg1, arg2);
                     }
                 }
                 return PF_ConversionLine.findNoCoC(arg0, arg1, arg2, __useDefault);

@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 				if (__companyNamePostDelegate != null)
 				{
 					xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xppEventArgs.setReturnValue((object)result);
+					xppEventArgs.setReturnValue(result);
 					__companyNamePostDelegate(xppEventArgs);
 					result = CastHelper.ObjectToString(xppEventArgs.getReturnValue());
 				}

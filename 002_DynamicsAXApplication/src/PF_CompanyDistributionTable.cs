@@ -271,9 +271,8 @@ namespace Dynamics.AX.Application
                         currentPos.Push(currentClassPos);
                         if (currentClassPos < shouldThrowExceptionOnZeroDeleteList.Count)
                         {
-                            Stack<int> currentPos2 = currentPos;
-                            currentPos2.Pop();
-                            currentPos2.Push(currentClassPos + 1);
+                            currentPos.Pop();
+                            currentPos.Push(currentClassPos + 1);
                             return shouldThrowExceptionOnZeroDeleteList[currentClassPos](instance);
                         }
                     }

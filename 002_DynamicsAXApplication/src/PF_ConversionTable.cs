@@ -85,11 +85,11 @@ namespace Dynamics.AX.Application
         }
         public new PF_ConversionTable orig()
         {
-            Common base2 = base.orig();
+            Common common = base.orig();
             PF_ConversionTable result;
-            if (base2.GetType() != typeof(Common))
+            if (common.GetType() != typeof(Common))
             {
-                result = (PF_ConversionTable)base2.GetMapTable();
+                result = (PF_ConversionTable)common.GetMapTable();
             }
             else
             {
@@ -113,9 +113,9 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
-        public new PF_ConversionTable data(Common a0)
+        public new PF_ConversionTable data(Common _record)
         {
-            Common common = base.data(a0);
+            Common common = base.data(_record);
             PF_ConversionTable result;
             if (common.GetType() != typeof(Common))
             {

@@ -145,17 +145,17 @@ namespace Dynamics.AX.Application
         
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
 		[DebuggerHidden()]
-		public virtual string fieldName ([In()] bool set, [In()] string name, [In(), DefaultParameterValue(true)] bool _isCheckSetSet, [In(), DefaultParameterValue(true)] bool _isCheckNameSet)
+		public virtual string fieldName ([In()] bool set, [In()] string name, [In(), DefaultParameterValue(true)] bool setOmitted, [In(), DefaultParameterValue(true)] bool nameOmitted)
 		{
-		    if (_isCheckSetSet == true) set = default(bool);
-		    if (_isCheckNameSet == true) name = "";
+		    if (setOmitted == true) set = default(bool);
+		    if (nameOmitted == true) name = "";
 		    if (PF_CustomKeyLine.PF_CustomKeyLineCoCHelper.fieldNameList.Count > 0)
 		    {
 		        Stack<int> fieldNameCalledFromWith = this.TryGetRootList("fieldName");
 		        try
 		        {
 		            fieldNameCalledFromWith.Push(0);
-                    return PF_CustomKeyLineCoCHelper.CallNextfieldName(this, set, name, _isCheckSetSet, _isCheckNameSet);
+                    return PF_CustomKeyLineCoCHelper.CallNextfieldName(this, set, name, setOmitted, nameOmitted);
 		        }
 		        finally
 		        {
@@ -168,12 +168,12 @@ namespace Dynamics.AX.Application
 		    }
 		    else
 		    {
-		        return this.fieldNameOriginal(set, name, _isCheckSetSet, _isCheckNameSet);
+		        return this.fieldNameOriginal(set, name, setOmitted, nameOmitted);
 		    }
 
         }
 
-		public string fieldNameOriginal([In()] bool set, [In()] string name, [In(), DefaultParameterValue(true)] bool _isCheckSetSet, [In(), DefaultParameterValue(true)] bool _isCheckNameSet)
+		public string fieldNameOriginal([In()] bool set, [In()] string name, [In(), DefaultParameterValue(true)] bool setOmitted, [In(), DefaultParameterValue(true)] bool nameOmitted)
 		{
 		    XppPrePostArgs fieldNameEventArgs = default(XppPrePostArgs);
 		    bool inPublisherScope = false;
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
             public static List<Type> fieldNameTypeList = new List<Type>(4);
 
             [DebuggerHidden()]
-            public static string CallNextfieldName(PF_CustomKeyLine instance, bool arg0, string arg1, bool _isCheckSetSet, bool _isCheckNameSet)
+            public static string CallNextfieldName(PF_CustomKeyLine instance, bool arg0, string arg1, bool setOmitted, bool nameOmitted)
             {
                 Stack<int> rootMethodCallList = instance.TryGetRootList("fieldName");
                 Stack<int> currentPos = rootMethodCallList;
@@ -287,14 +287,13 @@ namespace Dynamics.AX.Application
                         currentPos.Push(currentClassPos);
                         if (currentClassPos < fieldNameList.Count)
                         {
-                            Stack<int> currentPos2 = currentPos;
-                            currentPos2.Pop();
-                            currentPos2.Push(currentClassPos + 1);
+                            currentPos.Pop();
+                            currentPos.Push(currentClassPos + 1);
                             return fieldNameList[currentClassPos](instance, arg0, arg1);
                         }
                     }
                 }
-                return instance.fieldNameOriginal(arg0, arg1, _isCheckSetSet, _isCheckNameSet);
+                return instance.fieldNameOriginal(arg0, arg1, setOmitted, nameOmitted);
             }
         }
 

@@ -57,9 +57,9 @@ namespace Dynamics.AX.Application
                 __k_SetupTableId_ID = PredefinedFunctions.Fieldname2id(__k_PF_CustomKeyTableId, "SetupTableId");
                 __k_CustomKeyIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_CustomKeyTableId, "CustomKeyIdx");
             }
-            catch (System.Exception exception11)
+            catch (System.Exception exception)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception11);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
-            string objOut;
+            string result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::tableName", 11u);
@@ -211,15 +211,15 @@ namespace Dynamics.AX.Application
                 {
                     this.SetupTableId = PredefinedFunctions.Tablename2id(name);
                 }
-                objOut = PredefinedFunctions.Tableid2name(this.SetupTableId);
+                result = PredefinedFunctions.Tableid2name(this.SetupTableId);
                 if (tableNamePostHandler != null)
                 {
                     args.setArg("set", set);
                     args.setArg("name", name);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(objOut);
+                    args.setReturnValue(result);
                     tableNamePostHandler(args);
-                    objOut = CastHelper.ObjectToString(args.getReturnValue());
+                    result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.tableName", 0x79, "Renraro");
                 }
             }
-            return objOut;
+            return result;
         }
 
         [DebuggerHidden]
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
             PF_CustomKeyLine _line = null;
             PF_CustomKeyTable _keyTable = null;
             bool inPublisherScope = false;
-            bool flag2;
+            bool result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::hasLines", 25u);
@@ -295,15 +295,15 @@ namespace Dynamics.AX.Application
                 binNode keyMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_keyTable, __k_CustomKeyId_ID), PredefinedFunctions.newFieldExpr(_line, PF_CustomKeyLine.__k_CustomKeyId_ID), 18);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(keyMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_keyTable, __k_SetupTableId_ID), new valueNode(_tableId), 18), 13), _keyTable);
                 _line.EndFind();
-                flag2 = !EqualHelper.Equal(_line.RecId, 0);
+                result = !EqualHelper.Equal(_line.RecId, 0);
                 if (hasLinesPostHandler != null)
                 {
                     args.setArg("_tableId", _tableId);
                     args.setArg("_customKeyId", _customKeyId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(flag2);
+                    args.setReturnValue(result);
                     hasLinesPostHandler(args);
-                    flag2 = CastHelper.ToBoolean(args.getReturnValue());
+                    result = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
             finally
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                     _keyTable.dispose();
                 }
             }
-            return flag2;
+            return result;
         }
 
         [DebuggerHidden]
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
-            bool flag2;
+            bool result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.PF_CustomKeyTable::exist", 36u);
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
                 _customKeyId = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
                 if (!TrueFalseHelper.TrueFalse(_customKeyId))
                 {
-                    flag2 = false;
+                    result = false;
                 }
                 else
                 {
@@ -385,15 +385,15 @@ namespace Dynamics.AX.Application
                     table.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(table, __k_CustomKeyId_ID), new valueNode(_customKeyId), 18), table);
                     table.DirFld(PredefinedFunctions.Fieldname2id(table.__tablehandle(), "recId"));
-                    flag2 = !EqualHelper.Equal(table.RecId, 0);
+                    result = !EqualHelper.Equal(table.RecId, 0);
                 }
                 if (existPostHandler != null)
                 {
                     args.setArg("_customKeyId", _customKeyId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(flag2);
+                    args.setReturnValue(result);
                     existPostHandler(args);
-                    flag2 = CastHelper.ToBoolean(args.getReturnValue());
+                    result = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
             finally
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("table:PF_CustomKeyTable.exist", 0x79, "Renraro");
                 }
             }
-            return flag2;
+            return result;
         }
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
@@ -488,9 +488,9 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(table);
                     findPostHandler(args);
-                    object obj2 = CastHelper.ObjectToCommon(args.getReturnValue());
-                    Common returned = obj2 as Common;
-                    if ((obj2 != null) && (obj2.GetType() != typeof(Common)) && (returned != null))
+                    object returnValue = CastHelper.ObjectToCommon(args.getReturnValue());
+                    Common returned = returnValue as Common;
+                    if ((returnValue != null) && (returnValue.GetType() != typeof(Common)) && (returned != null))
                     {
                         table = (PF_CustomKeyTable) returned.GetMapTable();
                     }
@@ -589,32 +589,27 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string callNextTableName(PF_CustomKeyTable instance, bool arg0, string arg1, bool setOmitted, bool nameOmitted)
             {
-                Stack<int> item = instance.getCallStack("tableName");
-                Stack<int> stack = item;
-                if (((item != null) && (tableNameList != null)) && (stack.Count != 0))
+                Stack<int> stack = instance.getCallStack("tableName");
+                if (((stack != null) && (tableNameList != null)) && (stack.Count != 0))
                 {
-                    int num;
-                    if ((num = stack.Peek()) < tableNameList.Count)
+                    int index;
+                    if ((index = stack.Peek()) < tableNameList.Count)
                     {
-                        while ((num < tableNameTypeList.Count) && !(instance.GetType().Equals(tableNameTypeList[num]) || instance.GetType().IsSubclassOf(tableNameTypeList[num])))
+                        while ((index < tableNameTypeList.Count) && !(instance.GetType().Equals(tableNameTypeList[index]) || instance.GetType().IsSubclassOf(tableNameTypeList[index])))
                         {
-                            num++;
+                            index++;
                         }
-                        if (num >= tableNameList.Count)
+                        if (index >= tableNameList.Count)
                         {
                             stack.Pop();
-                            stack.Push(num);
+                            stack.Push(index);
                         }
                         else
                         {
-                            PF_CustomKeyTable.TableNameDelegate next = tableNameList[num];
-                            PF_CustomKeyTable table = instance;
-                            bool flag = arg0;
-                            string str = arg1;
-                            Stack<int> stack2 = stack;
-                            stack2.Pop();
-                            stack2.Push(num + 1);
-                            return next(table, flag, str);
+                            PF_CustomKeyTable.TableNameDelegate next = tableNameList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return next(instance, arg0, arg1);
                         }
                     }
                 }
@@ -624,20 +619,16 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool callNextHasLines(PF_CustomKeyTable instance, int arg0, string arg1)
             {
-                Stack<int> item = PF_CustomKeyTable.getHasLinesCallStack();
-                Stack<int> stack = item;
-                if (((item != null) && (hasLinesList != null)) && (stack.Count != 0))
+                Stack<int> stack = PF_CustomKeyTable.getHasLinesCallStack();
+                if (((stack != null) && (hasLinesList != null)) && (stack.Count != 0))
                 {
-                    int num;
-                    if ((num = stack.Peek()) < hasLinesList.Count)
+                    int index;
+                    if ((index = stack.Peek()) < hasLinesList.Count)
                     {
-                        PF_CustomKeyTable.HasLinesDelegate next = hasLinesList[num];
-                        int arg = arg0;
-                        string str = arg1;
-                        Stack<int> stack2 = stack;
-                        stack2.Pop();
-                        stack2.Push(num + 1);
-                        return next(arg, str);
+                        PF_CustomKeyTable.HasLinesDelegate next = hasLinesList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(arg0, arg1);
                     }
                 }
                 return PF_CustomKeyTable.hasLinesImpl(arg0, arg1);
@@ -646,19 +637,16 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool callNextExist(PF_CustomKeyTable instance, string arg0)
             {
-                Stack<int> item = PF_CustomKeyTable.getExistCallStack();
-                Stack<int> stack = item;
-                if (((item != null) && (existList != null)) && (stack.Count != 0))
+                Stack<int> stack = PF_CustomKeyTable.getExistCallStack();
+                if (((stack != null) && (existList != null)) && (stack.Count != 0))
                 {
-                    int num;
-                    if ((num = stack.Peek()) < existList.Count)
+                    int index;
+                    if ((index = stack.Peek()) < existList.Count)
                     {
-                        PF_CustomKeyTable.ExistDelegate next = existList[num];
-                        string arg = arg0;
-                        Stack<int> stack2 = stack;
-                        stack2.Pop();
-                        stack2.Push(num + 1);
-                        return next(arg);
+                        PF_CustomKeyTable.ExistDelegate next = existList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(arg0);
                     }
                 }
                 return PF_CustomKeyTable.existImpl(arg0);
@@ -667,20 +655,16 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static PF_CustomKeyTable callNextFind(PF_CustomKeyTable instance, string arg0, bool arg1, bool forUpdateOmitted)
             {
-                Stack<int> item = PF_CustomKeyTable.getFindCallStack();
-                Stack<int> stack = item;
-                if (((item != null) && (findList != null)) && (stack.Count != 0))
+                Stack<int> stack = PF_CustomKeyTable.getFindCallStack();
+                if (((stack != null) && (findList != null)) && (stack.Count != 0))
                 {
-                    int num;
-                    if ((num = stack.Peek()) < findList.Count)
+                    int index;
+                    if ((index = stack.Peek()) < findList.Count)
                     {
-                        PF_CustomKeyTable.FindDelegate next = findList[num];
-                        string str = arg0;
-                        bool flag = arg1;
-                        Stack<int> stack2 = stack;
-                        stack2.Pop();
-                        stack2.Push(num + 1);
-                        return next(str, flag);
+                        PF_CustomKeyTable.FindDelegate next = findList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(arg0, arg1);
                     }
                 }
                 return PF_CustomKeyTable.findImpl(arg0, arg1, forUpdateOmitted);

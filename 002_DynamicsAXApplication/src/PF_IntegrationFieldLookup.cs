@@ -38,9 +38,9 @@ namespace Dynamics.AX.Application
                 __k_FieldName_ID = PredefinedFunctions.Fieldname2id(__k_PF_IntegrationFieldLookupId, "FieldName");
                 __k_SetupTableId_ID = PredefinedFunctions.Fieldname2id(__k_PF_IntegrationFieldLookupId, "SetupTableId");
             }
-            catch (System.Exception exception1)
+            catch (System.Exception exception)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -112,44 +112,44 @@ namespace Dynamics.AX.Application
 
         public PF_IntegrationFieldLookup orig()
         {
-            Common common1 = base.orig();
-            PF_IntegrationFieldLookup table1;
-            if ((common1.GetType() != typeof(Common)))
+            Common common = base.orig();
+            PF_IntegrationFieldLookup table;
+            if ((common.GetType() != typeof(Common)))
             {
-                table1 = (PF_IntegrationFieldLookup) common1.GetMapTable();
-                return table1;
+                table = (PF_IntegrationFieldLookup) common.GetMapTable();
+                return table;
             }
-            table1 = new PF_IntegrationFieldLookup();
-            table1.SetNullCursor();
-            return table1;
+            table = new PF_IntegrationFieldLookup();
+            table.SetNullCursor();
+            return table;
         }
 
         public PF_IntegrationFieldLookup data()
         {
-            Common common1 = base.data();
-            PF_IntegrationFieldLookup table1;
-            if ((common1.GetType() != typeof(Common)))
+            Common common = base.data();
+            PF_IntegrationFieldLookup table;
+            if ((common.GetType() != typeof(Common)))
             {
-                table1 = (PF_IntegrationFieldLookup) common1.GetMapTable();
-                return table1;
+                table = (PF_IntegrationFieldLookup) common.GetMapTable();
+                return table;
             }
-            table1 = new PF_IntegrationFieldLookup();
-            table1.SetNullCursor();
-            return table1;
+            table = new PF_IntegrationFieldLookup();
+            table.SetNullCursor();
+            return table;
         }
 
         public PF_IntegrationFieldLookup data(Common _fromTable)
         {
-            Common common1 = base.data(_fromTable);
-            PF_IntegrationFieldLookup table1;
-            if ((common1.GetType() != typeof(Common)))
+            Common common = base.data(_fromTable);
+            PF_IntegrationFieldLookup table;
+            if ((common.GetType() != typeof(Common)))
             {
-                table1 = (PF_IntegrationFieldLookup) common1.GetMapTable();
-                return table1;
+                table = (PF_IntegrationFieldLookup) common.GetMapTable();
+                return table;
             }
-            table1 = new PF_IntegrationFieldLookup();
-            table1.SetNullCursor();
-            return table1;
+            table = new PF_IntegrationFieldLookup();
+            table.SetNullCursor();
+            return table;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -228,8 +228,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields fields1 = new TableSystemFields(this.debuggedObject);
-                    return fields1;
+                    TableSystemFields fields = new TableSystemFields(this.debuggedObject);
+                    return fields;
                 }
             }
 
@@ -237,8 +237,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields fields1 = new TableExtensionFields(this.debuggedObject);
-                    return fields1;
+                    TableExtensionFields fields = new TableExtensionFields(this.debuggedObject);
+                    return fields;
                 }
             }
         }

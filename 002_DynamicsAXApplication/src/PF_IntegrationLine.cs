@@ -482,20 +482,20 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual string fieldName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
+        public virtual string fieldName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
         {
-            if (_noMethodSuffix)
+            if (setOmitted)
             {
                 set = false;
             }
-            if (_noActivate)
+            if (nameOmitted)
             {
                 name = "";
             }
 
                 if (PF_IntegrationLineCoCHelper.fieldNameList.Count <= 0)
                 {
-                    return FieldName(set, name, _noMethodSuffix, _noActivate);
+                    return FieldName(set, name, setOmitted, nameOmitted);
                 }
                 Stack<int> callDepth = default(Stack<int>);
 
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
                 {
                     callDepth = GetExecutionState("fieldName");
                     callDepth.Push(0);
-                    return PF_IntegrationLineCoCHelper.callExtensionFor_FieldName(this, set, name, _noMethodSuffix, _noActivate);
+                    return PF_IntegrationLineCoCHelper.callExtensionFor_FieldName(this, set, name, setOmitted, nameOmitted);
                 }
                 finally
                 {
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                 }
         }
 
-        public string FieldName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
+        public string FieldName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             bool inPublisherScope = false;
@@ -540,17 +540,16 @@ namespace Dynamics.AX.Application
                 if (set) {
                     this.SetupFieldId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(this.SetupTableId, name);
                 }
-                string result2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldid2name(this.SetupTableId, this.SetupFieldId, 0);
+                result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldid2name(this.SetupTableId, this.SetupFieldId, 0);
                 if (fieldNamePostHandler != null)
                 {
                     xppPrePostArgs.setArg("set", set);
                     xppPrePostArgs.setArg("name", name);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(result2);
+                    xppPrePostArgs.setReturnValue(result);
                     fieldNamePostHandler(xppPrePostArgs);
-                    result2 = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                    result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
-                result = result2;
             }
             finally
             {
@@ -838,20 +837,20 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual string tableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
+        public virtual string tableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
         {
-            if (_noMethodSuffix)
+            if (setOmitted)
             {
                 set = false;
             }
-            if (_noActivate)
+            if (nameOmitted)
             {
                 name = "";
             }
 
                 if (PF_IntegrationLineCoCHelper.tableNameList.Count <= 0)
                 {
-                    return TableName(set, name, _noMethodSuffix, _noActivate);
+                    return TableName(set, name, setOmitted, nameOmitted);
                 }
                 Stack<int> callDepth = default(Stack<int>);
 
@@ -859,7 +858,7 @@ namespace Dynamics.AX.Application
                 {
                     callDepth = GetExecutionState("tableName");
                     callDepth.Push(0);
-                    return PF_IntegrationLineCoCHelper.callExtensionFor_TableName(this, set, name, _noMethodSuffix, _noActivate);
+                    return PF_IntegrationLineCoCHelper.callExtensionFor_TableName(this, set, name, setOmitted, nameOmitted);
                 }
                 finally
                 {
@@ -871,7 +870,7 @@ namespace Dynamics.AX.Application
                 }
         }
 
-        public string TableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool _noMethodSuffix, [In, DefaultParameterValue(true)] bool _noActivate)
+        public string TableName([In] bool set, [In] string name, [In, DefaultParameterValue(true)] bool setOmitted, [In, DefaultParameterValue(true)] bool nameOmitted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             bool inPublisherScope = false;
@@ -896,17 +895,16 @@ namespace Dynamics.AX.Application
                 if (set) {
                     this.SetupTableId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(name);
                 }
-                string result2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(this.SetupTableId);
+                result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(this.SetupTableId);
                 if (tableNamePostHandler != null)
                 {
                     xppPrePostArgs.setArg("set", set);
                     xppPrePostArgs.setArg("name", name);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(result2);
+                    xppPrePostArgs.setReturnValue(result);
                     tableNamePostHandler(xppPrePostArgs);
-                    result2 = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                    result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
-                result = result2;
             }
             finally
             {
@@ -1046,13 +1044,13 @@ namespace Dynamics.AX.Application
                         validateWritePreHandler(xppPrePostArgs);
                     }
                 }
-                bool flag = false;
-                flag = base.Validatewrite();
-                if (flag)
+                bool isValid = false;
+                isValid = base.Validatewrite();
+                if (isValid)
                 {
                     if (!TrueFalseHelper.TrueFalse(this.XPathExpression) && !TrueFalseHelper.TrueFalse(this.DefaultValue))
                     {
-                        flag = Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("PER", "IntegrationLineValueNotSpecified"));
+                        isValid = Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("PER", "IntegrationLineValueNotSpecified"));
                     }
                     if (this.ClearValueIfMissing != Microsoft.Dynamics.Ax.Xpp.NoYes.No && (isUniqueKeyField()))
                     {
@@ -1060,17 +1058,17 @@ namespace Dynamics.AX.Application
                         {
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldid2name(this.SetupTableId, this.SetupFieldId, 0)
                         };
-                        flag = Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("PER", "ClearValueNotAvailableWhenUnique"), _params));
+                        isValid = Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("PER", "ClearValueNotAvailableWhenUnique"), _params));
                     }
                 }
                 if (validateWritePostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(flag);
+                    xppPrePostArgs.setReturnValue(isValid);
                     validateWritePostHandler(xppPrePostArgs);
-                    flag = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+                    isValid = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
-                result = flag;
+                result = isValid;
             }
             finally
             {
@@ -1125,23 +1123,23 @@ namespace Dynamics.AX.Application
                         isUniqueKeyFieldPreHandler(xppPrePostArgs);
                     }
                 }
-                bool flag = false;
+                bool isUnique = false;
                 if (TrueFalseHelper.TrueFalse(this.SetupTableId) && TrueFalseHelper.TrueFalse(this.SetupFieldId))
                 {
                     SysDictField sysDictField = (SysDictField)new SysDictField(this.SetupTableId, this.SetupFieldId).VerifyKernelClass();
                     if (TrueFalseHelper.TrueFalse(sysDictField))
                     {
-                        flag = sysDictField.isPartOfUniqueIndex();
+                        isUnique = sysDictField.isPartOfUniqueIndex();
                     }
                 }
                 if (isUniqueKeyFieldPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(flag);
+                    xppPrePostArgs.setReturnValue(isUnique);
                     isUniqueKeyFieldPostHandler(xppPrePostArgs);
-                    flag = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+                    isUnique = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
-                result = flag;
+                result = isUnique;
             }
             finally
             {
@@ -1308,7 +1306,7 @@ namespace Dynamics.AX.Application
 
             public static List<System.Type> initFromContractTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static string callExtensionFor_FieldName(PF_IntegrationLine instance, bool arg0, string arg1, bool _noMethodSuffix, bool _noActivate)
+            public static string callExtensionFor_FieldName(PF_IntegrationLine instance, bool arg0, string arg1, bool setOmitted, bool nameOmitted)
             {
                 Stack<int> callDepthStackField = instance.GetExecutionState("fieldName");
                 Stack<int> callDepthStack = callDepthStackField;
@@ -1357,7 +1355,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.FieldName(arg0, arg1, _noMethodSuffix, _noActivate);
+                return instance.FieldName(arg0, arg1, setOmitted, nameOmitted);
             }
             [DebuggerHidden]
             public static void callExtensionFor_InitValue(PF_IntegrationLine instance)
@@ -1546,7 +1544,7 @@ namespace Dynamics.AX.Application
                 PF_IntegrationLine.LookupEntity_All(arg0);
             }
             [DebuggerHidden]
-            public static string callExtensionFor_TableName(PF_IntegrationLine instance, bool arg0, string arg1, bool _noMethodSuffix, bool _noActivate)
+            public static string callExtensionFor_TableName(PF_IntegrationLine instance, bool arg0, string arg1, bool setOmitted, bool nameOmitted)
             {
                 Stack<int> callDepthStackField = instance.GetExecutionState("tableName");
                 Stack<int> callDepthStack = callDepthStackField;
@@ -1595,7 +1593,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.TableName(arg0, arg1, _noMethodSuffix, _noActivate);
+                return instance.TableName(arg0, arg1, setOmitted, nameOmitted);
             }
             [DebuggerHidden]
             public static void callExtensionFor_Update(PF_IntegrationLine instance)

@@ -167,12 +167,12 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual int tableId([In()] int _tableId, [In()] [DefaultParameterValue(true)] bool _tableIdSetValueFlag)
+        public virtual int tableId([In()] int _tableId, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             // When the flag is true, the passed value is replaced by the stored one. The call then
             // writes the current value back and returns it, acting as a read, though handlers
             // still run.
-            if (_tableIdSetValueFlag)
+            if (useDefault)
             {
                 (_tableId) = this.storedTableId;
             }
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                     // calls to the same method on the same instance get their own stack frame, so
                     // one call's position does not disturb another's.
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.tableIdCoCLocal(this, _tableId, _tableIdSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.tableIdCoCLocal(this, _tableId, useDefault);
                 }
                 finally
                 {
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.tableIdImpl(_tableId, _tableIdSetValueFlag);
+                return this.tableIdImpl(_tableId, useDefault);
             }
         }
         
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public int tableIdImpl([In()] int _tableId, [In()] [DefaultParameterValue(true)] bool _tableIdSetValueFlag)
+        public int tableIdImpl([In()] int _tableId, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs tableIdEventHandlerArgs = default(XppPrePostArgs);
             bool tableIdManagedSessionScope = default(bool);
@@ -291,9 +291,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual string xpathExpression([In()] string _xpathExpression, [In()] [DefaultParameterValue(true)] bool _xpathExpressionSetValueFlag)
+        public virtual string xpathExpression([In()] string _xpathExpression, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_xpathExpressionSetValueFlag)
+            if (useDefault)
             {
                 (_xpathExpression) = this.storedXpathExpression;
             }
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("xpathExpression");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.xpathExpressionCoCLocal(this, _xpathExpression, _xpathExpressionSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.xpathExpressionCoCLocal(this, _xpathExpression, useDefault);
                 }
                 finally
                 {
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.xpathExpressionImpl(_xpathExpression, _xpathExpressionSetValueFlag);
+                return this.xpathExpressionImpl(_xpathExpression, useDefault);
             }
         }
         
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public string xpathExpressionImpl([In()] string _xpathExpression, [In()] [DefaultParameterValue(true)] bool _xpathExpressionSetValueFlag)
+        public string xpathExpressionImpl([In()] string _xpathExpression, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xpathExpressionEventHandlerArgs = default(XppPrePostArgs);
             bool xpathExpressionManagedSessionScope = default(bool);
@@ -399,9 +399,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual string conversionId([In()] string _conversionId, [In()] [DefaultParameterValue(true)] bool _conversionIdSetValueFlag)
+        public virtual string conversionId([In()] string _conversionId, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_conversionIdSetValueFlag)
+            if (useDefault)
             {
                 (_conversionId) = this.storedConversionId;
             }
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("conversionId");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.conversionIdCoCLocal(this, _conversionId, _conversionIdSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.conversionIdCoCLocal(this, _conversionId, useDefault);
                 }
                 finally
                 {
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.conversionIdImpl(_conversionId, _conversionIdSetValueFlag);
+                return this.conversionIdImpl(_conversionId, useDefault);
             }
         }
         
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public string conversionIdImpl([In()] string _conversionId, [In()] [DefaultParameterValue(true)] bool _conversionIdSetValueFlag)
+        public string conversionIdImpl([In()] string _conversionId, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs conversionIdEventHandlerArgs = default(XppPrePostArgs);
             bool conversionIdManagedSessionScope = default(bool);
@@ -498,9 +498,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual string customKeyId([In()] string _customKeyId, [In()] [DefaultParameterValue(true)] bool _customKeyIdSetValueFlag)
+        public virtual string customKeyId([In()] string _customKeyId, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_customKeyIdSetValueFlag)
+            if (useDefault)
             {
                 (_customKeyId) = this.storedCustomKeyId;
             }
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("customKeyId");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.customKeyIdCoCLocal(this, _customKeyId, _customKeyIdSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.customKeyIdCoCLocal(this, _customKeyId, useDefault);
                 }
                 finally
                 {
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.customKeyIdImpl(_customKeyId, _customKeyIdSetValueFlag);
+                return this.customKeyIdImpl(_customKeyId, useDefault);
             }
         }
         
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public string customKeyIdImpl([In()] string _customKeyId, [In()] [DefaultParameterValue(true)] bool _customKeyIdSetValueFlag)
+        public string customKeyIdImpl([In()] string _customKeyId, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs customKeyIdEventHandlerArgs = default(XppPrePostArgs);
             bool customKeyIdManagedSessionScope = default(bool);
@@ -597,9 +597,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual string defaultValue([In()] string _defaultValue, [In()] [DefaultParameterValue(true)] bool _defaultValueSetValueFlag)
+        public virtual string defaultValue([In()] string _defaultValue, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_defaultValueSetValueFlag)
+            if (useDefault)
             {
                 (_defaultValue) = this.storedDefaultValue;
             }
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("defaultValue");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.defaultValueCoCLocal(this, _defaultValue, _defaultValueSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.defaultValueCoCLocal(this, _defaultValue, useDefault);
                 }
                 finally
                 {
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.defaultValueImpl(_defaultValue, _defaultValueSetValueFlag);
+                return this.defaultValueImpl(_defaultValue, useDefault);
             }
         }
         
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public string defaultValueImpl([In()] string _defaultValue, [In()] [DefaultParameterValue(true)] bool _defaultValueSetValueFlag)
+        public string defaultValueImpl([In()] string _defaultValue, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs defaultValueEventHandlerArgs = default(XppPrePostArgs);
             bool defaultValueManagedSessionScope = default(bool);
@@ -696,9 +696,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual global::Microsoft.Dynamics.Ax.Xpp.NoYes enabled([In()] global::Microsoft.Dynamics.Ax.Xpp.NoYes _enabled, [In()] [DefaultParameterValue(true)] bool _enabledSetValueFlag)
+        public virtual global::Microsoft.Dynamics.Ax.Xpp.NoYes enabled([In()] global::Microsoft.Dynamics.Ax.Xpp.NoYes _enabled, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_enabledSetValueFlag)
+            if (useDefault)
             {
                 (_enabled) = this.storedEnabled;
             }
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("enabled");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.enabledCoCLocal(this, _enabled, _enabledSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.enabledCoCLocal(this, _enabled, useDefault);
                 }
                 finally
                 {
@@ -723,7 +723,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.enabledImpl(_enabled, _enabledSetValueFlag);
+                return this.enabledImpl(_enabled, useDefault);
             }
         }
         
@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public global::Microsoft.Dynamics.Ax.Xpp.NoYes enabledImpl([In()] global::Microsoft.Dynamics.Ax.Xpp.NoYes _enabled, [In()] [DefaultParameterValue(true)] bool _enabledSetValueFlag)
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes enabledImpl([In()] global::Microsoft.Dynamics.Ax.Xpp.NoYes _enabled, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs enabledEventHandlerArgs = default(XppPrePostArgs);
             bool enabledManagedSessionScope = default(bool);
@@ -796,9 +796,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual decimal lineNum([In()] decimal _lineNum, [In()] [DefaultParameterValue(true)] bool _lineNumSetValueFlag)
+        public virtual decimal lineNum([In()] decimal _lineNum, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_lineNumSetValueFlag)
+            if (useDefault)
             {
                 (_lineNum) = this.storedLineNum;
             }
@@ -809,7 +809,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("lineNum");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.lineNumCoCLocal(this, _lineNum, _lineNumSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.lineNumCoCLocal(this, _lineNum, useDefault);
                 }
                 finally
                 {
@@ -823,7 +823,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.lineNumImpl(_lineNum, _lineNumSetValueFlag);
+                return this.lineNumImpl(_lineNum, useDefault);
             }
         }
         
@@ -846,7 +846,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public decimal lineNumImpl([In()] decimal _lineNum, [In()] [DefaultParameterValue(true)] bool _lineNumSetValueFlag)
+        public decimal lineNumImpl([In()] decimal _lineNum, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs lineNumEventHandlerArgs = default(XppPrePostArgs);
             bool lineNumManagedSessionScope = default(bool);
@@ -894,9 +894,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual PF_ImportType importType([In()] PF_ImportType _importType, [In()] [DefaultParameterValue(true)] bool _importTypeSetValueFlag)
+        public virtual PF_ImportType importType([In()] PF_ImportType _importType, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_importTypeSetValueFlag)
+            if (useDefault)
             {
                 (_importType) = this.storedImportType;
             }
@@ -907,7 +907,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("importType");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.importTypeCoCLocal(this, _importType, _importTypeSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.importTypeCoCLocal(this, _importType, useDefault);
                 }
                 finally
                 {
@@ -921,7 +921,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.importTypeImpl(_importType, _importTypeSetValueFlag);
+                return this.importTypeImpl(_importType, useDefault);
             }
         }
         
@@ -944,7 +944,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public PF_ImportType importTypeImpl([In()] PF_ImportType _importType, [In()] [DefaultParameterValue(true)] bool _importTypeSetValueFlag)
+        public PF_ImportType importTypeImpl([In()] PF_ImportType _importType, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs importTypeEventHandlerArgs = default(XppPrePostArgs);
             bool importTypeManagedSessionScope = default(bool);
@@ -993,9 +993,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual int fieldId([In()] int _fieldId, [In()] [DefaultParameterValue(true)] bool _fieldIdSetValueFlag)
+        public virtual int fieldId([In()] int _fieldId, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_fieldIdSetValueFlag)
+            if (useDefault)
             {
                 (_fieldId) = this.storedFieldId;
             }
@@ -1006,7 +1006,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("fieldId");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.fieldIdCoCLocal(this, _fieldId, _fieldIdSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.fieldIdCoCLocal(this, _fieldId, useDefault);
                 }
                 finally
                 {
@@ -1020,7 +1020,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.fieldIdImpl(_fieldId, _fieldIdSetValueFlag);
+                return this.fieldIdImpl(_fieldId, useDefault);
             }
         }
         
@@ -1042,7 +1042,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public int fieldIdImpl([In()] int _fieldId, [In()] [DefaultParameterValue(true)] bool _fieldIdSetValueFlag)
+        public int fieldIdImpl([In()] int _fieldId, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs fieldIdEventHandlerArgs = default(XppPrePostArgs);
             bool fieldIdManagedSessionScope = default(bool);
@@ -1090,9 +1090,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual int sectionStep([In()] int _sectionStep, [In()] [DefaultParameterValue(true)] bool _sectionStepSetValueFlag)
+        public virtual int sectionStep([In()] int _sectionStep, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_sectionStepSetValueFlag)
+            if (useDefault)
             {
                 (_sectionStep) = this.storedSectionStep;
             }
@@ -1103,7 +1103,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("sectionStep");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.sectionStepCoCLocal(this, _sectionStep, _sectionStepSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.sectionStepCoCLocal(this, _sectionStep, useDefault);
                 }
                 finally
                 {
@@ -1117,7 +1117,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.sectionStepImpl(_sectionStep, _sectionStepSetValueFlag);
+                return this.sectionStepImpl(_sectionStep, useDefault);
             }
         }
         
@@ -1140,7 +1140,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public int sectionStepImpl([In()] int _sectionStep, [In()] [DefaultParameterValue(true)] bool _sectionStepSetValueFlag)
+        public int sectionStepImpl([In()] int _sectionStep, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs sectionStepEventHandlerArgs = default(XppPrePostArgs);
             bool sectionStepManagedSessionScope = default(bool);
@@ -1188,9 +1188,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual string tableName([In()] string _tableName, [In()] [DefaultParameterValue(true)] bool _tableNameSetValueFlag)
+        public virtual string tableName([In()] string _tableName, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_tableNameSetValueFlag)
+            if (useDefault)
             {
                 (_tableName) = this.storedTableName;
             }
@@ -1201,7 +1201,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("tableName");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.tableNameCoCLocal(this, _tableName, _tableNameSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.tableNameCoCLocal(this, _tableName, useDefault);
                 }
                 finally
                 {
@@ -1215,7 +1215,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.tableNameImpl(_tableName, _tableNameSetValueFlag);
+                return this.tableNameImpl(_tableName, useDefault);
             }
         }
         
@@ -1238,7 +1238,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public string tableNameImpl([In()] string _tableName, [In()] [DefaultParameterValue(true)] bool _tableNameSetValueFlag)
+        public string tableNameImpl([In()] string _tableName, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs tableNameEventHandlerArgs = default(XppPrePostArgs);
             bool tableNameManagedSessionScope = default(bool);
@@ -1287,9 +1287,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual string fieldName([In()] string _fieldName, [In()] [DefaultParameterValue(true)] bool _fieldNameSetValueFlag)
+        public virtual string fieldName([In()] string _fieldName, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (_fieldNameSetValueFlag)
+            if (useDefault)
             {
                 (_fieldName) = this.storedFieldName;
             }
@@ -1300,7 +1300,7 @@ namespace Dynamics.AX.Application
                 {
                     lockStack = this.getLockStack("fieldName");
                     lockStack.Push(0);
-                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.fieldNameCoCLocal(this, _fieldName, _fieldNameSetValueFlag);
+                    return PF_IntegrationLineContract.PF_IntegrationLineContractCoCHelper.fieldNameCoCLocal(this, _fieldName, useDefault);
                 }
                 finally
                 {
@@ -1314,7 +1314,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.fieldNameImpl(_fieldName, _fieldNameSetValueFlag);
+                return this.fieldNameImpl(_fieldName, useDefault);
             }
         }
         
@@ -1336,7 +1336,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public string fieldNameImpl([In()] string _fieldName, [In()] [DefaultParameterValue(true)] bool _fieldNameSetValueFlag)
+        public string fieldNameImpl([In()] string _fieldName, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs fieldNameEventHandlerArgs = default(XppPrePostArgs);
             bool fieldNameManagedSessionScope = default(bool);

@@ -40,18 +40,18 @@ namespace Dynamics.AX.Application
         public static readonly int __k_CompanyDistributionId_ID;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_IntegrationIdx_Idx_ID;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vc;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vd;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ve;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vf;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vg;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vh;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vi;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vj;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vk;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vl;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vm;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate allowEditVariantPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate allowEditVariantPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate connectionStringPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate connectionStringPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initValuePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initValuePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate existPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate existPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate findPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate findPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate connectionTypePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate connectionTypePostHandler;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCStacks;
         
@@ -364,34 +364,34 @@ namespace Dynamics.AX.Application
         public bool vp()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             bool returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::allowEditVariant", 6);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.allowEditVariant", 121, "Renraro");
-                if (((PF_IntegrationTable.vc != null) 
-                            || (PF_IntegrationTable.vd != null)))
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.allowEditVariant", 121, "Renraro");
+                if (((PF_IntegrationTable.allowEditVariantPreHandler != null) 
+                            || (PF_IntegrationTable.allowEditVariantPostHandler != null)))
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((PF_IntegrationTable.vc != null))
+                    if ((PF_IntegrationTable.allowEditVariantPreHandler != null))
                     {
-                        PF_IntegrationTable.vc(xppPrePostArgs);
+                        PF_IntegrationTable.allowEditVariantPreHandler(xppPrePostArgs);
                     }
                 }
                 returnValue = true;
-                if ((PF_IntegrationTable.vd != null))
+                if ((PF_IntegrationTable.allowEditVariantPostHandler != null))
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    PF_IntegrationTable.vd(xppPrePostArgs);
+                    PF_IntegrationTable.allowEditVariantPostHandler(xppPrePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::allowEditVariant", 6);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.allowEditVariant", 121, "Renraro");
                 }
@@ -426,34 +426,34 @@ namespace Dynamics.AX.Application
         public string vq()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::connectionString", 11);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.connectionString", 121, "Renraro");
-                if (((PF_IntegrationTable.ve != null) 
-                            || (PF_IntegrationTable.vf != null)))
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.connectionString", 121, "Renraro");
+                if (((PF_IntegrationTable.connectionStringPreHandler != null) 
+                            || (PF_IntegrationTable.connectionStringPostHandler != null)))
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((PF_IntegrationTable.ve != null))
+                    if ((PF_IntegrationTable.connectionStringPreHandler != null))
                     {
-                        PF_IntegrationTable.ve(xppPrePostArgs);
+                        PF_IntegrationTable.connectionStringPreHandler(xppPrePostArgs);
                     }
                 }
                 returnValue = PF_QueryConnectionTable.find(this.QueryConnectionId).ConnectionString;
-                if ((PF_IntegrationTable.vf != null))
+                if ((PF_IntegrationTable.connectionStringPostHandler != null))
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    PF_IntegrationTable.vf(xppPrePostArgs);
+                    PF_IntegrationTable.connectionStringPostHandler(xppPrePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::connectionString", 11);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.connectionString", 121, "Renraro");
                 }
@@ -488,33 +488,33 @@ namespace Dynamics.AX.Application
         
         public void vr()
         {
-            bool flag = false;
+            bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::initValue", 18);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.initValue", 121, "Renraro");
-                if (((PF_IntegrationTable.vg != null) 
-                            || (PF_IntegrationTable.vh != null)))
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.initValue", 121, "Renraro");
+                if (((PF_IntegrationTable.initValuePreHandler != null) 
+                            || (PF_IntegrationTable.initValuePostHandler != null)))
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((PF_IntegrationTable.vg != null))
+                    if ((PF_IntegrationTable.initValuePreHandler != null))
                     {
-                        PF_IntegrationTable.vg(xppPrePostArgs);
+                        PF_IntegrationTable.initValuePreHandler(xppPrePostArgs);
                     }
                 }
                 base.Initvalue();
                 this.XPathRoot = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated("//Data/Product", "PF_XPathRoot");
-                if ((PF_IntegrationTable.vh != null))
+                if ((PF_IntegrationTable.initValuePostHandler != null))
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    PF_IntegrationTable.vh(xppPrePostArgs);
+                    PF_IntegrationTable.initValuePostHandler(xppPrePostArgs);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::initValue", 18);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.initValue", 121, "Renraro");
                 }
@@ -550,20 +550,20 @@ namespace Dynamics.AX.Application
         public static bool vs([System.Runtime.InteropServices.InAttribute()] string _integrationId)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             bool returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::exist", 29);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.exist", 121, "Renraro");
-                if (((PF_IntegrationTable.vi != null) 
-                            || (PF_IntegrationTable.vj != null)))
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.exist", 121, "Renraro");
+                if (((PF_IntegrationTable.existPreHandler != null) 
+                            || (PF_IntegrationTable.existPostHandler != null)))
                 {
-                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
-                    if ((PF_IntegrationTable.vi != null))
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    if ((PF_IntegrationTable.existPreHandler != null))
                     {
                         xppPrePostArgs.addArg("_integrationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
-                        PF_IntegrationTable.vi(xppPrePostArgs);
+                        PF_IntegrationTable.existPreHandler(xppPrePostArgs);
                         _integrationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_integrationId"));
                     }
                 }
@@ -575,31 +575,30 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    PF_IntegrationTable PF_IntegrationTable = new PF_IntegrationTable();
-                    PF_IntegrationTable.Dirs();
-                    Microsoft.Dynamics.Ax.Xpp.FieldList FieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    int _inParm2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__tablehandle(), "recId");
-                    FieldList.Add(_inParm2, 0);
-                    PF_IntegrationTable.AggregationList(FieldList);
-                    PF_IntegrationTable.FirstOnly();
-                    PF_IntegrationTable _record = PF_IntegrationTable;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_record, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), 18), PF_IntegrationTable);
-                    PF_IntegrationTable.DirFld(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(PF_IntegrationTable.__tablehandle(), "recId"));
-                    returnValue = (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(PF_IntegrationTable.RecId, 0) == false);
+                    PF_IntegrationTable integrationTable = new PF_IntegrationTable();
+                    integrationTable.Dirs();
+                    Microsoft.Dynamics.Ax.Xpp.FieldList fieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
+                    int recIdField = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(integrationTable.__tablehandle(), "recId");
+                    fieldList.Add(recIdField, 0);
+                    integrationTable.AggregationList(fieldList);
+                    integrationTable.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(integrationTable, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), 18), integrationTable);
+                    integrationTable.DirFld(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(integrationTable.__tablehandle(), "recId"));
+                    returnValue = (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(integrationTable.RecId, 0) == false);
                 }
-                if ((PF_IntegrationTable.vj != null))
+                if ((PF_IntegrationTable.existPostHandler != null))
                 {
                     xppPrePostArgs.setArg("_integrationId", _integrationId);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    PF_IntegrationTable.vj(xppPrePostArgs);
+                    PF_IntegrationTable.existPostHandler(xppPrePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::exist", 29);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.exist", 121, "Renraro");
                 }
@@ -610,15 +609,15 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
-        public static PF_IntegrationTable find([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _kConstructorCall)
+        public static PF_IntegrationTable find([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool forUpdateOmitted)
         {
-            if (_kConstructorCall)
+            if (forUpdateOmitted)
             {
                 _forUpdate = false;
             }
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList.Count <= 0))
             {
-                return PF_IntegrationTable.vt(_integrationId, _forUpdate, _kConstructorCall);
+                return PF_IntegrationTable.vt(_integrationId, _forUpdate, forUpdateOmitted);
             }
             try
             {
@@ -627,7 +626,7 @@ namespace Dynamics.AX.Application
                     PF_IntegrationTable.wa(new System.Collections.Generic.Stack<int>());
                 }
                 PF_IntegrationTable.vz().Push(0);
-                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awl(null, _integrationId, _forUpdate, _kConstructorCall);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awl(null, _integrationId, _forUpdate, forUpdateOmitted);
             }
             finally
             {
@@ -652,47 +651,46 @@ namespace Dynamics.AX.Application
             return PF_IntegrationTable.find(_integrationId, _forUpdate, false);
         }
         
-        public static PF_IntegrationTable vt([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _kConstructorCall)
+        public static PF_IntegrationTable vt([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool forUpdateOmitted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_IntegrationTable returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::find", 44);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.find", 121, "Renraro");
-                if (((global::Dynamics.AX.Application.PF_IntegrationTable.vk != null) 
-                            || (global::Dynamics.AX.Application.PF_IntegrationTable.vl != null)))
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.find", 121, "Renraro");
+                if (((global::Dynamics.AX.Application.PF_IntegrationTable.findPreHandler != null) 
+                            || (global::Dynamics.AX.Application.PF_IntegrationTable.findPostHandler != null)))
                 {
-                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
-                    if ((global::Dynamics.AX.Application.PF_IntegrationTable.vk != null))
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    if ((global::Dynamics.AX.Application.PF_IntegrationTable.findPreHandler != null))
                     {
                         xppPrePostArgs.addArg("_integrationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId"));
                         xppPrePostArgs.addArg("_forUpdate", _forUpdate);
-                        global::Dynamics.AX.Application.PF_IntegrationTable.vk(xppPrePostArgs);
+                        global::Dynamics.AX.Application.PF_IntegrationTable.findPreHandler(xppPrePostArgs);
                         _integrationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_integrationId"));
                         _forUpdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getArg("_forUpdate"));
                     }
                 }
-                PF_IntegrationTable PF_IntegrationTable = new PF_IntegrationTable();
+                PF_IntegrationTable integrationTable = new PF_IntegrationTable();
                 _integrationId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_integrationId, "PF_IntegrationId");
                 if ((string.IsNullOrEmpty(_integrationId) == false))
                 {
-                    PF_IntegrationTable.selectForUpdate(_forUpdate);
-                    PF_IntegrationTable.Find(PF_IntegrationTable.__tablehandle());
-                    PF_IntegrationTable.FirstOnly();
-                    PF_IntegrationTable _record = PF_IntegrationTable;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_record, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), 18), PF_IntegrationTable);
-                    PF_IntegrationTable.EndFind();
+                    integrationTable.selectForUpdate(_forUpdate);
+                    integrationTable.Find(integrationTable.__tablehandle());
+                    integrationTable.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(integrationTable, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), 18), integrationTable);
+                    integrationTable.EndFind();
                 }
-                returnValue = PF_IntegrationTable;
-                if ((PF_IntegrationTable.vl != null))
+                returnValue = integrationTable;
+                if ((PF_IntegrationTable.findPostHandler != null))
                 {
                     xppPrePostArgs.setArg("_integrationId", _integrationId);
                     xppPrePostArgs.setArg("_forUpdate", _forUpdate);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    PF_IntegrationTable.vl(xppPrePostArgs);
+                    PF_IntegrationTable.findPostHandler(xppPrePostArgs);
                     Microsoft.Dynamics.Ax.Xpp.Common common = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
                     PF_IntegrationTable mapTable;
                     if (((common != null) 
@@ -711,7 +709,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::find", 44);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.find", 121, "Renraro");
                 }
@@ -746,34 +744,34 @@ namespace Dynamics.AX.Application
         public PF_QueryConnectionType vu()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool flag = false;
+            bool inPublisherScope = false;
             PF_QueryConnectionType returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::connectionType", 49);
-                flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.connectionType", 121, "Renraro");
-                if (((PF_IntegrationTable.vm != null) 
-                            || (PF_IntegrationTable.vn != null)))
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:PF_IntegrationTable.connectionType", 121, "Renraro");
+                if (((PF_IntegrationTable.connectionTypePreHandler != null) 
+                            || (PF_IntegrationTable.connectionTypePostHandler != null)))
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((PF_IntegrationTable.vm != null))
+                    if ((PF_IntegrationTable.connectionTypePreHandler != null))
                     {
-                        PF_IntegrationTable.vm(xppPrePostArgs);
+                        PF_IntegrationTable.connectionTypePreHandler(xppPrePostArgs);
                     }
                 }
                 returnValue = PF_QueryConnectionTable.find(this.QueryConnectionId).ConnectionType;
-                if ((PF_IntegrationTable.vn != null))
+                if ((PF_IntegrationTable.connectionTypePostHandler != null))
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    PF_IntegrationTable.vn(xppPrePostArgs);
+                    PF_IntegrationTable.connectionTypePostHandler(xppPrePostArgs);
                     returnValue = ((PF_QueryConnectionType)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue()));
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroRelease2D365\\AxTable_PF_IntegrationTable.xpp", "Dynamics.AX.Application.PF_IntegrationTable::connectionType", 49);
-                if (flag)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:PF_IntegrationTable.connectionType", 121, "Renraro");
                 }
@@ -836,23 +834,23 @@ namespace Dynamics.AX.Application
         
         public class PF_IntegrationTableCoCHelper
         {
-            public static System.Collections.Generic.List<x> allowEditVariantList = new System.Collections.Generic.List<x>(4);
+            public static System.Collections.Generic.List<AllowEditVariantDelegate> allowEditVariantList = new System.Collections.Generic.List<AllowEditVariantDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> allowEditVariantTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<y> connectionStringList = new System.Collections.Generic.List<y>(4);
+            public static System.Collections.Generic.List<ConnectionStringDelegate> connectionStringList = new System.Collections.Generic.List<ConnectionStringDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> connectionStringTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<z> initValueList = new System.Collections.Generic.List<z>(4);
+            public static System.Collections.Generic.List<InitValueDelegate> initValueList = new System.Collections.Generic.List<InitValueDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> initValueTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<aa> existList = new System.Collections.Generic.List<aa>(4);
+            public static System.Collections.Generic.List<ExistDelegate> existList = new System.Collections.Generic.List<ExistDelegate>(4);
             
-            public static System.Collections.Generic.List<ab> findList = new System.Collections.Generic.List<ab>(4);
+            public static System.Collections.Generic.List<FindDelegate> findList = new System.Collections.Generic.List<FindDelegate>(4);
             
-            public static System.Collections.Generic.List<ac> connectionTypeList = new System.Collections.Generic.List<ac>(4);
+            public static System.Collections.Generic.List<ConnectionTypeDelegate> connectionTypeList = new System.Collections.Generic.List<ConnectionTypeDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> connectionTypeTypeList = new System.Collections.Generic.List<System.Type>(4);
             
@@ -860,32 +858,29 @@ namespace Dynamics.AX.Application
             public static bool awh(PF_IntegrationTable instance)
             {
                 System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("allowEditVariant");
-                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
                 if (((coCStack != null) 
                             && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList != null) 
-                            && (coCStack1.Count != 0))))
+                            && (coCStack.Count != 0))))
                 {
-                    int il = coCStack1.Peek();
-                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count))
+                    int index = coCStack.Peek();
+                    if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count))
                     {
                         for (
-                        ; ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList.Count) 
-                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList[il]) 
-                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList[il])) == false));
-                        il++)
+                        ; ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList.Count) 
+                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList[index]) 
+                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantTypeList[index])) == false));
+                        index++)
                         {
                         }
-                        if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count))
+                        if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count))
                         {
-                            x il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList[il];
-                            PF_IntegrationTable this1 = instance;
-                            System.Collections.Generic.Stack<int> cs = coCStack1;
-                            cs.Pop();
-                            cs.Push((il + 1));
-                            return il1(this1);
+                            AllowEditVariantDelegate next = PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList[index];
+                            coCStack.Pop();
+                            coCStack.Push((index + 1));
+                            return next(instance);
                         }
-                        coCStack1.Pop();
-                        coCStack1.Push(il);
+                        coCStack.Pop();
+                        coCStack.Push(index);
                     }
                 }
                 return instance.vp();
@@ -895,32 +890,29 @@ namespace Dynamics.AX.Application
             public static string awi(PF_IntegrationTable instance)
             {
                 System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("connectionString");
-                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
                 if (((coCStack != null) 
                             && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList != null) 
-                            && (coCStack1.Count != 0))))
+                            && (coCStack.Count != 0))))
                 {
-                    int il = coCStack1.Peek();
-                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count))
+                    int index = coCStack.Peek();
+                    if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count))
                     {
                         for (
-                        ; ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList.Count) 
-                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList[il]) 
-                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList[il])) == false));
-                        il++)
+                        ; ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList.Count) 
+                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList[index]) 
+                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringTypeList[index])) == false));
+                        index++)
                         {
                         }
-                        if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count))
+                        if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count))
                         {
-                            y il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList[il];
-                            PF_IntegrationTable this1 = instance;
-                            System.Collections.Generic.Stack<int> cs = coCStack1;
-                            cs.Pop();
-                            cs.Push((il + 1));
-                            return il1(this1);
+                            ConnectionStringDelegate next = PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList[index];
+                            coCStack.Pop();
+                            coCStack.Push((index + 1));
+                            return next(instance);
                         }
-                        coCStack1.Pop();
-                        coCStack1.Push(il);
+                        coCStack.Pop();
+                        coCStack.Push(index);
                     }
                 }
                 return instance.vq();
@@ -930,33 +922,30 @@ namespace Dynamics.AX.Application
             public static void awj(PF_IntegrationTable instance)
             {
                 System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("initValue");
-                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
                 if (((coCStack != null) 
                             && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList != null) 
-                            && (coCStack1.Count != 0))))
+                            && (coCStack.Count != 0))))
                 {
-                    int il = coCStack1.Peek();
-                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList.Count))
+                    int index = coCStack.Peek();
+                    if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList.Count))
                     {
                         for (
-                        ; ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList.Count) 
-                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList[il]) 
-                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList[il])) == false));
-                        il++)
+                        ; ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList.Count) 
+                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList[index]) 
+                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueTypeList[index])) == false));
+                        index++)
                         {
                         }
-                        if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList.Count))
+                        if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList.Count))
                         {
-                            z il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList[il];
-                            PF_IntegrationTable this1 = instance;
-                            System.Collections.Generic.Stack<int> cs = coCStack1;
-                            cs.Pop();
-                            cs.Push((il + 1));
-                            il1(this1);
+                            InitValueDelegate next = PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList[index];
+                            coCStack.Pop();
+                            coCStack.Push((index + 1));
+                            next(instance);
                             return;
                         }
-                        coCStack1.Pop();
-                        coCStack1.Push(il);
+                        coCStack.Pop();
+                        coCStack.Push(index);
                     }
                 }
                 instance.vr();
@@ -966,79 +955,69 @@ namespace Dynamics.AX.Application
             public static bool awk(PF_IntegrationTable instance, string arg0)
             {
                 System.Collections.Generic.Stack<int> coCStack = PF_IntegrationTable.vx();
-                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
                 if (((coCStack != null) 
                             && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList != null) 
-                            && (coCStack1.Count != 0))))
+                            && (coCStack.Count != 0))))
                 {
-                    int il = coCStack1.Peek();
-                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList.Count))
+                    int index = coCStack.Peek();
+                    if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList.Count))
                     {
-                        aa il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList[il];
-                        string cs = arg0;
-                        System.Collections.Generic.Stack<int> cs1 = coCStack1;
-                        cs1.Pop();
-                        cs1.Push((il + 1));
-                        return il1(cs);
+                        ExistDelegate next = PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList[index];
+                        coCStack.Pop();
+                        coCStack.Push((index + 1));
+                        return next(arg0);
                     }
                 }
                 return PF_IntegrationTable.vs(arg0);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static PF_IntegrationTable awl(PF_IntegrationTable instance, string arg0, bool arg1, bool _kConstructorCall)
+            public static PF_IntegrationTable awl(PF_IntegrationTable instance, string arg0, bool arg1, bool forUpdateOmitted)
             {
                 System.Collections.Generic.Stack<int> coCStack = PF_IntegrationTable.vz();
-                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
                 if (((coCStack != null) 
                             && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList != null) 
-                            && (coCStack1.Count != 0))))
+                            && (coCStack.Count != 0))))
                 {
-                    int il = coCStack1.Peek();
-                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList.Count))
+                    int index = coCStack.Peek();
+                    if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList.Count))
                     {
-                        ab il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList[il];
-                        string cs = arg0;
-                        bool cs1 = arg1;
-                        System.Collections.Generic.Stack<int> cs2 = coCStack1;
-                        cs2.Pop();
-                        cs2.Push((il + 1));
-                        return il1(cs, cs1);
+                        FindDelegate next = PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList[index];
+                        coCStack.Pop();
+                        coCStack.Push((index + 1));
+                        return next(arg0, arg1);
                     }
                 }
-                return PF_IntegrationTable.vt(arg0, arg1, _kConstructorCall);
+                return PF_IntegrationTable.vt(arg0, arg1, forUpdateOmitted);
             }
             
             [System.Diagnostics.DebuggerHidden()]
             public static PF_QueryConnectionType awm(PF_IntegrationTable instance)
             {
                 System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("connectionType");
-                System.Collections.Generic.Stack<int> coCStack1 = coCStack;
                 if (((coCStack != null) 
                             && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList != null) 
-                            && (coCStack1.Count != 0))))
+                            && (coCStack.Count != 0))))
                 {
-                    int il = coCStack1.Peek();
-                    if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count))
+                    int index = coCStack.Peek();
+                    if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count))
                     {
                         for (
-                        ; ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList.Count) 
-                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList[il]) 
-                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList[il])) == false));
-                        il++)
+                        ; ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList.Count) 
+                                    && ((instance.GetType().Equals(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList[index]) 
+                                    || instance.GetType().IsSubclassOf(PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeTypeList[index])) == false));
+                        index++)
                         {
                         }
-                        if ((il < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count))
+                        if ((index < PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count))
                         {
-                            ac il1 = PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList[il];
-                            PF_IntegrationTable this1 = instance;
-                            System.Collections.Generic.Stack<int> cs = coCStack1;
-                            cs.Pop();
-                            cs.Push((il + 1));
-                            return il1(this1);
+                            ConnectionTypeDelegate next = PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList[index];
+                            coCStack.Pop();
+                            coCStack.Push((index + 1));
+                            return next(instance);
                         }
-                        coCStack1.Pop();
-                        coCStack1.Push(il);
+                        coCStack.Pop();
+                        coCStack.Push(index);
                     }
                 }
                 return instance.vu();
@@ -1127,9 +1106,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        PF_UpdateAllowMultiple? _temp_PF_UpdateAllowMultiple;
-                        _temp_PF_UpdateAllowMultiple = default(PF_UpdateAllowMultiple?);
-                        nullableValue = _temp_PF_UpdateAllowMultiple;
+                        nullableValue = default(PF_UpdateAllowMultiple?);
                     }
                     return nullableValue;
                 }
@@ -1175,9 +1152,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        PF_IntegrationBatchSizeType? _temp_PF_IntegrationBatchSizeType;
-                        _temp_PF_IntegrationBatchSizeType = default(PF_IntegrationBatchSizeType?);
-                        nullableValue = _temp_PF_IntegrationBatchSizeType;
+                        nullableValue = default(PF_IntegrationBatchSizeType?);
                     }
                     return nullableValue;
                 }
@@ -1199,9 +1174,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        PF_LogLevel? _temp_PF_LogLevel;
-                        _temp_PF_LogLevel = default(PF_LogLevel?);
-                        nullableValue = _temp_PF_LogLevel;
+                        nullableValue = default(PF_LogLevel?);
                     }
                     return nullableValue;
                 }
@@ -1247,9 +1220,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? _temp_NoYes;
-                        _temp_NoYes = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        nullableValue = _temp_NoYes;
+                        nullableValue = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return nullableValue;
                 }
@@ -1271,9 +1242,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? _temp_NoYes;
-                        _temp_NoYes = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        nullableValue = _temp_NoYes;
+                        nullableValue = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return nullableValue;
                 }
@@ -1314,16 +1283,16 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public delegate bool x(PF_IntegrationTable p0);
+        public delegate bool AllowEditVariantDelegate(PF_IntegrationTable p0);
         
-        public delegate string y(PF_IntegrationTable p0);
+        public delegate string ConnectionStringDelegate(PF_IntegrationTable p0);
         
-        public delegate PF_QueryConnectionType ac(PF_IntegrationTable p0);
+        public delegate PF_QueryConnectionType ConnectionTypeDelegate(PF_IntegrationTable p0);
         
-        public delegate bool aa(string p0);
+        public delegate bool ExistDelegate(string p0);
         
-        public delegate PF_IntegrationTable ab(string p0, bool p1);
+        public delegate PF_IntegrationTable FindDelegate(string p0, bool p1);
         
-        public delegate void z(PF_IntegrationTable p0);
+        public delegate void InitValueDelegate(PF_IntegrationTable p0);
     }
 }

@@ -135,8 +135,7 @@ namespace Dynamics.AX.Application
                     _this.selectForUpdate(_forUpdate);
                     _this.Find(_this.__tablehandle());
                     _this.FirstOnly();
-                    PF_QueryConnectionTable pF_QueryConnectionTable = _this;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(pF_QueryConnectionTable, __k_ConnectionId_ID), new valueNode(_connectionId), Operators.eqOp), _this);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_this, __k_ConnectionId_ID), new valueNode(_connectionId), Operators.eqOp), _this);
                     _this.EndFind();
                 }
                 returnValue = _this;

@@ -119,12 +119,11 @@ namespace Dynamics.AX.Application
                     _this.Dirs();
                     FieldList fieldList = new FieldList();
                     // Only recId is selected, so the check reads no other field data.
-                    int num = PredefinedFunctions.Fieldname2id(_this.__tablehandle(), "recId");
-                    fieldList.Add(num, 0);
+                    int recIdField = PredefinedFunctions.Fieldname2id(_this.__tablehandle(), "recId");
+                    fieldList.Add(recIdField, 0);
                     _this.AggregationList(fieldList);
                     _this.FirstOnly();
-                    PF_QueryConnectionTable pF_QueryConnectionTable = _this;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(pF_QueryConnectionTable, __k_ConnectionId_ID), new valueNode(_connectionId), Operators.eqOp), _this);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_this, __k_ConnectionId_ID), new valueNode(_connectionId), Operators.eqOp), _this);
                     _this.DirFld(PredefinedFunctions.Fieldname2id(_this.__tablehandle(), "recId"));
                     // A found row has a nonzero RecId; no row leaves it at 0.
                     returnValue = (!EqualHelper.Equal(_this.RecId, 0));

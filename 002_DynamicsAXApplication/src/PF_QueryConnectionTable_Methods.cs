@@ -145,14 +145,14 @@ namespace Dynamics.AX.Application
         /// </summary>
         public PF_QueryConnectionTable data(global::Microsoft.Dynamics.Ax.Xpp.Common common)
         {
-            global::Microsoft.Dynamics.Ax.Xpp.Common common1 = base.data(common);
-            if (typeof(Common).Equals(common1.GetType()))
+            global::Microsoft.Dynamics.Ax.Xpp.Common result = base.data(common);
+            if (typeof(Common).Equals(result.GetType()))
             {
                 PF_QueryConnectionTable nullRecord = new PF_QueryConnectionTable();
                 nullRecord.SetNullCursor();
                 return nullRecord;
             }
-            return (PF_QueryConnectionTable) common1.GetMapTable();
+            return (PF_QueryConnectionTable) result.GetMapTable();
         }
 	}
 }

@@ -27,8 +27,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_ItemId_ID;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_KeyIdx_Idx_ID;
-        public static XppPrePostDelegate acc;
-        public static XppPrePostDelegate acd;
+        public static XppPrePostDelegate validateWritePreHandler;
+        public static XppPrePostDelegate validateWritePostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> recursionStacks;
 
@@ -50,9 +50,9 @@ namespace Dynamics.AX.Application
                 __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_PF_TestTable2Id, "ItemId");
                 __k_KeyIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_PF_TestTable2Id, "KeyIdx");
             }
-            catch (System.Exception exception1)
+            catch (System.Exception exception)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -136,44 +136,44 @@ namespace Dynamics.AX.Application
 
         public PF_TestTable2 orig()
         {
-            Common common1 = base.orig();
-            PF_TestTable2 table1;
-            if ((common1.GetType() != typeof(Common)))
+            Common common = base.orig();
+            PF_TestTable2 table;
+            if ((common.GetType() != typeof(Common)))
             {
-                table1 = (PF_TestTable2) common1.GetMapTable();
-                return table1;
+                table = (PF_TestTable2) common.GetMapTable();
+                return table;
             }
-            table1 = new PF_TestTable2();
-            table1.SetNullCursor();
-            return table1;
+            table = new PF_TestTable2();
+            table.SetNullCursor();
+            return table;
         }
 
         public PF_TestTable2 data()
         {
-            Common common1 = base.data();
-            PF_TestTable2 table1;
-            if ((common1.GetType() != typeof(Common)))
+            Common common = base.data();
+            PF_TestTable2 table;
+            if ((common.GetType() != typeof(Common)))
             {
-                table1 = (PF_TestTable2) common1.GetMapTable();
-                return table1;
+                table = (PF_TestTable2) common.GetMapTable();
+                return table;
             }
-            table1 = new PF_TestTable2();
-            table1.SetNullCursor();
-            return table1;
+            table = new PF_TestTable2();
+            table.SetNullCursor();
+            return table;
         }
 
         public PF_TestTable2 data(Common _fromTable)
         {
-            Common common1 = base.data(_fromTable);
-            PF_TestTable2 table1;
-            if ((common1.GetType() != typeof(Common)))
+            Common common = base.data(_fromTable);
+            PF_TestTable2 table;
+            if ((common.GetType() != typeof(Common)))
             {
-                table1 = (PF_TestTable2) common1.GetMapTable();
-                return table1;
+                table = (PF_TestTable2) common.GetMapTable();
+                return table;
             }
-            table1 = new PF_TestTable2();
-            table1.SetNullCursor();
-            return table1;
+            table = new PF_TestTable2();
+            table.SetNullCursor();
+            return table;
         }
 
         [DebuggerHidden]
@@ -202,34 +202,34 @@ namespace Dynamics.AX.Application
 
         public bool acf()
         {
-            XppPrePostArgs args1 = null;
+            XppPrePostArgs args = null;
             bool inPublisherScope = false;
-            bool flag2;
+            bool result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxTable_PF_TestTable2.xpp", "Dynamics.AX.Application.PF_TestTable2::validateWrite", 15);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:PF_TestTable2.validateWrite", 121, "Renraro");
-                if (((acc != null) || (acd != null)))
+                if (((validateWritePreHandler != null) || (validateWritePostHandler != null)))
                 {
-                    args1 = new XppPrePostArgs(this);
-                    if ((acc != null))
+                    args = new XppPrePostArgs(this);
+                    if ((validateWritePreHandler != null))
                     {
-                        acc(args1);
+                        validateWritePreHandler(args);
                     }
                 }
-                bool flag3 = false;
-                flag3 = base.Validatewrite();
-                if ((flag3 && !string.IsNullOrEmpty(ItemId)))
+                bool isValid = false;
+                isValid = base.Validatewrite();
+                if ((isValid && !string.IsNullOrEmpty(ItemId)))
                 {
-                    flag3 = InventTable.checkExist(this.ItemId);
+                    isValid = InventTable.checkExist(this.ItemId);
                 }
-                flag2 = flag3;
-                if ((acd != null))
+                result = isValid;
+                if ((validateWritePostHandler != null))
                 {
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args1.setReturnValue(flag2);
-                    acd(args1);
-                    flag2 = CastHelper.ToBoolean(args1.getReturnValue());
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(result);
+                    validateWritePostHandler(args);
+                    result = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
             finally
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("table:PF_TestTable2.validateWrite", 121, "Renraro");
                 }
             }
-            return flag2;
+            return result;
         }
 
         private Stack<int> getRecursionStack(string _AxRecursiveKey)
@@ -249,14 +249,14 @@ namespace Dynamics.AX.Application
             {
                 this.recursionStacks = new Dictionary<string, Stack<int>>();
             }
-            Stack<int> context1 = null;
-            if (this.recursionStacks.TryGetValue(_AxRecursiveKey, out context1))
+            Stack<int> stack = null;
+            if (this.recursionStacks.TryGetValue(_AxRecursiveKey, out stack))
             {
-                return context1;
+                return stack;
             }
-            context1 = new Stack<int>();
-            this.recursionStacks.Add(_AxRecursiveKey, context1);
-            return context1;
+            stack = new Stack<int>();
+            this.recursionStacks.Add(_AxRecursiveKey, stack);
+            return stack;
         }
 
         private void removeRecursionStack(string _AxRecursiveKey)
@@ -274,41 +274,38 @@ namespace Dynamics.AX.Application
         }
         public class PF_TestTable2CoCHelper
         {
-            public static List<dx> validateWriteList = new List<dx>(4);
+            public static List<ValidateWriteDelegate> validateWriteList = new List<ValidateWriteDelegate>(4);
             public static List<Type> validateWriteTypeList = new List<Type>(4);
             [DebuggerHidden]
             public static bool bae(PF_TestTable2 _instance)
             {
-                Stack<int> stack1 = _instance.getRecursionStack("validateWrite");
-                Stack<int> stack2 = stack1;
-                if (((stack1 != null) && (validateWriteList != null)))
+                Stack<int> stack = _instance.getRecursionStack("validateWrite");
+                if (((stack != null) && (validateWriteList != null)))
                 {
-                    if ((stack2.Count != 0))
+                    if ((stack.Count != 0))
                     {
-                        int index1;
-                        if (((index1 = stack2.Peek()) < validateWriteList.Count))
+                        int index;
+                        if (((index = stack.Peek()) < validateWriteList.Count))
                         {
-                            while ((index1 < validateWriteTypeList.Count))
+                            while ((index < validateWriteTypeList.Count))
                             {
-                                if ((_instance.GetType().Equals(validateWriteTypeList[index1]) || _instance.GetType().IsSubclassOf(validateWriteTypeList[index1])))
+                                if ((_instance.GetType().Equals(validateWriteTypeList[index]) || _instance.GetType().IsSubclassOf(validateWriteTypeList[index])))
                                 {
                                     break;
                                 }
-                                index1++;
+                                index++;
                             }
-                            if ((index1 >= validateWriteList.Count))
+                            if ((index >= validateWriteList.Count))
                             {
-                                stack2.Pop();
-                                stack2.Push(index1);
+                                stack.Pop();
+                                stack.Push(index);
                             }
                             else
                             {
-                                dx dx1 = validateWriteList[index1];
-                                PF_TestTable2 table1 = _instance;
-                                Stack<int> stack3 = stack2;
-                                stack3.Pop();
-                                stack3.Push((index1 + 1));
-                                return dx1(table1);
+                                ValidateWriteDelegate next = validateWriteList[index];
+                                stack.Pop();
+                                stack.Push((index + 1));
+                                return next(_instance);
                             }
                         }
                     }
@@ -390,8 +387,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields fields1 = new TableSystemFields(this.debuggedObject);
-                    return fields1;
+                    TableSystemFields fields = new TableSystemFields(this.debuggedObject);
+                    return fields;
                 }
             }
 
@@ -399,12 +396,12 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields fields1 = new TableExtensionFields(this.debuggedObject);
-                    return fields1;
+                    TableExtensionFields fields = new TableExtensionFields(this.debuggedObject);
+                    return fields;
                 }
             }
         }
 
-        public delegate bool dx(PF_TestTable2 p0);
+        public delegate bool ValidateWriteDelegate(PF_TestTable2 p0);
     }
 }

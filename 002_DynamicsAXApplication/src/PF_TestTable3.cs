@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
             PF_TestTable3 result;
             if (original.GetType() != typeof(Common))
             {
-                result = (PF_TestTable3)(object)original.GetMapTable();
+                result = (PF_TestTable3)original.GetMapTable();
             }
             else
             {
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
             PF_TestTable3 result;
             if (current.GetType() != typeof(Common))
             {
-                result = (PF_TestTable3)(object)current.GetMapTable();
+                result = (PF_TestTable3)current.GetMapTable();
             }
             else
             {
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
             PF_TestTable3 result;
             if (current.GetType() != typeof(Common))
             {
-                result = (PF_TestTable3)(object)current.GetMapTable();
+                result = (PF_TestTable3)current.GetMapTable();
             }
             else
             {

@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_TmpTableSetup), (object)this);
+                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_TmpTableSetup), this);
             }
         }
 
@@ -272,8 +272,7 @@ namespace Dynamics.AX.Application
 
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? cast = null;
-                        result = cast;
+                        result = null;
                     }
 
                     return result;
@@ -298,8 +297,7 @@ namespace Dynamics.AX.Application
 
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? cast = null;
-                        result = cast;
+                        result = null;
                     }
 
                     return result;
@@ -324,8 +322,7 @@ namespace Dynamics.AX.Application
 
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? cast = null;
-                        result = cast;
+                        result = null;
                     }
 
                     return result;
@@ -350,8 +347,7 @@ namespace Dynamics.AX.Application
 
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? cast = null;
-                        result = cast;
+                        result = null;
                     }
 
                     return result;

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
         private PF_CustomKeyLine _PF_CustomKeyLine;
         public FormDataSource PF_CustomKeyLine_ds;
         private CustomKeyTableDataSource PF_CustomKeyTable_ds;
-        private DetailsHeader_tableName u;
+        private DetailsHeader_tableName detailsHeaderTableName;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _PF_CustomKeyLine_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -72,9 +72,9 @@ namespace Dynamics.AX.Application.Forms
                 PF_CustomKeyTable.formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.PF_CustomKeyTable");
             }
-            catch (System.Exception exception1)
+            catch (System.Exception exception)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application.Forms
                 this.PF_CustomKeyTable_ds = (PF_CustomKeyTable.CustomKeyTableDataSource)base.dataSource("PF_CustomKeyTable");
                 this.PF_CustomKeyLine_ds = (FormDataSource)base.dataSource("PF_CustomKeyLine");
                 this.GridContainer = (FormGroupControl)base.control(this.controlId("GridContainer"));
-                this.u = (PF_CustomKeyTable.DetailsHeader_tableName)base.control(this.controlId("DetailsHeader_tableName"));
+                this.detailsHeaderTableName = (PF_CustomKeyTable.DetailsHeader_tableName)base.control(this.controlId("DetailsHeader_tableName"));
                 this.Setup = (FormTabPageControl)base.control(this.controlId("Setup"));
             }
             finally
@@ -435,19 +435,19 @@ namespace Dynamics.AX.Application.Forms
                 xFormRun _formRun = (xFormRun)formRun;
                 Form _form = _formRun.form();
                 FormBuildDesign design = null;
-                FormBuildControl build = null;
-                FormBuildDataSource build_2 = null;
-                FormBuildDataSource build_3 = null;
-                QuickFilterControlBuild build_6 = null;
+                FormBuildControl gridContainer = null;
+                FormBuildDataSource tableDataSource = null;
+                FormBuildDataSource lineDataSource = null;
+                QuickFilterControlBuild quickFilter = null;
                 design = _form.design();
-                build_2 = _form.dataSource("PF_CustomKeyTable");
-                build_3 = _form.dataSource("PF_CustomKeyLine");
-                build = design.control("GridContainer") as FormBuildControl;
-                build_6 = (QuickFilterControlBuild)build.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
-                build_6.name("QuickFilterControl");
-                build_6.width(0, 3);
-                build_6.targetControlName("OverviewGrid");
-                build_6.defaultColumnName("PF_CustomKeyTable_CustomKeyId");
+                tableDataSource = _form.dataSource("PF_CustomKeyTable");
+                lineDataSource = _form.dataSource("PF_CustomKeyLine");
+                gridContainer = design.control("GridContainer") as FormBuildControl;
+                quickFilter = (QuickFilterControlBuild)gridContainer.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
+                quickFilter.name("QuickFilterControl");
+                quickFilter.width(0, 3);
+                quickFilter.targetControlName("OverviewGrid");
+                quickFilter.defaultColumnName("PF_CustomKeyTable_CustomKeyId");
                 retVar = _form;
             }
             finally
@@ -473,34 +473,31 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void callInit(PF_CustomKeyTable instance)
             {
-                Stack<int> stack;
-                Stack<int> stack2 = stack = instance.getCallStack("init");
-                if (((stack != null) && (initList != null)) && (stack2.Count != 0))
+                Stack<int> stack = instance.getCallStack("init");
+                if (((stack != null) && (initList != null)) && (stack.Count != 0))
                 {
-                    int num;
-                    if ((num = stack2.Peek()) < initList.Count)
+                    int index;
+                    if ((index = stack.Peek()) < initList.Count)
                     {
-                        while (num < initTypeList.Count)
+                        while (index < initTypeList.Count)
                         {
-                            if (!((instance.GetType().Equals(initTypeList[num]) || instance.GetType().IsSubclassOf(initTypeList[num])) ? false : true))
+                            if (!((instance.GetType().Equals(initTypeList[index]) || instance.GetType().IsSubclassOf(initTypeList[index])) ? false : true))
                             {
                                 break;
                             }
-                            num++;
+                            index++;
                         }
-                        if (num >= initList.Count)
+                        if (index >= initList.Count)
                         {
-                            stack2.Pop();
-                            stack2.Push(num);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
-                            PF_CustomKeyTable.InitDelegate table = initList[num];
-                            PF_CustomKeyTable table2 = instance;
-                            Stack<int> stack3;
-                            (stack3 = stack2).Pop();
-                            stack3.Push(num + 1);
-                            table(table2);
+                            PF_CustomKeyTable.InitDelegate next = initList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            next(instance);
                             return;
                         }
                     }
@@ -511,34 +508,31 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static PF_IntegrationLookup callIntegrationLookup(PF_CustomKeyTable instance)
             {
-                Stack<int> stack;
-                Stack<int> stack2 = stack = instance.getCallStack("integrationLookup");
-                if (((stack != null) && (integrationLookupList != null)) && (stack2.Count != 0))
+                Stack<int> stack = instance.getCallStack("integrationLookup");
+                if (((stack != null) && (integrationLookupList != null)) && (stack.Count != 0))
                 {
-                    int num;
-                    if ((num = stack2.Peek()) < integrationLookupList.Count)
+                    int index;
+                    if ((index = stack.Peek()) < integrationLookupList.Count)
                     {
-                        while (num < integrationLookupTypeList.Count)
+                        while (index < integrationLookupTypeList.Count)
                         {
-                            if (!((instance.GetType().Equals(integrationLookupTypeList[num]) || instance.GetType().IsSubclassOf(integrationLookupTypeList[num])) ? false : true))
+                            if (!((instance.GetType().Equals(integrationLookupTypeList[index]) || instance.GetType().IsSubclassOf(integrationLookupTypeList[index])) ? false : true))
                             {
                                 break;
                             }
-                            num++;
+                            index++;
                         }
-                        if (num >= integrationLookupList.Count)
+                        if (index >= integrationLookupList.Count)
                         {
-                            stack2.Pop();
-                            stack2.Push(num);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
-                            PF_CustomKeyTable.IntegrationLookupDelegate d = integrationLookupList[num];
-                            PF_CustomKeyTable table = instance;
-                            Stack<int> stack3;
-                            (stack3 = stack2).Pop();
-                            stack3.Push(num + 1);
-                            return d(table);
+                            PF_CustomKeyTable.IntegrationLookupDelegate next = integrationLookupList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return next(instance);
                         }
                     }
                 }
@@ -599,8 +593,7 @@ namespace Dynamics.AX.Application.Forms
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("active", "PF_CustomKeyTable", "PF_CustomKeyTable"))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "active", "PF_CustomKeyTable", "PF_CustomKeyTable");
-                    object[] objArray = new object[] { this };
-                    return CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", objArray));
+                    return CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", new object[] { this }));
                 }
                 return this.__nc17c2e91d92137fa308bd418();
             }
@@ -615,7 +608,7 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_CustomKeyTable.active", 121, "Renraro");
                     int num = 0;
                     num = base.active();
-                    this.form.u.allowEdit(((Dynamics.AX.Application.PF_CustomKeyTable)this.form.customKeyTable).RecId == 0L);
+                    this.form.detailsHeaderTableName.allowEdit(((Dynamics.AX.Application.PF_CustomKeyTable)this.form.customKeyTable).RecId == 0L);
                     retVar = num;
                 }
                 finally

@@ -12,12 +12,12 @@ namespace Dynamics.AX.Application.Forms
     public class PF_IntegrationTable : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int z;
-        public static XppPrePostDelegate aa;
-        public static XppPrePostDelegate ab;
+        public static readonly int formRunClassId;
+        public static XppPrePostDelegate integrationLookupPreHandler;
+        public static XppPrePostDelegate integrationLookupPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
-        public PF_IntegrationLookup ad;
+        public PF_IntegrationLookup integrationLookupInstance;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.PF_IntegrationTable _PF_IntegrationTable;
         public FormDataSource PF_IntegrationTable_ds;
@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application.Forms
 
         public class PF_IntegrationTableCoCHelper
         {
-            public static List<PF_IntegrationTable.e> integrationLookupList = new List<PF_IntegrationTable.e>(4);
+            public static List<PF_IntegrationTable.IntegrationLookupDelegate> integrationLookupList = new List<PF_IntegrationTable.IntegrationLookupDelegate>(4);
             public static List<Type> integrationLookupTypeList = new List<Type>(4);
 
             [DebuggerHidden]
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
                             ++index;
                         if (index < integrationLookupList.Count)
                         {
-                            PF_IntegrationTable.e next = integrationLookupList[index];
+                            PF_IntegrationTable.IntegrationLookupDelegate next = integrationLookupList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return next.Invoke(instance);
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public delegate PF_IntegrationLookup e(PF_IntegrationTable p0);
+        public delegate PF_IntegrationLookup IntegrationLookupDelegate(PF_IntegrationTable p0);
 
         public PF_IntegrationTable()
         {
@@ -369,12 +369,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return z;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return z;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -382,12 +382,12 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                z = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.PF_IntegrationTable");
             }
-            catch (System.Exception x)
+            catch (System.Exception ex)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", x);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
         }
 
@@ -427,28 +427,28 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroRelease2D365\\AxForm_PF_IntegrationTable.xpp", "Dynamics.AX.Application.Forms.PF_IntegrationTable::integrationLookup", 14u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_IntegrationTable.integrationLookup", 121, "Renraro");
 
-                if (aa != null || ab != null)
+                if (integrationLookupPreHandler != null || integrationLookupPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
 
-                    if (aa != null)
+                    if (integrationLookupPreHandler != null)
                     {
-                        aa(prePostArgs);
+                        integrationLookupPreHandler(prePostArgs);
                     }
                 }
 
-                if (!TrueFalseHelper.TrueFalse(this.ad))
+                if (!TrueFalseHelper.TrueFalse(this.integrationLookupInstance))
                 {
-                    this.ad = PF_IntegrationLookup.construct();
+                    this.integrationLookupInstance = PF_IntegrationLookup.construct();
                 }
 
-                result = this.ad;
+                result = this.integrationLookupInstance;
 
-                if (ab != null)
+                if (integrationLookupPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    ab(prePostArgs);
+                    integrationLookupPostHandler(prePostArgs);
                     result = (PF_IntegrationLookup)prePostArgs.getReturnValue();
                 }
             }
