@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                     fieldlist.Add(fieldid, 0);
                     thisRecord.AggregationList(fieldlist);
                     thisRecord.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(thisRecord, PF_ConversionLine.__k_ConversionId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_conversionId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(thisRecord, PF_ConversionLine.__k_RenraroValue_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_renraroValue), 18), 13), thisRecord);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(thisRecord, PF_ConversionLine.__k_ConversionId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_conversionId), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(thisRecord, PF_ConversionLine.__k_RenraroValue_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_renraroValue), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp), 13), thisRecord);
                     thisRecord.DirFld(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(thisRecord.__tablehandle(), "recId"));
                     result = !EqualHelper.Equal(thisRecord.RecId, 0);
                 }
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
                     conversionLine.selectForUpdate(_forUpdate);
                     conversionLine.Find(conversionLine.__tablehandle());
                     conversionLine.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(conversionLine, PF_ConversionLine.__k_ConversionId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_conversionId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(conversionLine, PF_ConversionLine.__k_RenraroValue_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_renraroValue), 18), 13), conversionLine);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(conversionLine, PF_ConversionLine.__k_ConversionId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_conversionId), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(conversionLine, PF_ConversionLine.__k_RenraroValue_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_renraroValue), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp), 13), conversionLine);
                     conversionLine.EndFind();
                 }
                 result = conversionLine;

@@ -920,11 +920,11 @@ namespace Dynamics.AX.Application
                     batchJobHistory.AggregationList(fieldList);
                     batchJobHistory.FirstOnly();
                     Dynamics.AX.Application.BatchJobHistory batchJobHistory2 = batchJobHistory;
-                    Microsoft.Dynamics.Ax.Xpp.binNode binaryNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(batchJobHistory2, Dynamics.AX.Application.BatchJobHistory.__k_BatchJobId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(this.parmCurrentBatch().BatchJobId), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode binaryNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(batchJobHistory2, Dynamics.AX.Application.BatchJobHistory.__k_BatchJobId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(this.parmCurrentBatch().BatchJobId), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp);
                     Dynamics.AX.Application.BatchJobHistory batchJobHistory3 = batchJobHistory;
                     // Looks for the latest run of this same batch job with status 4, ordered by
                     // RecId, and reads only its start and end times.
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binaryNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(batchJobHistory3, Dynamics.AX.Application.BatchJobHistory.__k_Status_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(4), 18), 13), batchJobHistory);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binaryNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(batchJobHistory3, Dynamics.AX.Application.BatchJobHistory.__k_Status_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(4), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp), 13), batchJobHistory);
                     orderFieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
                     orderFieldList.Add(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(batchJobHistory.__tablehandle(), "RecId"), 0);
                     batchJobHistory.Order(orderFieldList);
@@ -954,7 +954,7 @@ namespace Dynamics.AX.Application
                         batchServerConfig.AggregationList(fieldList);
                         batchServerConfig.FirstOnly();
                         Dynamics.AX.Application.BatchServerConfig batchServerConfig2 = batchServerConfig;
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(batchServerConfig2, Dynamics.AX.Application.BatchServerConfig.__k_ServerId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(this.currentBatch.ServerId), 18), batchServerConfig);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(batchServerConfig2, Dynamics.AX.Application.BatchServerConfig.__k_ServerId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(this.currentBatch.ServerId), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp), batchServerConfig);
                         batchServerConfig.EndFind();
                         this.batchSize = batchServerConfig.MaxBatchSessions;
                     }

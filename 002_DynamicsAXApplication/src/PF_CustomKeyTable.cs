@@ -290,10 +290,10 @@ namespace Dynamics.AX.Application
                 _aggregationList.Add(PredefinedFunctions.Fieldname2id(_line.__tablehandle(), "RecId"), 0);
                 _line.AggregationList(_aggregationList);
                 _line.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_line, PF_CustomKeyLine.__k_CustomKeyId_ID), new valueNode(_customKeyId), 18), _line);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_line, PF_CustomKeyLine.__k_CustomKeyId_ID), new valueNode(_customKeyId), Operators.eqOp), _line);
                 _keyTable.Join(2, _line, _keyTable.__tablehandle());
-                binNode keyMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_keyTable, __k_CustomKeyId_ID), PredefinedFunctions.newFieldExpr(_line, PF_CustomKeyLine.__k_CustomKeyId_ID), 18);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(keyMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_keyTable, __k_SetupTableId_ID), new valueNode(_tableId), 18), 13), _keyTable);
+                binNode keyMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_keyTable, __k_CustomKeyId_ID), PredefinedFunctions.newFieldExpr(_line, PF_CustomKeyLine.__k_CustomKeyId_ID), Operators.eqOp);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(keyMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_keyTable, __k_SetupTableId_ID), new valueNode(_tableId), Operators.eqOp), 13), _keyTable);
                 _line.EndFind();
                 result = !EqualHelper.Equal(_line.RecId, 0);
                 if (hasLinesPostHandler != null)
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                     _aggregationList.Add(PredefinedFunctions.Fieldname2id(table.__tablehandle(), "recId"), 0);
                     table.AggregationList(_aggregationList);
                     table.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(table, __k_CustomKeyId_ID), new valueNode(_customKeyId), 18), table);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(table, __k_CustomKeyId_ID), new valueNode(_customKeyId), Operators.eqOp), table);
                     table.DirFld(PredefinedFunctions.Fieldname2id(table.__tablehandle(), "recId"));
                     result = !EqualHelper.Equal(table.RecId, 0);
                 }
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
                     item.selectForUpdate(_forUpdate);
                     item.Find(item.__tablehandle());
                     item.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(item, __k_CustomKeyId_ID), new valueNode(_customKeyId), 18), item);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(item, __k_CustomKeyId_ID), new valueNode(_customKeyId), Operators.eqOp), item);
                     item.EndFind();
                 }
                 table = item;

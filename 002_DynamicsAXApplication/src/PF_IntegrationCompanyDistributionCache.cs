@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                     Set set = new Set(Types.String);
                     set.add(PredefinedFunctions.curext());
                     pf_CompanyDistributionLine.Search(pf_CompanyDistributionLine.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(pf_CompanyDistributionLine, PF_CompanyDistributionLine.__k_DistributionId_ID), new valueNode(pf_CompanyDistributionTable.DistributionId), 18), pf_CompanyDistributionLine);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(pf_CompanyDistributionLine, PF_CompanyDistributionLine.__k_DistributionId_ID), new valueNode(pf_CompanyDistributionTable.DistributionId), Operators.eqOp), pf_CompanyDistributionLine);
                     while (pf_CompanyDistributionLine.NextRec())
                     {
                         if (!set.In(pf_CompanyDistributionLine.CompanyId))

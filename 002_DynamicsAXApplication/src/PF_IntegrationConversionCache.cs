@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
           _FieldList.Add(PF_ConversionLine.__k_ERPValue_ID, 0);
           _FieldList.Add(PF_ConversionLine.__k_RenraroValue_ID, 0);
           _PF_ConversionLine.AggregationList(_FieldList);
-          exprNode conversionIdNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_PF_ConversionLine, PF_ConversionLine.__k_ConversionId_ID), new valueNode(table.ConversionId), 18);
+          exprNode conversionIdNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_PF_ConversionLine, PF_ConversionLine.__k_ConversionId_ID), new valueNode(table.ConversionId), Operators.eqOp);
           PredefinedFunctions.Where(conversionIdNode, _PF_ConversionLine);
           while (_PF_ConversionLine.NextRec())
           {

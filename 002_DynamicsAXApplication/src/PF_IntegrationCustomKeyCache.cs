@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
                     FieldList           fieldList = new FieldList();
                     fieldList.Add(PF_CustomKeyLine.__k_SetupFieldId_ID, 0);
                     customKeyLine.AggregationList(fieldList);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(customKeyLine, PF_CustomKeyLine.__k_CustomKeyId_ID), new valueNode(customKey.CustomKeyId), 18), customKeyLine);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(customKeyLine, PF_CustomKeyLine.__k_CustomKeyId_ID), new valueNode(customKey.CustomKeyId), Operators.eqOp), customKeyLine);
                     while (customKeyLine.NextRec())
                     {
                         list.addEnd(customKeyLine.SetupFieldId);

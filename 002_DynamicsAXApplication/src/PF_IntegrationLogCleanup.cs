@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
                 integrationLog.Find(integrationLog.__tablehandle());
                 exprNode where = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(integrationLog, PredefinedFunctions.Fieldname2id(integrationLog.__tablehandle(), "CreatedDateTime")), new valueNode(DateTimeUtil.addDays(DateTimeUtil.utcNow(), -this.numberOfDays)), 20);
                 if (!string.IsNullOrEmpty(this.integrationId))
-                    where = PredefinedFunctions.newBinNode(where, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(integrationLog, PF_IntegrationLog.__k_IntegrationId_ID), new valueNode(this.integrationId), 18), 13);
+                    where = PredefinedFunctions.newBinNode(where, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(integrationLog, PF_IntegrationLog.__k_IntegrationId_ID), new valueNode(this.integrationId), Operators.eqOp), 13);
                 PredefinedFunctions.Where(where, integrationLog);
                 integrationLog.DeleteAll();
                 PredefinedFunctions.ttscommit();

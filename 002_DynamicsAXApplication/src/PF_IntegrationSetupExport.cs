@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                 List list = new List(Types.Class);
                 PF_IntegrationLine line = new PF_IntegrationLine();
                 line.Search(line.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(line, PF_IntegrationLine.__k_IntegrationId_ID), new valueNode(this.integrationId), 18), line);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(line, PF_IntegrationLine.__k_IntegrationId_ID), new valueNode(this.integrationId), Operators.eqOp), line);
                 while (line.NextRec())
                 {
                     PF_IntegrationLineContract element = new PF_IntegrationLineContract();

@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application
 				integrationLine = new PF_IntegrationLine();
 				integrationLine.Find(integrationLine.__tablehandle());
 				PF_IntegrationLine whereBuffer = integrationLine;
-				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereBuffer, PF_IntegrationLine.__k_IntegrationId_ID), new valueNode(integrationId), 18), integrationLine);
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereBuffer, PF_IntegrationLine.__k_IntegrationId_ID), new valueNode(integrationId), Operators.eqOp), integrationLine);
 				integrationLine.DeleteAll();
 			}
 			finally

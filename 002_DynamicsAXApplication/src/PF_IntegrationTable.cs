@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
                     fieldList.Add(recIdField, 0);
                     integrationTable.AggregationList(fieldList);
                     integrationTable.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(integrationTable, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), 18), integrationTable);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(integrationTable, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp), integrationTable);
                     integrationTable.DirFld(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(integrationTable.__tablehandle(), "recId"));
                     returnValue = (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(integrationTable.RecId, 0) == false);
                 }
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
                     integrationTable.selectForUpdate(_forUpdate);
                     integrationTable.Find(integrationTable.__tablehandle());
                     integrationTable.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(integrationTable, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), 18), integrationTable);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(integrationTable, PF_IntegrationTable.__k_IntegrationId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_integrationId), Microsoft.Dynamics.Ax.Xpp.Operators.eqOp), integrationTable);
                     integrationTable.EndFind();
                 }
                 returnValue = integrationTable;
