@@ -342,14 +342,14 @@ namespace Dynamics.AX.Application
         {
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.allowEditVariantList.Count <= 0))
             {
-                return this.vp();
+                return this.allowEditVariantCore();
             }
             System.Collections.Generic.Stack<int> stack = null;
             try
             {
                 stack = this.getCoCStack("allowEditVariant");
                 stack.Push(0);
-                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awh(this);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.nextAllowEditVariant(this);
             }
             finally
             {
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public bool vp()
+        public bool allowEditVariantCore()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -404,14 +404,14 @@ namespace Dynamics.AX.Application
         {
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionStringList.Count <= 0))
             {
-                return this.vq();
+                return this.connectionStringCore();
             }
             System.Collections.Generic.Stack<int> stack = null;
             try
             {
                 stack = this.getCoCStack("connectionString");
                 stack.Push(0);
-                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awi(this);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.nextConnectionString(this);
             }
             finally
             {
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public string vq()
+        public string connectionStringCore()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
         {
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.initValueList.Count <= 0))
             {
-                this.vr();
+                this.initValueCore();
                 return;
             }
             System.Collections.Generic.Stack<int> stack = null;
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getCoCStack("initValue");
                 stack.Push(0);
-                PF_IntegrationTable.PF_IntegrationTableCoCHelper.awj(this);
+                PF_IntegrationTable.PF_IntegrationTableCoCHelper.nextInitValue(this);
             }
             finally
             {
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void vr()
+        public void initValueCore()
         {
             bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -526,28 +526,28 @@ namespace Dynamics.AX.Application
         {
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList.Count <= 0))
             {
-                return PF_IntegrationTable.vs(_integrationId);
+                return PF_IntegrationTable.existCore(_integrationId);
             }
             try
             {
-                if ((PF_IntegrationTable.vx() == null))
+                if ((PF_IntegrationTable.getExistStack() == null))
                 {
-                    PF_IntegrationTable.vy(new System.Collections.Generic.Stack<int>());
+                    PF_IntegrationTable.setExistStack(new System.Collections.Generic.Stack<int>());
                 }
-                PF_IntegrationTable.vx().Push(0);
-                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awk(null, _integrationId);
+                PF_IntegrationTable.getExistStack().Push(0);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.nextExist(null, _integrationId);
             }
             finally
             {
-                PF_IntegrationTable.vx().Pop();
-                if ((PF_IntegrationTable.vx().Count <= 0))
+                PF_IntegrationTable.getExistStack().Pop();
+                if ((PF_IntegrationTable.getExistStack().Count <= 0))
                 {
-                    PF_IntegrationTable.vy(null);
+                    PF_IntegrationTable.setExistStack(null);
                 }
             }
         }
         
-        public static bool vs([System.Runtime.InteropServices.InAttribute()] string _integrationId)
+        public static bool existCore([System.Runtime.InteropServices.InAttribute()] string _integrationId)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -617,23 +617,23 @@ namespace Dynamics.AX.Application
             }
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList.Count <= 0))
             {
-                return PF_IntegrationTable.vt(_integrationId, _forUpdate, forUpdateOmitted);
+                return PF_IntegrationTable.findCore(_integrationId, _forUpdate, forUpdateOmitted);
             }
             try
             {
-                if ((PF_IntegrationTable.vz() == null))
+                if ((PF_IntegrationTable.getFindStack() == null))
                 {
-                    PF_IntegrationTable.wa(new System.Collections.Generic.Stack<int>());
+                    PF_IntegrationTable.setFindStack(new System.Collections.Generic.Stack<int>());
                 }
-                PF_IntegrationTable.vz().Push(0);
-                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awl(null, _integrationId, _forUpdate, forUpdateOmitted);
+                PF_IntegrationTable.getFindStack().Push(0);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.nextFind(null, _integrationId, _forUpdate, forUpdateOmitted);
             }
             finally
             {
-                PF_IntegrationTable.vz().Pop();
-                if ((PF_IntegrationTable.vz().Count <= 0))
+                PF_IntegrationTable.getFindStack().Pop();
+                if ((PF_IntegrationTable.getFindStack().Count <= 0))
                 {
-                    PF_IntegrationTable.wa(null);
+                    PF_IntegrationTable.setFindStack(null);
                 }
             }
         }
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
             return PF_IntegrationTable.find(_integrationId, _forUpdate, false);
         }
         
-        public static PF_IntegrationTable vt([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool forUpdateOmitted)
+        public static PF_IntegrationTable findCore([System.Runtime.InteropServices.InAttribute()] string _integrationId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool forUpdateOmitted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -722,14 +722,14 @@ namespace Dynamics.AX.Application
         {
             if ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.connectionTypeList.Count <= 0))
             {
-                return this.vu();
+                return this.connectionTypeCore();
             }
             System.Collections.Generic.Stack<int> stack = null;
             try
             {
                 stack = this.getCoCStack("connectionType");
                 stack.Push(0);
-                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.awm(this);
+                return PF_IntegrationTable.PF_IntegrationTableCoCHelper.nextConnectionType(this);
             }
             finally
             {
@@ -741,7 +741,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public PF_QueryConnectionType vu()
+        public PF_QueryConnectionType connectionTypeCore()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -801,25 +801,25 @@ namespace Dynamics.AX.Application
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public static System.Collections.Generic.Stack<int> vx()
+        public static System.Collections.Generic.Stack<int> getExistStack()
         {
             return ((System.Collections.Generic.Stack<int>)(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(PF_IntegrationTable).TypeHandle.Value)), 1))));
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public static void vy(System.Collections.Generic.Stack<int> _key)
+        public static void setExistStack(System.Collections.Generic.Stack<int> _key)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(PF_IntegrationTable).TypeHandle.Value)), 1), _key);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public static System.Collections.Generic.Stack<int> vz()
+        public static System.Collections.Generic.Stack<int> getFindStack()
         {
             return ((System.Collections.Generic.Stack<int>)(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(PF_IntegrationTable).TypeHandle.Value)), 2))));
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public static void wa(System.Collections.Generic.Stack<int> _key)
+        public static void setFindStack(System.Collections.Generic.Stack<int> _key)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(PF_IntegrationTable).TypeHandle.Value)), 2), _key);
         }
@@ -855,7 +855,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> connectionTypeTypeList = new System.Collections.Generic.List<System.Type>(4);
             
             [System.Diagnostics.DebuggerHidden()]
-            public static bool awh(PF_IntegrationTable instance)
+            public static bool nextAllowEditVariant(PF_IntegrationTable instance)
             {
                 System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("allowEditVariant");
                 if (((coCStack != null) 
@@ -883,11 +883,11 @@ namespace Dynamics.AX.Application
                         coCStack.Push(index);
                     }
                 }
-                return instance.vp();
+                return instance.allowEditVariantCore();
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string awi(PF_IntegrationTable instance)
+            public static string nextConnectionString(PF_IntegrationTable instance)
             {
                 System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("connectionString");
                 if (((coCStack != null) 
@@ -915,11 +915,11 @@ namespace Dynamics.AX.Application
                         coCStack.Push(index);
                     }
                 }
-                return instance.vq();
+                return instance.connectionStringCore();
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static void awj(PF_IntegrationTable instance)
+            public static void nextInitValue(PF_IntegrationTable instance)
             {
                 System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("initValue");
                 if (((coCStack != null) 
@@ -948,13 +948,13 @@ namespace Dynamics.AX.Application
                         coCStack.Push(index);
                     }
                 }
-                instance.vr();
+                instance.initValueCore();
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static bool awk(PF_IntegrationTable instance, string arg0)
+            public static bool nextExist(PF_IntegrationTable instance, string arg0)
             {
-                System.Collections.Generic.Stack<int> coCStack = PF_IntegrationTable.vx();
+                System.Collections.Generic.Stack<int> coCStack = PF_IntegrationTable.getExistStack();
                 if (((coCStack != null) 
                             && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.existList != null) 
                             && (coCStack.Count != 0))))
@@ -968,13 +968,13 @@ namespace Dynamics.AX.Application
                         return next(arg0);
                     }
                 }
-                return PF_IntegrationTable.vs(arg0);
+                return PF_IntegrationTable.existCore(arg0);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static PF_IntegrationTable awl(PF_IntegrationTable instance, string arg0, bool arg1, bool forUpdateOmitted)
+            public static PF_IntegrationTable nextFind(PF_IntegrationTable instance, string arg0, bool arg1, bool forUpdateOmitted)
             {
-                System.Collections.Generic.Stack<int> coCStack = PF_IntegrationTable.vz();
+                System.Collections.Generic.Stack<int> coCStack = PF_IntegrationTable.getFindStack();
                 if (((coCStack != null) 
                             && ((PF_IntegrationTable.PF_IntegrationTableCoCHelper.findList != null) 
                             && (coCStack.Count != 0))))
@@ -988,11 +988,11 @@ namespace Dynamics.AX.Application
                         return next(arg0, arg1);
                     }
                 }
-                return PF_IntegrationTable.vt(arg0, arg1, forUpdateOmitted);
+                return PF_IntegrationTable.findCore(arg0, arg1, forUpdateOmitted);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static PF_QueryConnectionType awm(PF_IntegrationTable instance)
+            public static PF_QueryConnectionType nextConnectionType(PF_IntegrationTable instance)
             {
                 System.Collections.Generic.Stack<int> coCStack = instance.getCoCStack("connectionType");
                 if (((coCStack != null) 
@@ -1020,7 +1020,7 @@ namespace Dynamics.AX.Application
                         coCStack.Push(index);
                     }
                 }
-                return instance.vu();
+                return instance.connectionTypeCore();
             }
         }
         

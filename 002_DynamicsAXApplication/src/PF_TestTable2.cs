@@ -181,14 +181,14 @@ namespace Dynamics.AX.Application
         {
             if (PF_TestTable2CoCHelper.validateWriteList.Count <= 0)
             {
-                return this.acf();
+                return this.validateWriteCore();
             }
             Stack<int> item = null;
             try
             {
                 item = this.getRecursionStack("validateWrite");
                 item.Push(0);
-                return PF_TestTable2CoCHelper.bae(this);
+                return PF_TestTable2CoCHelper.nextValidateWrite(this);
             }
             finally
             {
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public bool acf()
+        public bool validateWriteCore()
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             public static List<ValidateWriteDelegate> validateWriteList = new List<ValidateWriteDelegate>(4);
             public static List<Type> validateWriteTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static bool bae(PF_TestTable2 _instance)
+            public static bool nextValidateWrite(PF_TestTable2 _instance)
             {
                 Stack<int> stack = _instance.getRecursionStack("validateWrite");
                 if (((stack != null) && (validateWriteList != null)))
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.acf();
+                return _instance.validateWriteCore();
             }
         }
 

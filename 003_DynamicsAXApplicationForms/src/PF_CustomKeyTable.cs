@@ -595,10 +595,10 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "active", "PF_CustomKeyTable", "PF_CustomKeyTable");
                     return CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", new object[] { this }));
                 }
-                return this.__nc17c2e91d92137fa308bd418();
+                return this.activeCore();
             }
 
-            public virtual int __nc17c2e91d92137fa308bd418()
+            public virtual int activeCore()
             {
                 bool inPublisherScope = false;
                 int retVar;

@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<Type> integrationLookupTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static PF_IntegrationLookup am(PF_IntegrationTable instance)
+            public static PF_IntegrationLookup nextIntegrationLookup(PF_IntegrationTable instance)
             {
                 Stack<int> callStack = instance.getCallStack("integrationLookup");
 
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                return instance.ae();
+                return instance.integrationLookupCore();
             }
         }
 
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     callStack = this.getCallStack("integrationLookup");
                     callStack.Push(0);
-                    return PF_IntegrationTableCoCHelper.am(this);
+                    return PF_IntegrationTableCoCHelper.nextIntegrationLookup(this);
                 }
                 finally
                 {
@@ -413,10 +413,10 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            return this.ae();
+            return this.integrationLookupCore();
         }
 
-        public PF_IntegrationLookup ae()
+        public PF_IntegrationLookup integrationLookupCore()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool inPublisherScope = false;
