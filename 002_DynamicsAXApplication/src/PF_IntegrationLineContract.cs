@@ -53,57 +53,57 @@ namespace Dynamics.AX.Application
         /// These are static pre-event handler slots. The _da counterpart of each is the post-event
         /// slot, and both are shared by all instances.
         /// </summary>
-        public static XppPrePostDelegate __tableIdDelegate;
+        public static XppPrePostDelegate tableIdPreHandler;
         
-        public static XppPrePostDelegate __tableIdDelegate_da;
+        public static XppPrePostDelegate tableIdPostHandler;
         
-        public static XppPrePostDelegate __xpathExpressionDelegate;
+        public static XppPrePostDelegate xpathExpressionPreHandler;
         
-        public static XppPrePostDelegate __xpathExpressionDelegate_da;
+        public static XppPrePostDelegate xpathExpressionPostHandler;
         
-        public static XppPrePostDelegate __conversionIdDelegate;
+        public static XppPrePostDelegate conversionIdPreHandler;
         
-        public static XppPrePostDelegate __conversionIdDelegate_da;
+        public static XppPrePostDelegate conversionIdPostHandler;
         
-        public static XppPrePostDelegate __customKeyIdDelegate;
+        public static XppPrePostDelegate customKeyIdPreHandler;
         
-        public static XppPrePostDelegate __customKeyIdDelegate_da;
+        public static XppPrePostDelegate customKeyIdPostHandler;
         
-        public static XppPrePostDelegate __defaultValueDelegate;
+        public static XppPrePostDelegate defaultValuePreHandler;
         
-        public static XppPrePostDelegate __defaultValueDelegate_da;
+        public static XppPrePostDelegate defaultValuePostHandler;
         
-        public static XppPrePostDelegate __enabledDelegate;
+        public static XppPrePostDelegate enabledPreHandler;
         
-        public static XppPrePostDelegate __enabledDelegate_da;
+        public static XppPrePostDelegate enabledPostHandler;
         
-        public static XppPrePostDelegate __lineNumDelegate;
+        public static XppPrePostDelegate lineNumPreHandler;
         
-        public static XppPrePostDelegate __lineNumDelegate_da;
+        public static XppPrePostDelegate lineNumPostHandler;
         
-        public static XppPrePostDelegate __importTypeDelegate;
+        public static XppPrePostDelegate importTypePreHandler;
         
-        public static XppPrePostDelegate __importTypeDelegate_da;
+        public static XppPrePostDelegate importTypePostHandler;
         
-        public static XppPrePostDelegate __fieldIdDelegate;
+        public static XppPrePostDelegate fieldIdPreHandler;
         
-        public static XppPrePostDelegate __fieldIdDelegate_da;
+        public static XppPrePostDelegate fieldIdPostHandler;
         
-        public static XppPrePostDelegate __sectionStepDelegate;
+        public static XppPrePostDelegate sectionStepPreHandler;
         
-        public static XppPrePostDelegate __sectionStepDelegate_da;
+        public static XppPrePostDelegate sectionStepPostHandler;
         
-        public static XppPrePostDelegate __tableNameDelegate;
+        public static XppPrePostDelegate tableNamePreHandler;
         
-        public static XppPrePostDelegate __tableNameDelegate_da;
+        public static XppPrePostDelegate tableNamePostHandler;
         
-        public static XppPrePostDelegate __fieldNameDelegate;
+        public static XppPrePostDelegate fieldNamePreHandler;
         
-        public static XppPrePostDelegate __fieldNameDelegate_da;
+        public static XppPrePostDelegate fieldNamePostHandler;
         
-        public static XppPrePostDelegate __setValuesDelegate;
+        public static XppPrePostDelegate setValuesPreHandler;
         
-        public static XppPrePostDelegate __setValuesDelegate_da;
+        public static XppPrePostDelegate setValuesPostHandler;
         
         /// <summary>
         /// This maps a method name to its stack of chain positions for calls in progress on this
@@ -245,13 +245,13 @@ namespace Dynamics.AX.Application
                 // The argument object is created only when at least one handler is attached. The
                 // post block below relies on it having been created here, since it runs only when
                 // the post handler is set.
-                if ((PF_IntegrationLineContract.__tableIdDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__tableIdDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.tableIdPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.tableIdPostHandler != default(XppPrePostDelegate)))
                 {
                     tableIdEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__tableIdDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.tableIdPreHandler != default(XppPrePostDelegate))
                     {
                         tableIdEventHandlerArgs.addArg("_tableId", _tableId);
-                        PF_IntegrationLineContract.__tableIdDelegate(tableIdEventHandlerArgs);
+                        PF_IntegrationLineContract.tableIdPreHandler(tableIdEventHandlerArgs);
                         (_tableId) = CastHelper.ObjectToInt(tableIdEventHandlerArgs.getArg("_tableId"));
                     }
                 }
@@ -259,12 +259,12 @@ namespace Dynamics.AX.Application
                 // changes the return value leaves the stored value untouched.
                 this.storedTableId = _tableId;
                 tableIdEventHandlerResult = this.storedTableId;
-                if (PF_IntegrationLineContract.__tableIdDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.tableIdPostHandler != default(XppPrePostDelegate))
                 {
                     tableIdEventHandlerArgs.setArg("_tableId", _tableId);
                     tableIdEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     tableIdEventHandlerArgs.setReturnValue(tableIdEventHandlerResult);
-                    PF_IntegrationLineContract.__tableIdDelegate_da(tableIdEventHandlerArgs);
+                    PF_IntegrationLineContract.tableIdPostHandler(tableIdEventHandlerArgs);
                     // The returned value comes from the post handler's return value, which may
                     // differ from storedTableId.
                     tableIdEventHandlerResult = CastHelper.ObjectToInt(tableIdEventHandlerArgs.getReturnValue());
@@ -352,16 +352,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::xpathExpression", 42U);
                 xpathExpressionManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.xpathExpression", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__xpathExpressionDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__xpathExpressionDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.xpathExpressionPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.xpathExpressionPostHandler != default(XppPrePostDelegate)))
                 {
                     xpathExpressionEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__xpathExpressionDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.xpathExpressionPreHandler != default(XppPrePostDelegate))
                     {
                         // The pre handler receives the value already truncated to the
                         // PF_XPathExpression length, so handlers never see an over-long
                         // expression.
                         xpathExpressionEventHandlerArgs.addArg("_xpathExpression", EdtHelper.GetEdtStringTruncated(_xpathExpression, "PF_XPathExpression"));
-                        PF_IntegrationLineContract.__xpathExpressionDelegate(xpathExpressionEventHandlerArgs);
+                        PF_IntegrationLineContract.xpathExpressionPreHandler(xpathExpressionEventHandlerArgs);
                         (_xpathExpression) = CastHelper.ObjectToString(xpathExpressionEventHandlerArgs.getArg("_xpathExpression"));
                     }
                 }
@@ -370,13 +370,13 @@ namespace Dynamics.AX.Application
                 // passed or substituted.
                 this.storedXpathExpression = EdtHelper.GetEdtStringTruncated(_xpathExpression, "PF_XPathExpression");
                 xpathExpressionEventHandlerResult = this.storedXpathExpression;
-                if (PF_IntegrationLineContract.__xpathExpressionDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.xpathExpressionPostHandler != default(XppPrePostDelegate))
                 {
                     // The post handler sees the truncated argument, matching what was stored.
                     xpathExpressionEventHandlerArgs.setArg("_xpathExpression", _xpathExpression);
                     xpathExpressionEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xpathExpressionEventHandlerArgs.setReturnValue(xpathExpressionEventHandlerResult);
-                    PF_IntegrationLineContract.__xpathExpressionDelegate_da(xpathExpressionEventHandlerArgs);
+                    PF_IntegrationLineContract.xpathExpressionPostHandler(xpathExpressionEventHandlerArgs);
                     xpathExpressionEventHandlerResult = CastHelper.ObjectToString(xpathExpressionEventHandlerArgs.getReturnValue());
                 }
             }
@@ -458,25 +458,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::conversionId", 54U);
                 conversionIdManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.conversionId", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__conversionIdDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__conversionIdDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.conversionIdPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.conversionIdPostHandler != default(XppPrePostDelegate)))
                 {
                     conversionIdEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__conversionIdDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.conversionIdPreHandler != default(XppPrePostDelegate))
                     {
                         conversionIdEventHandlerArgs.addArg("_conversionId", EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId"));
-                        PF_IntegrationLineContract.__conversionIdDelegate(conversionIdEventHandlerArgs);
+                        PF_IntegrationLineContract.conversionIdPreHandler(conversionIdEventHandlerArgs);
                         (_conversionId) = CastHelper.ObjectToString(conversionIdEventHandlerArgs.getArg("_conversionId"));
                     }
                 }
                 (_conversionId) = EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId");
                 this.storedConversionId = EdtHelper.GetEdtStringTruncated(_conversionId, "PF_ConversionId");
                 conversionIdEventHandlerResult = this.storedConversionId;
-                if (PF_IntegrationLineContract.__conversionIdDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.conversionIdPostHandler != default(XppPrePostDelegate))
                 {
                     conversionIdEventHandlerArgs.setArg("_conversionId", _conversionId);
                     conversionIdEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     conversionIdEventHandlerArgs.setReturnValue(conversionIdEventHandlerResult);
-                    PF_IntegrationLineContract.__conversionIdDelegate_da(conversionIdEventHandlerArgs);
+                    PF_IntegrationLineContract.conversionIdPostHandler(conversionIdEventHandlerArgs);
                     conversionIdEventHandlerResult = CastHelper.ObjectToString(conversionIdEventHandlerArgs.getReturnValue());
                 }
             }
@@ -557,25 +557,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::customKeyId", 66U);
                 customKeyIdManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.customKeyId", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__customKeyIdDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__customKeyIdDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.customKeyIdPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.customKeyIdPostHandler != default(XppPrePostDelegate)))
                 {
                     customKeyIdEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__customKeyIdDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.customKeyIdPreHandler != default(XppPrePostDelegate))
                     {
                         customKeyIdEventHandlerArgs.addArg("_customKeyId", EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId"));
-                        PF_IntegrationLineContract.__customKeyIdDelegate(customKeyIdEventHandlerArgs);
+                        PF_IntegrationLineContract.customKeyIdPreHandler(customKeyIdEventHandlerArgs);
                         (_customKeyId) = CastHelper.ObjectToString(customKeyIdEventHandlerArgs.getArg("_customKeyId"));
                     }
                 }
                 (_customKeyId) = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
                 this.storedCustomKeyId = EdtHelper.GetEdtStringTruncated(_customKeyId, "PF_CustomKeyId");
                 customKeyIdEventHandlerResult = this.storedCustomKeyId;
-                if (PF_IntegrationLineContract.__customKeyIdDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.customKeyIdPostHandler != default(XppPrePostDelegate))
                 {
                     customKeyIdEventHandlerArgs.setArg("_customKeyId", _customKeyId);
                     customKeyIdEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     customKeyIdEventHandlerArgs.setReturnValue(customKeyIdEventHandlerResult);
-                    PF_IntegrationLineContract.__customKeyIdDelegate_da(customKeyIdEventHandlerArgs);
+                    PF_IntegrationLineContract.customKeyIdPostHandler(customKeyIdEventHandlerArgs);
                     customKeyIdEventHandlerResult = CastHelper.ObjectToString(customKeyIdEventHandlerArgs.getReturnValue());
                 }
             }
@@ -656,25 +656,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::defaultValue", 78U);
                 defaultValueManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.defaultValue", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__defaultValueDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__defaultValueDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.defaultValuePreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.defaultValuePostHandler != default(XppPrePostDelegate)))
                 {
                     defaultValueEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__defaultValueDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.defaultValuePreHandler != default(XppPrePostDelegate))
                     {
                         defaultValueEventHandlerArgs.addArg("_defaultValue", EdtHelper.GetEdtStringTruncated(_defaultValue, "PF_DefaultValue"));
-                        PF_IntegrationLineContract.__defaultValueDelegate(defaultValueEventHandlerArgs);
+                        PF_IntegrationLineContract.defaultValuePreHandler(defaultValueEventHandlerArgs);
                         (_defaultValue) = CastHelper.ObjectToString(defaultValueEventHandlerArgs.getArg("_defaultValue"));
                     }
                 }
                 (_defaultValue) = EdtHelper.GetEdtStringTruncated(_defaultValue, "PF_DefaultValue");
                 this.storedDefaultValue = EdtHelper.GetEdtStringTruncated(_defaultValue, "PF_DefaultValue");
                 defaultValueEventHandlerResult = this.storedDefaultValue;
-                if (PF_IntegrationLineContract.__defaultValueDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.defaultValuePostHandler != default(XppPrePostDelegate))
                 {
                     defaultValueEventHandlerArgs.setArg("_defaultValue", _defaultValue);
                     defaultValueEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     defaultValueEventHandlerArgs.setReturnValue(defaultValueEventHandlerResult);
-                    PF_IntegrationLineContract.__defaultValueDelegate_da(defaultValueEventHandlerArgs);
+                    PF_IntegrationLineContract.defaultValuePostHandler(defaultValueEventHandlerArgs);
                     defaultValueEventHandlerResult = CastHelper.ObjectToString(defaultValueEventHandlerArgs.getReturnValue());
                 }
             }
@@ -755,24 +755,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::enabled", 90U);
                 enabledManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.enabled", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__enabledDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__enabledDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.enabledPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.enabledPostHandler != default(XppPrePostDelegate)))
                 {
                     enabledEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__enabledDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.enabledPreHandler != default(XppPrePostDelegate))
                     {
                         enabledEventHandlerArgs.addArg("_enabled", _enabled);
-                        PF_IntegrationLineContract.__enabledDelegate(enabledEventHandlerArgs);
+                        PF_IntegrationLineContract.enabledPreHandler(enabledEventHandlerArgs);
                         (_enabled) = ((global::Microsoft.Dynamics.Ax.Xpp.NoYes)(CastHelper.ObjectToInt(enabledEventHandlerArgs.getArg("_enabled"))));
                     }
                 }
                 this.storedEnabled = _enabled;
                 enabledEventHandlerResult = this.storedEnabled;
-                if (PF_IntegrationLineContract.__enabledDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.enabledPostHandler != default(XppPrePostDelegate))
                 {
                     enabledEventHandlerArgs.setArg("_enabled", _enabled);
                     enabledEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     enabledEventHandlerArgs.setReturnValue(enabledEventHandlerResult);
-                    PF_IntegrationLineContract.__enabledDelegate_da(enabledEventHandlerArgs);
+                    PF_IntegrationLineContract.enabledPostHandler(enabledEventHandlerArgs);
                     // The post handler's return value is converted the same way. Any int it
                     // returns becomes the NoYes result.
                     enabledEventHandlerResult = ((global::Microsoft.Dynamics.Ax.Xpp.NoYes)(CastHelper.ObjectToInt(enabledEventHandlerArgs.getReturnValue())));
@@ -855,24 +855,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::lineNum", 102U);
                 lineNumManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.lineNum", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__lineNumDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__lineNumDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.lineNumPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.lineNumPostHandler != default(XppPrePostDelegate)))
                 {
                     lineNumEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__lineNumDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.lineNumPreHandler != default(XppPrePostDelegate))
                     {
                         lineNumEventHandlerArgs.addArg("_lineNum", _lineNum);
-                        PF_IntegrationLineContract.__lineNumDelegate(lineNumEventHandlerArgs);
+                        PF_IntegrationLineContract.lineNumPreHandler(lineNumEventHandlerArgs);
                         (_lineNum) = CastHelper.ObjectToReal(lineNumEventHandlerArgs.getArg("_lineNum"));
                     }
                 }
                 this.storedLineNum = _lineNum;
                 lineNumEventHandlerResult = this.storedLineNum;
-                if (PF_IntegrationLineContract.__lineNumDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.lineNumPostHandler != default(XppPrePostDelegate))
                 {
                     lineNumEventHandlerArgs.setArg("_lineNum", _lineNum);
                     lineNumEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     lineNumEventHandlerArgs.setReturnValue(lineNumEventHandlerResult);
-                    PF_IntegrationLineContract.__lineNumDelegate_da(lineNumEventHandlerArgs);
+                    PF_IntegrationLineContract.lineNumPostHandler(lineNumEventHandlerArgs);
                     lineNumEventHandlerResult = CastHelper.ObjectToReal(lineNumEventHandlerArgs.getReturnValue());
                 }
             }
@@ -953,24 +953,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::importType", 114U);
                 importTypeManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.importType", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__importTypeDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__importTypeDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.importTypePreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.importTypePostHandler != default(XppPrePostDelegate)))
                 {
                     importTypeEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__importTypeDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.importTypePreHandler != default(XppPrePostDelegate))
                     {
                         importTypeEventHandlerArgs.addArg("_importType", _importType);
-                        PF_IntegrationLineContract.__importTypeDelegate(importTypeEventHandlerArgs);
+                        PF_IntegrationLineContract.importTypePreHandler(importTypeEventHandlerArgs);
                         (_importType) = ((PF_ImportType)(CastHelper.ObjectToInt(importTypeEventHandlerArgs.getArg("_importType"))));
                     }
                 }
                 this.storedImportType = _importType;
                 importTypeEventHandlerResult = this.storedImportType;
-                if (PF_IntegrationLineContract.__importTypeDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.importTypePostHandler != default(XppPrePostDelegate))
                 {
                     importTypeEventHandlerArgs.setArg("_importType", _importType);
                     importTypeEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     importTypeEventHandlerArgs.setReturnValue(importTypeEventHandlerResult);
-                    PF_IntegrationLineContract.__importTypeDelegate_da(importTypeEventHandlerArgs);
+                    PF_IntegrationLineContract.importTypePostHandler(importTypeEventHandlerArgs);
                     importTypeEventHandlerResult = ((PF_ImportType)(CastHelper.ObjectToInt(importTypeEventHandlerArgs.getReturnValue())));
                 }
             }
@@ -1051,24 +1051,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::fieldId", 126U);
                 fieldIdManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.fieldId", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__fieldIdDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__fieldIdDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.fieldIdPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.fieldIdPostHandler != default(XppPrePostDelegate)))
                 {
                     fieldIdEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__fieldIdDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.fieldIdPreHandler != default(XppPrePostDelegate))
                     {
                         fieldIdEventHandlerArgs.addArg("_fieldId", _fieldId);
-                        PF_IntegrationLineContract.__fieldIdDelegate(fieldIdEventHandlerArgs);
+                        PF_IntegrationLineContract.fieldIdPreHandler(fieldIdEventHandlerArgs);
                         (_fieldId) = CastHelper.ObjectToInt(fieldIdEventHandlerArgs.getArg("_fieldId"));
                     }
                 }
                 this.storedFieldId = _fieldId;
                 fieldIdEventHandlerResult = this.storedFieldId;
-                if (PF_IntegrationLineContract.__fieldIdDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.fieldIdPostHandler != default(XppPrePostDelegate))
                 {
                     fieldIdEventHandlerArgs.setArg("_fieldId", _fieldId);
                     fieldIdEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     fieldIdEventHandlerArgs.setReturnValue(fieldIdEventHandlerResult);
-                    PF_IntegrationLineContract.__fieldIdDelegate_da(fieldIdEventHandlerArgs);
+                    PF_IntegrationLineContract.fieldIdPostHandler(fieldIdEventHandlerArgs);
                     fieldIdEventHandlerResult = CastHelper.ObjectToInt(fieldIdEventHandlerArgs.getReturnValue());
                 }
             }
@@ -1149,24 +1149,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::sectionStep", 138U);
                 sectionStepManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.sectionStep", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__sectionStepDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__sectionStepDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.sectionStepPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.sectionStepPostHandler != default(XppPrePostDelegate)))
                 {
                     sectionStepEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__sectionStepDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.sectionStepPreHandler != default(XppPrePostDelegate))
                     {
                         sectionStepEventHandlerArgs.addArg("_sectionStep", _sectionStep);
-                        PF_IntegrationLineContract.__sectionStepDelegate(sectionStepEventHandlerArgs);
+                        PF_IntegrationLineContract.sectionStepPreHandler(sectionStepEventHandlerArgs);
                         (_sectionStep) = CastHelper.ObjectToInt(sectionStepEventHandlerArgs.getArg("_sectionStep"));
                     }
                 }
                 this.storedSectionStep = _sectionStep;
                 sectionStepEventHandlerResult = this.storedSectionStep;
-                if (PF_IntegrationLineContract.__sectionStepDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.sectionStepPostHandler != default(XppPrePostDelegate))
                 {
                     sectionStepEventHandlerArgs.setArg("_sectionStep", _sectionStep);
                     sectionStepEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     sectionStepEventHandlerArgs.setReturnValue(sectionStepEventHandlerResult);
-                    PF_IntegrationLineContract.__sectionStepDelegate_da(sectionStepEventHandlerArgs);
+                    PF_IntegrationLineContract.sectionStepPostHandler(sectionStepEventHandlerArgs);
                     sectionStepEventHandlerResult = CastHelper.ObjectToInt(sectionStepEventHandlerArgs.getReturnValue());
                 }
             }
@@ -1247,25 +1247,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::tableName", 150U);
                 tableNameManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.tableName", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__tableNameDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__tableNameDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.tableNamePreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.tableNamePostHandler != default(XppPrePostDelegate)))
                 {
                     tableNameEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__tableNameDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.tableNamePreHandler != default(XppPrePostDelegate))
                     {
                         tableNameEventHandlerArgs.addArg("_tableName", EdtHelper.GetEdtStringTruncated(_tableName, "TableName"));
-                        PF_IntegrationLineContract.__tableNameDelegate(tableNameEventHandlerArgs);
+                        PF_IntegrationLineContract.tableNamePreHandler(tableNameEventHandlerArgs);
                         (_tableName) = CastHelper.ObjectToString(tableNameEventHandlerArgs.getArg("_tableName"));
                     }
                 }
                 (_tableName) = EdtHelper.GetEdtStringTruncated(_tableName, "TableName");
                 this.storedTableName = EdtHelper.GetEdtStringTruncated(_tableName, "TableName");
                 tableNameEventHandlerResult = this.storedTableName;
-                if (PF_IntegrationLineContract.__tableNameDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.tableNamePostHandler != default(XppPrePostDelegate))
                 {
                     tableNameEventHandlerArgs.setArg("_tableName", _tableName);
                     tableNameEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     tableNameEventHandlerArgs.setReturnValue(tableNameEventHandlerResult);
-                    PF_IntegrationLineContract.__tableNameDelegate_da(tableNameEventHandlerArgs);
+                    PF_IntegrationLineContract.tableNamePostHandler(tableNameEventHandlerArgs);
                     tableNameEventHandlerResult = CastHelper.ObjectToString(tableNameEventHandlerArgs.getReturnValue());
                 }
             }
@@ -1345,25 +1345,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::fieldName", 162U);
                 fieldNameManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.fieldName", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__fieldNameDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__fieldNameDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.fieldNamePreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.fieldNamePostHandler != default(XppPrePostDelegate)))
                 {
                     fieldNameEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__fieldNameDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.fieldNamePreHandler != default(XppPrePostDelegate))
                     {
                         fieldNameEventHandlerArgs.addArg("_fieldName", EdtHelper.GetEdtStringTruncated(_fieldName, "FieldName"));
-                        PF_IntegrationLineContract.__fieldNameDelegate(fieldNameEventHandlerArgs);
+                        PF_IntegrationLineContract.fieldNamePreHandler(fieldNameEventHandlerArgs);
                         (_fieldName) = CastHelper.ObjectToString(fieldNameEventHandlerArgs.getArg("_fieldName"));
                     }
                 }
                 (_fieldName) = EdtHelper.GetEdtStringTruncated(_fieldName, "FieldName");
                 this.storedFieldName = EdtHelper.GetEdtStringTruncated(_fieldName, "FieldName");
                 fieldNameEventHandlerResult = this.storedFieldName;
-                if (PF_IntegrationLineContract.__fieldNameDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.fieldNamePostHandler != default(XppPrePostDelegate))
                 {
                     fieldNameEventHandlerArgs.setArg("_fieldName", _fieldName);
                     fieldNameEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     fieldNameEventHandlerArgs.setReturnValue(fieldNameEventHandlerResult);
-                    PF_IntegrationLineContract.__fieldNameDelegate_da(fieldNameEventHandlerArgs);
+                    PF_IntegrationLineContract.fieldNamePostHandler(fieldNameEventHandlerArgs);
                     fieldNameEventHandlerResult = CastHelper.ObjectToString(fieldNameEventHandlerArgs.getReturnValue());
                 }
             }
@@ -1422,13 +1422,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroRelease2D365\AxClass_PF_IntegrationLineContract.xpp", @"Dynamics.AX.Application.PF_IntegrationLineContract::setValues", 182U);
                 setValuesManagedSessionScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:PF_IntegrationLineContract.setValues", 121, @"Renraro");
-                if ((PF_IntegrationLineContract.__setValuesDelegate != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.__setValuesDelegate_da != default(XppPrePostDelegate)))
+                if ((PF_IntegrationLineContract.setValuesPreHandler != default(XppPrePostDelegate)) || (PF_IntegrationLineContract.setValuesPostHandler != default(XppPrePostDelegate)))
                 {
                     setValuesEventHandlerArgs = new XppPrePostArgs(this);
-                    if (PF_IntegrationLineContract.__setValuesDelegate != default(XppPrePostDelegate))
+                    if (PF_IntegrationLineContract.setValuesPreHandler != default(XppPrePostDelegate))
                     {
                         setValuesEventHandlerArgs.addArg("_line", _line);
-                        PF_IntegrationLineContract.__setValuesDelegate(setValuesEventHandlerArgs);
+                        PF_IntegrationLineContract.setValuesPreHandler(setValuesEventHandlerArgs);
                         // The pre handler may swap the buffer. The read-back value is used only if
                         // it is a concrete table buffer rather than a bare Common.
                         object lineArg = CastHelper.ObjectToCommon(setValuesEventHandlerArgs.getArg("_line"));
@@ -1468,11 +1468,11 @@ namespace Dynamics.AX.Application
                 this.xpathExpression(_line.XPathExpression);
                 // The post handler runs after all fields are copied and can only observe the
                 // result. setValues returns nothing, so it has no return value to change.
-                if (PF_IntegrationLineContract.__setValuesDelegate_da != default(XppPrePostDelegate))
+                if (PF_IntegrationLineContract.setValuesPostHandler != default(XppPrePostDelegate))
                 {
                     setValuesEventHandlerArgs.setArg("_line", _line);
                     setValuesEventHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    PF_IntegrationLineContract.__setValuesDelegate_da(setValuesEventHandlerArgs);
+                    PF_IntegrationLineContract.setValuesPostHandler(setValuesEventHandlerArgs);
                 }
             }
             finally
