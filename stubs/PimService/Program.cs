@@ -1,5 +1,5 @@
 // Stands in for the Renraro PIM web service: serves SOAP 1.1 ExecuteQuery (namespace
-// http://pim-service.example/, document/literal wrapped) from a product data file, as 004's
+// http://pim-service.example/, document/literal wrapped) from a product data file, as Renraro.WebService's
 // ServiceWrapper and GetData call it.
 //
 // Usage: PimService.exe --port 8085 --data products.xml [--user demo] [--password secret]
