@@ -360,19 +360,19 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postParmCriteria(xppPrePostArgs);
-                    object obj2 = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
-                    Common common2;
-                    if (obj2 != null)
+                    object returned = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
+                    Common returnedRecord;
+                    if (returned != null)
                     {
-                        common2 = (Common)obj2;
+                        returnedRecord = (Common)returned;
                     }
                     else
                     {
-                        common2 = new Common();
-                        common2.SetNullCursor();
+                        returnedRecord = new Common();
+                        returnedRecord.SetNullCursor();
                     }
 
-                    result = common2;
+                    result = returnedRecord;
                 }
             }
             finally
